@@ -1,0 +1,475 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using BSE.Windows.Forms;
+using System.Drawing;
+using EasyBusinessLogic;
+
+namespace Easy_Excise_New
+{
+    public partial class Easy_Excise : Form
+    {
+        private void txtChallanNo_KeyPress(Object sender, KeyPressEventArgs e)
+        {
+            IsNumber(sender, e);
+        }
+
+        private void txtBillNo_KeyPress(Object sender, KeyPressEventArgs e)
+        {
+            IsNumber(sender, e);
+        }
+
+        private void txtMonthlyreturn_KeyPress(Object sender, KeyPressEventArgs e)
+        {
+            IsNumber(sender, e);
+        }
+
+        private void lbtAttach_Click(Object sender, EventArgs e)
+        {
+            AttachBank Atb = new AttachBank(Connectionstring);
+            string Strbank = Atb.getBankInformation(AeQwcyyMON.Text.ToString().Trim());
+            Atb.Owner = this;
+            Atb.ShowDialog();
+        }
+
+        private void btnViewReport_Click(Object sender, EventArgs e)
+        {
+            nYfpGVMrB8(sender, e);
+        }
+
+        private void btnBillAddressDetailDT_Click(Object sender, EventArgs e)
+        {
+            Export Ex = new Export(kNZnBk7ydN);
+            Ex.Owner = this;
+            Ex.ShowDialog();
+        }
+
+        private void btnGenerateReport_Click(Object sender, EventArgs e)
+        {
+            Export Ex = new Export(NyELY6QUMO);
+            Ex.Owner = this;
+            Ex.ShowDialog();
+        }
+
+        private void btnCapitalGoods_DT_Click(Object sender, EventArgs e)
+        {
+            Export Ex = new Export(K7onPfhZjC);
+            Ex.Owner = this;
+            Ex.ShowDialog();
+        }
+
+        private void btnRegisterDT_Click(Object sender, EventArgs e)
+        {
+            Export Ex = new Export(i8lw1QUko6);
+            Ex.Owner = this;
+            Ex.ShowDialog();
+        }
+
+        private void btnChallanDT_Click(Object sender, EventArgs e)
+        {
+            Export Ex = new Export(dh);
+            Ex.Owner = this;
+            Ex.ShowDialog();
+        }
+
+        private void btnLicenseDT_Click(Object sender, EventArgs e)
+        {
+            Export Ex = new Export(cv);
+            Ex.Owner = this;
+            Ex.ShowDialog();
+        }
+
+        private void btnAddMoreRecords_Click(Object sender, EventArgs e)
+        {
+            Export Ex = new Export(ts0Ly5W4jO);
+            Ex.Owner = this;
+            Ex.ShowDialog();
+        }
+
+        private void btnAttachRecords_Click(Object sender, EventArgs e)
+        {
+            Export Ex = new Export(rfZTGBRdWQ);
+            Ex.Owner = this;
+            Ex.ShowDialog();
+        }
+
+        private void lblAttach_Click(Object sender, EventArgs e)
+        {
+            btnAttachRecords_Click(sender, e);
+        }
+
+        private void lblBillAddressDetailDT_Click(Object sender, EventArgs e)
+        {
+            btnBillAddressDetailDT_Click(sender, e);
+        }
+
+        private void lblGenerateReport_Click(Object sender, EventArgs e)
+        {
+            btnGenerateReport_Click(sender, e);
+        }
+
+        private void lblAddMoreRecords_Click(Object sender, EventArgs e)
+        {
+            btnAddMoreRecords_Click(sender, e);
+        }
+
+        private void lblLicenseDT_Click(Object sender, EventArgs e)
+        {
+            btnLicenseDT_Click(sender, e);
+        }
+
+        private void lblChallanDT_Click(Object sender, EventArgs e)
+        {
+            btnChallanDT_Click(sender, e);
+        }
+
+        private void lblRegisterDT_Click(Object sender, EventArgs e)
+        {
+            btnRegisterDT_Click(sender, e);
+        }
+
+        private void lblCapitalGoods_DT_Click(Object sender, EventArgs e)
+        {
+            btnCapitalGoods_DT_Click(sender, e);
+        }
+
+        private void pbxRptLicense_MouseEnter(Object sender, EventArgs e)
+        {
+            QufkIfEu1o.Size = new System.Drawing.Size(30, 30);
+        }
+
+        private void pbxRptLicense_MouseLeave(Object sender, EventArgs e)
+        {
+            QufkIfEu1o.Size = new System.Drawing.Size(25, 25);
+        }
+
+        private void lblRptLicense_MouseEnter(Object sender, EventArgs e)
+        {
+            UfhkfpRgQP.Font = new System.Drawing.Font(b.l(""), 8.0F, System.Drawing.FontStyle.Underline);
+            UfhkfpRgQP.ForeColor = System.Drawing.Color.Red;
+        }
+
+        private void lblRptLicense_MouseLeave(Object sender, EventArgs e)
+        {
+            UfhkfpRgQP.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            UfhkfpRgQP.ForeColor = System.Drawing.Color.Black;
+        }
+
+        private void pbxRegister_MouseEnter(Object sender, EventArgs e)
+        {
+            FmOkGZKapw.Size = new System.Drawing.Size(30, 30);
+        }
+
+        private void pbxRegister_MouseLeave(Object sender, EventArgs e)
+        {
+            FmOkGZKapw.Size = new System.Drawing.Size(25, 25);
+        }
+
+        private void lblRegister_MouseEnter(Object sender, EventArgs e)
+        {
+            ghGkmtK4rV.Font = new System.Drawing.Font(b.l(""), 8.0F, System.Drawing.FontStyle.Underline);
+            ghGkmtK4rV.ForeColor = System.Drawing.Color.Red;
+        }
+
+        private void lblRegister_MouseLeave(Object sender, EventArgs e)
+        {
+            ghGkmtK4rV.Font = new System.Drawing.Font(b.l("TQBJAEMATwBSAE8AUwBPAEYAVAAgAFMAQQBOAFMAIABTAEEAUgBJAEYA"), 8.0F, System.Drawing.FontStyle.Bold);
+            ghGkmtK4rV.ForeColor = System.Drawing.Color.Black;
+        }
+
+        private void pbxWeirdingEntryRegister_MouseEnter(Object sender, EventArgs e)
+        {
+            Pw5kyikKZd.Size = new System.Drawing.Size(30, 30);
+        }
+
+        private void pbxWeirdingEntryRegister_MouseLeave(Object sender, EventArgs e)
+        {
+            Pw5kyikKZd.Size = new System.Drawing.Size(25, 25);
+        }
+
+        private void lblWeirdingEntryRegister_MouseEnter(Object sender, EventArgs e)
+        {
+            rWkkcW2xfg.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            rWkkcW2xfg.ForeColor = System.Drawing.Color.Red;
+        }
+
+        private void lblWeirdingEntryRegister_MouseLeave(Object sender, EventArgs e)
+        {
+            rWkkcW2xfg.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            rWkkcW2xfg.ForeColor = System.Drawing.Color.Black;
+        }
+
+        private void pbxChallan_MouseEnter(Object sender, EventArgs e)
+        {
+            VgGk8jWUgF.Size = new System.Drawing.Size(30, 30);
+        }
+
+        private void pbxChallan_MouseLeave(Object sender, EventArgs e)
+        {
+            VgGk8jWUgF.Size = new System.Drawing.Size(25, 25);
+        }
+
+        private void lblChallan_MouseEnter(Object sender, EventArgs e)
+        {
+            aRnkZEclBD.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            aRnkZEclBD.ForeColor = System.Drawing.Color.Red;
+        }
+
+        private void lblChallan_MouseLeave(Object sender, EventArgs e)
+        {
+            aRnkZEclBD.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            aRnkZEclBD.ForeColor = System.Drawing.Color.Black;
+        }
+
+        private void pbxLicense_MouseEnter(Object sender, EventArgs e)
+        {
+            gm.Size = new System.Drawing.Size(30, 30);
+        }
+
+        private void pbxLicense_MouseLeave(Object sender, EventArgs e)
+        {
+            gm.Size = new System.Drawing.Size(25, 25);
+        }
+
+        private void lblLicense_MouseEnter(Object sender, EventArgs e)
+        {
+            YInk3AHE79.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            YInk3AHE79.ForeColor = System.Drawing.Color.Red;
+        }
+
+        private void lblLicense_MouseLeave(Object sender, EventArgs e)
+        {
+            YInk3AHE79.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            YInk3AHE79.ForeColor = System.Drawing.Color.Black;
+        }
+
+        private void pbxRptLic_MouseEnter(Object sender, EventArgs e)
+        {
+            YG7kzurtEn.Size = new System.Drawing.Size(30, 30);
+        }
+
+        private void pbxRptLic_MouseLeave(Object sender, EventArgs e)
+        {
+            YG7kzurtEn.Size = new System.Drawing.Size(25, 25);
+        }
+
+        private void lblRptLic_MouseEnter(Object sender, EventArgs e)
+        {
+            xPaktqF12K.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            xPaktqF12K.ForeColor = System.Drawing.Color.Red;
+        }
+
+        private void lblRptLic_MouseLeave(Object sender, EventArgs e)
+        {
+            xPaktqF12K.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            xPaktqF12K.ForeColor = System.Drawing.Color.Black;
+        }
+
+        private void pbxOption7_MouseEnter(Object sender, EventArgs e)
+        {
+            gn.Size = new System.Drawing.Size(30, 30);
+        }
+
+        private void pbxOption7_MouseLeave(Object sender, EventArgs e)
+        {
+            gn.Size = new System.Drawing.Size(25, 25);
+        }
+
+        private void lblOption7_MouseEnter(Object sender, EventArgs e)
+        {
+            Vh2kXhXuIU.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            Vh2kXhXuIU.ForeColor = System.Drawing.Color.Red;
+        }
+
+        private void lblOption7_MouseLeave(Object sender, EventArgs e)
+        {
+            Vh2kXhXuIU.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            Vh2kXhXuIU.ForeColor = System.Drawing.Color.Black;
+        }
+
+        private void pbxOption8_MouseEnter(Object sender, EventArgs e)
+        {
+            C7uiq7ZxB0.Size = new System.Drawing.Size(30, 30);
+        }
+
+        private void pbxOption8_MouseLeave(Object sender, EventArgs e)
+        {
+            C7uiq7ZxB0.Size = new System.Drawing.Size(25, 25);
+        }
+
+        private void lblOption8_MouseEnter(Object sender, EventArgs e)
+        {
+            gl.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            gl.ForeColor = System.Drawing.Color.Red;
+        }
+
+        private void lblOption8_MouseLeave(Object sender, EventArgs e)
+        {
+            gl.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            gl.ForeColor = System.Drawing.Color.Black;
+        }
+
+        private void btnFilter_Click(object sender, EventArgs e)
+        {
+            if (UserRights.CONST_SHOWCAPITALGOODSREPORT || UserRights.UserName == b.l("QQBEAE0ASQBOAEkAUwBUAFIAQQBUAE8AUgA="))
+            {
+                DataTable Dt = new DataTable(b.l("QwBhAHAAaQB0AGEAbABHAG8AbwBkAHMA"));
+
+                CP_SR_NO = new DataColumn(b.l("UwByAC4AIABOAG8ALgA="), typeof(string));
+                CP_DATE = new DataColumn(b.l("RABhAHQAZQA="), typeof(string));
+                CP_BILL_NO = new DataColumn(b.l(""), typeof(string));
+                CP_BILL_DATE = new DataColumn(b.l(""), typeof(string));
+                CP_DESCRIPTION = new DataColumn(b.l("RABlAHMAYwByAGkAcAB0AGkAbwBuAA=="), typeof(string));
+                CP_MANUFACTURER_NAME = new DataColumn(b.l("TQBhAG4AdQBmAGEAYwB0AHUAcgBlAHIAIABOAGEAbQBlAA=="), typeof(string));
+                CP_ADDRESS = new DataColumn(b.l("TQBhAG4AdQBmAGEAYwB0AHUAcgBlAHIAIABBAGQAZAByAGUAcwBzAA=="), typeof(string));
+                CP_RANGE = new DataColumn(b.l(""), typeof(string));
+                CP_DIVISION = new DataColumn(b.l(""), typeof(string));
+                CP_GOOD_VALUE = new DataColumn(b.l(""), typeof(string));
+                CP_BASIC_CREDIT1 = new DataColumn(b.l(""), typeof(string));
+                CP_BASIC_CREDIT2 = new DataColumn(b.l(""), typeof(string));
+                CP_BASIC_DEBIT1 = new DataColumn(b.l("QgBhAHMAaQBjACAARABhAGIAaQB0ADEA"), typeof(string));
+                CP_BASIC_BALANCE = new DataColumn(b.l(""), typeof(string));
+                CP_EDU_CREDIT1 = new DataColumn(b.l("RQBkAHUAIABDAHIAZQBkAGkAdAAxAA=="), typeof(string));
+                CP_EDU_CREDIT2 = new DataColumn(b.l("RQBkAHUAIABDAHIAZQBkAGkAdAAyAA=="), typeof(string));
+                CP_EDU_DEBIT1 = new DataColumn(b.l("RQBkAHUAIABEAGEAYgBpAHQAMQA="), typeof(string));
+                CP_EDU_BALANCE = new DataColumn(b.l("RQBkAHUAIABCAGEAbABhAG4AYwBlAA=="), typeof(string));
+                CP_SHE_CREDIT1 = new DataColumn(b.l("UwAgAEgAIABFACAAQwByAGUAZABpAHQAMQA="), typeof(string));
+                CP_SHE_CREDIT2 = new DataColumn(b.l("UwAgAEgAIABFACAAQwByAGUAZABpAHQAMgA="), typeof(string));
+                CP_SHE_DEBIT1 = new DataColumn(b.l("UwAgAEgAIABFACAARABhAGIAaQB0ADEA"), typeof(string));
+                CP_SHE_BALANCE = new DataColumn(b.l("UwAgAEgAIABFACAAQgBhAGwAYQBuAGMAZQA="), typeof(string));
+                C_NAME = new DataColumn(b.l(""), typeof(string));
+                C_ADDRESS = new DataColumn(b.l("QwBvAG0AcABhAG4AeQAgAEEAZABkAHIAZQBzAHMA"), typeof(string));
+                C_CITY = new DataColumn(b.l(""), typeof(string));
+                C_PINCODE = new DataColumn(b.l("QwBvAG0AcABhAG4AeQAgAFAAaQBuAGMAbwBkAGUA"), typeof(string));
+                C_STATE = new DataColumn(b.l(""), typeof(string));
+
+                Dt.Columns.Add(this.CP_SR_NO);
+                Dt.Columns.Add(this.CP_DATE);
+                Dt.Columns.Add(this.CP_BILL_NO);
+                Dt.Columns.Add(this.CP_BILL_DATE);
+                Dt.Columns.Add(this.CP_DESCRIPTION);
+                Dt.Columns.Add(this.CP_MANUFACTURER_NAME);
+                Dt.Columns.Add(this.CP_ADDRESS);
+                Dt.Columns.Add(this.CP_RANGE);
+                Dt.Columns.Add(this.CP_DIVISION);
+                Dt.Columns.Add(this.CP_GOOD_VALUE);
+                Dt.Columns.Add(this.CP_BASIC_CREDIT1);
+                Dt.Columns.Add(this.CP_BASIC_CREDIT2);
+                Dt.Columns.Add(this.CP_BASIC_DEBIT1);
+                Dt.Columns.Add(this.CP_BASIC_BALANCE);
+                Dt.Columns.Add(this.CP_EDU_CREDIT1);
+                Dt.Columns.Add(this.CP_EDU_CREDIT2);
+                Dt.Columns.Add(this.CP_EDU_DEBIT1);
+                Dt.Columns.Add(this.CP_EDU_BALANCE);
+                Dt.Columns.Add(this.CP_SHE_CREDIT1);
+                Dt.Columns.Add(this.CP_SHE_CREDIT2);
+                Dt.Columns.Add(this.CP_SHE_DEBIT1);
+                Dt.Columns.Add(this.CP_SHE_BALANCE);
+                Dt.Columns.Add(this.C_NAME);
+                Dt.Columns.Add(this.C_ADDRESS);
+                Dt.Columns.Add(this.C_CITY);
+                Dt.Columns.Add(this.C_PINCODE);
+                Dt.Columns.Add(this.C_STATE);
+
+                Dt.WriteXmlSchema(Application.StartupPath + b.l(""));
+
+                DataTable CompanyIds = EklDmHNhva.GetCompanyId(Connectionstring);
+                DataTable Capitalgoods;
+                for (int i = 0; i < CompanyIds.Rows.Count; i++)
+                {
+                    long Companyid = Convert.ToInt64(CompanyIds.Rows[i][0].ToString());
+                    Capitalgoods = ck.GetCapitalGoodsInfo(Connectionstring, Companyid);
+
+                    fDjDeP8QUu.AddActionLog(Connectionstring, UserRights.UserCode, jfmDvjc8jM.GetDateTimeAsString(), EasyConstants.Act_ShowCapitalGoodsReport + b.l("IABmAG8AcgAgACAA") + fa.Text + b.l("IAAgADoAIAAgACAAQgBpAGwAbAAgAE4AbwAuACAA") + SG7lpTOOJP.Text.ToString());
+
+                    for (int j = 0; j < Capitalgoods.Rows.Count; j++)
+                    {
+                        DataRow Dr = Dt.NewRow();
+                        Dr[0] = Capitalgoods.Rows[j][0].ToString();
+                        Dr[1] = Convert.ToDateTime(Capitalgoods.Rows[j][1]).ToShortDateString();
+                        Dr[2] = Capitalgoods.Rows[j][2].ToString();
+                        Dr[3] = Convert.ToDateTime(Capitalgoods.Rows[j][3]).ToShortDateString();
+                        Dr[4] = Capitalgoods.Rows[j][4].ToString();
+                        Dr[9] = Capitalgoods.Rows[j][6].ToString();
+                        Dr[10] = Capitalgoods.Rows[j][8].ToString();
+                        Dr[11] = Capitalgoods.Rows[j][9].ToString();
+                        Dr[12] = Capitalgoods.Rows[j][10].ToString();
+                        Dr[13] = Capitalgoods.Rows[j][13].ToString();
+                        Dr[14] = Capitalgoods.Rows[j][14].ToString();
+                        Dr[15] = Capitalgoods.Rows[j][15].ToString();
+                        Dr[16] = Capitalgoods.Rows[j][16].ToString();
+                        Dr[17] = Capitalgoods.Rows[j][17].ToString();
+                        Dr[18] = Capitalgoods.Rows[j][18].ToString();
+                        Dr[19] = Capitalgoods.Rows[j][19].ToString();
+                        Dr[20] = Capitalgoods.Rows[j][20].ToString();
+                        Dr[21] = Capitalgoods.Rows[j][19].ToString();
+
+                        DataTable Manufacturer = EklDmHNhva.GetBasicManufacturerInfo(Connectionstring, Capitalgoods.Rows[j][5].ToString());
+                        if (Manufacturer.Rows.Count > 0)
+                        {
+                            Dr[5] = Manufacturer.Rows[0][0].ToString();
+                            Dr[6] = Manufacturer.Rows[0][1].ToString();
+                            Dr[7] = Manufacturer.Rows[0][2].ToString();
+                            Dr[8] = Manufacturer.Rows[0][3].ToString();
+                        }
+                        else
+                        {
+                            Dr[5] = b.l("TgBvACAASQBuAGYAbwA=");
+                            Dr[6] = b.l("TgBvACAASQBuAGYAbwA=");
+                            Dr[7] = b.l("TgBvACAASQBuAGYAbwA=");
+                            Dr[8] = b.l("TgBvACAASQBuAGYAbwA=");
+                        }
+                        DataTable Company = EklDmHNhva.GetCompanyAddress(Connectionstring, Companyid);
+                        if (Company.Rows.Count > 0)
+                        {
+                            Dr[22] = Company.Rows[0][b.l("TgBhAG0AZQA=")].ToString();
+                            Dr[23] = Company.Rows[0][b.l("QQBkAGQAcgBlAHMAcwA=")].ToString();
+                            Dr[24] = Company.Rows[0][b.l("QwBpAHQAeQA=")].ToString();
+                            Dr[25] = Company.Rows[0][b.l("UABpAG4AYwBvAGQAZQA=")].ToString();
+                            Dr[26] = Company.Rows[0][b.l("UwB0AGEAdABlAA==")].ToString();
+                        }
+
+                        Dt.Rows.InsertAt(Dr, j);
+                        Dt.AcceptChanges();
+                    }
+                }
+                
+                this.Cursor = Cursors.WaitCursor;
+                if (Dt.Rows.Count > 0)
+                {
+                    if (cQ9Di4Jrni == null || cQ9Di4Jrni.IsDisposed)
+                    {
+                        cQ9Di4Jrni = new Reports();
+                        cQ9Di4Jrni.MdiParent = (Form)this.Parent.Parent;
+                        cQ9Di4Jrni.WindowState = FormWindowState.Maximized;
+
+                        RptAllCompanyCapitalgoods Rpt = new RptAllCompanyCapitalgoods();
+                        Rpt.SetDataSource(Dt);
+                        cQ9Di4Jrni.ReportViewer.ReportSource = Rpt;
+
+                        cQ9Di4Jrni.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAQwBhAHAAaQB0AGEAbAAgAEcAbwBvAGQAcwA=");
+                        cQ9Di4Jrni.Show();
+                        this.Cursor = Cursors.Default;
+                    }
+                    else
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+
+                        RptAllCompanyCapitalgoods Rpt = new RptAllCompanyCapitalgoods();
+                        Rpt.SetDataSource(Dt);
+                        cQ9Di4Jrni.ReportViewer.ReportSource = Rpt;
+
+                        cQ9Di4Jrni.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAQwBhAHAAaQB0AGEAbAAgAEcAbwBvAGQAcwA=");
+                        cQ9Di4Jrni.Focus();
+                        this.Cursor = Cursors.Default;
+                    }
+                }
+                else
+                {
+                    this.Cursor = Cursors.Default;
+                    MessageBox.Show(b.l("TgBvACAAaQBuAGYAbwByAG0AYQB0AGkAbwBuACAAZgBvAHUAbgBkACAAIQAhACEA"), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+        }
+    }
+}
