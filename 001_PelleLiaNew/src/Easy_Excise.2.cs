@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using EasyUtility;
 using EasyBusinessLogic;
-using Easy_Excise_New.Reports;
 
 namespace Easy_Excise_New
 {
@@ -563,7 +562,7 @@ namespace Easy_Excise_New
 
                 if (customerhandle == null || customerhandle.IsDisposed)
                 {
-                    customerhandle = new Easy_Excise_New.Reports.Reports();
+                    customerhandle = new Reports();
                     customerhandle.MdiParent = (System.Windows.Forms.Form)this.Parent.Parent;
                     customerhandle.WindowState = FormWindowState.Maximized;
 

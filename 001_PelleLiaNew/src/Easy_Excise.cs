@@ -5,20 +5,11 @@ using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using Microsoft.Win32;
 
-using Balloon;
 using BSE.Windows.Forms;
-using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using Easy.Controls;
 using EasyBusinessLogic;
 using EasyUtility;
-using EasyUtility.CodeManagement;
-using EasyUtility.CryptorEngine;
-using EasyUtility.Date;
 using FirebirdSql.Data.FirebirdClient;
-using GlassButton;
-using Manco.Licensing;
-using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace Easy_Excise_New
 {

@@ -371,7 +371,7 @@ namespace Easy_Excise_New
                 Dt.Columns.Add(this.C_PINCODE);
                 Dt.Columns.Add(this.C_STATE);
 
-                Dt.WriteXmlSchema(Application.StartupPath + b.l(""));
+                Dt.WriteXmlSchema(Application.StartupPath + "\\CAPITALGOODS.XML");
 
                 DataTable CompanyIds = EklDmHNhva.GetCompanyId(Connectionstring);
                 DataTable Capitalgoods;
@@ -402,7 +402,7 @@ namespace Easy_Excise_New
                         Dr[18] = Capitalgoods.Rows[j][18].ToString();
                         Dr[19] = Capitalgoods.Rows[j][19].ToString();
                         Dr[20] = Capitalgoods.Rows[j][20].ToString();
-                        Dr[21] = Capitalgoods.Rows[j][19].ToString();
+                        Dr[21] = Capitalgoods.Rows[j][21].ToString();
 
                         DataTable Manufacturer = EklDmHNhva.GetBasicManufacturerInfo(Connectionstring, Capitalgoods.Rows[j][5].ToString());
                         if (Manufacturer.Rows.Count > 0)

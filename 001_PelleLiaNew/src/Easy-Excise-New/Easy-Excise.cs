@@ -8,7 +8,6 @@ namespace Easy_Excise_New {
     using System.Web;
     using System.Runtime.CompilerServices;
     using System.Resources;
-    using Manco.Licensing;
     using CrystalDecisions.CrystalReports.Engine;
 
     using CustomTooltip;
@@ -25,12 +24,12 @@ namespace Easy_Excise_New {
             }
             else if (combo_UserType.Text.Trim() == "")
             {
-                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Please select user type.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 combo_UserType.Focus();
             }
             else if (txt_UserFirstName.Text.Trim() == "")
             {
-                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Please enter first name.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txt_UserFirstName.Focus();
             }
             else if (txt_UserLastName.Text.Trim() == "")
@@ -45,7 +44,7 @@ namespace Easy_Excise_New {
             }
             else if (txtCity.Text.Trim() == "")
             {
-                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Please enter city.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtCity.Focus();
             }
             else if (cmbState.Text.Trim() == "")
@@ -115,11 +114,11 @@ namespace Easy_Excise_New {
                                 dgUserInfo_Click(sender, e);
                             }
 							else
-								MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+								MessageBox.Show("Fail to update User Information.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         }
                     }
                     catch {
-                        MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        MessageBox.Show("Fail to update User Information.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
                     }
                 }
@@ -175,7 +174,7 @@ namespace Easy_Excise_New {
                             BtnExport.Enabled = false;
                         }
 
-                        MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("Record deleted successfully.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.BtnEdit.Enabled = false;
                         this.BtnDelete.Enabled = false;
                         this.BtnCancel.Enabled = false;
@@ -187,7 +186,7 @@ namespace Easy_Excise_New {
                 }
             }
             catch {
-                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show("Fail to delete User Information.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -394,7 +393,7 @@ namespace Easy_Excise_New {
 				}
             }
             catch {
-                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show("Fail to show User Information.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
         public void GetUserRights(String Rights, String User)

@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Outlook = Microsoft.Office.Interop.Outlook;
 using System.Data.SqlClient;
 using EasyBusinessLogic;
-using CrystalDecisions.Shared;
 using Glass;
 using FirebirdSql.Data.FirebirdClient;
-using Manco.Licensing;
-using Balloon.NET;
 
 
 namespace Easy_Excise_New
@@ -29,7 +25,7 @@ namespace Easy_Excise_New
             }
             else if (BI3wfH80GY.Text.Trim() == "")
             {
-                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Please enter city.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 bmandatory = true;
                 BI3wfH80GY.Focus();
             }
@@ -71,7 +67,7 @@ namespace Easy_Excise_New
             }
             else if (fu.Text.Trim() == "")
             {
-                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Please enter division.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 bmandatory = true;
                 fu.Focus();
             }
@@ -186,12 +182,12 @@ namespace Easy_Excise_New
                                 String NEWDATE = UserRights.UserName;
                             }
                             else
-                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show("Fail to add Company Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                     }
                     catch
                     {
-                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Fail to add Company Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
                 else //update
@@ -226,12 +222,12 @@ namespace Easy_Excise_New
                             DGygTANXv(sender, e);
                         }
                         else
-                            MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show("Fail to update Company Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                     }
                     catch
                     {
-                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Fail to update Company Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }
@@ -246,7 +242,7 @@ namespace Easy_Excise_New
             }
             else if (cp.Text.Trim() == "")
             {
-                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Please enter city.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 cp.Focus();
             }
             else if (KuNLCT31QG.Text.Trim() == "")
@@ -281,7 +277,7 @@ namespace Easy_Excise_New
                                 ManufacturerInfo_ClearTextBox();
                                 ManufacturerInfo_TextBoxEnableFalse();
                                 S80nNjqu4M.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + cn.Rows.Count.ToString();
-                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                MessageBox.Show("Manufacturer Information added Successfully.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 dqSsGR6JmX.Enabled = false;
                                 RqKsItr9wr.Enabled = false;
                                 BSq9pN5Hru.Enabled = false;
@@ -290,13 +286,13 @@ namespace Easy_Excise_New
                                 h5svTh53d(sender, e);
                             }
                             else
-                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show("Fail to add Manufacturer Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                         }
                     }
                     catch
                     {
-                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Fail to add Manufacturer Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
                 else //update
@@ -327,13 +323,13 @@ namespace Easy_Excise_New
 
                             }
                             else
-                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show("Fail to update Manufacturer Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                         }
                     }
                     catch
                     {
-                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Fail to update Manufacturer Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }

@@ -2,13 +2,11 @@ using System;
 using System.Windows.Forms;
 using BSE.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
-using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using Microsoft.Win32;
 using System.Media;
 using EasyBusinessLogic;
 using CustomTooltip;
-using EasyUtility.CommonControls;
 
 namespace Easy_Excise_New
 {
@@ -25,7 +23,7 @@ namespace Easy_Excise_New
             }
             else if (Kp5LvtkWSC.Text.Trim() == "")
             {
-                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Please enter service provider phone number.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 bmandatory = true;
                 Kp5LvtkWSC.Focus();
             }
@@ -116,13 +114,13 @@ namespace Easy_Excise_New
                             }
                             else
                             {
-                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show("Fail to update Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                         }
                     }
                     catch
                     {
-                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Fail to update Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }
@@ -148,7 +146,7 @@ namespace Easy_Excise_New
             }
             else if (PN2nXV5Wcw.Text.Trim() == "")
             {
-                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Please enter city.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 PN2nXV5Wcw.Focus();
             }
             else if (Egin3NRGyy.Text.Trim() == "")
@@ -236,13 +234,13 @@ namespace Easy_Excise_New
                             }
                             else
                             {
-                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show("Fail to update Bank Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                         }
                     }
                     catch
                     {
-                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Fail to update Bank Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }

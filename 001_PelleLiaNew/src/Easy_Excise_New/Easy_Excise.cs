@@ -2,13 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using EasyBusinessLogic;
-using EasyUtility.Date;
 using BSE.Windows.Forms;
 using EasyUtility;
-using EasyUtility.WindowsControl;
-using EasyUtility.ApplicationBlocks.Log;
-using Account = EasyBusinessLogic.Account;
-using General = EasyBusinessLogic.General;
 using Forms = System.Windows.Forms;
 using FBData = FirebirdSql.Data.FirebirdClient;
 using System.Configuration.Assemblies;
@@ -200,12 +195,12 @@ namespace Easy_Excise_New
                                 CZqy0dpB8(sender, e);
                             }
                             else
-                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show("Fail to update Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                     }
                     catch
                     {
-                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Fail to update Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }
@@ -306,7 +301,7 @@ namespace Easy_Excise_New
                 }
                 catch
                 {
-                    MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Fail to delete Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             else
@@ -323,7 +318,7 @@ namespace Easy_Excise_New
                 /* Store all required service provider information In DataTable which is define below  and write  DataTable 
                 schema into xml of given path*/
                 
-                DataTable Dt = new DataTable(b.l(""));
+                DataTable Dt = new DataTable("ServiceProvider_Detail");
                 this.SP_NAME = new DataColumn(b.l(""), typeof(string));
                 this.SP_ADDRESS = new DataColumn(b.l("UwBlAHIAdgBpAGMAZQBwAHIAbwB2AGkAZABlAHIAQQBkAGQAcgBlAHMAcwA="), typeof(string));
                 this.SP_CITY = new DataColumn(b.l(""), typeof(string));

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using EasyBusinessLogic;
 using System.Data;
 using BSE.Windows.Forms;
-using CrystalDecisions.Shared;
 
 
 namespace Easy_Excise_New
@@ -126,7 +125,7 @@ namespace Easy_Excise_New
                 }
                 else
                 {
-                    MessageBox.Show(Decryption(""),
+                    MessageBox.Show("No summary sheet found for the selected month.",
                    Decryption(""),
                    MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }

@@ -1,0 +1,88 @@
+using System;
+using System.Windows.Forms;
+
+namespace Easy_Excise_New
+{
+    public partial class Easy_Excise : Form
+    {
+        private void UserMasterEntry_Click(object sender, EventArgs e)
+        {
+            if (!LeaveScreen())
+                return;
+            ShowScreen(agJChnfy4N, "User Master");
+            GetUserInformation();
+            UserMaster_ClearTextBox();
+            UserMaster_TextBoxEnableFalse();
+            clearFields();
+        }
+
+        public void GetUserInformation()
+        {
+            dgUserInfo.DataSource = objBrironix.GetUserInformation(Connectionstring);
+            lblStripTotalCount.Text = "Total Rows : " + dgUserInfo.Rows.Count.ToString();
+        }
+
+        private Control[] UserMasterInputs()
+        {
+            return new Control[] { txt_UserName, txt_UserPassword, combo_UserType, txt_UserFirstName, txt_UserLastName, textBoxAddress, txtCity, cmbState, txtCountry, txt_UserContactNo, txt_UserFaxNo, txt_UserComment, txt_UserEmailId };
+        }
+
+        public void UserMaster_ClearTextBox()
+        {
+            foreach (Control control in UserMasterInputs())
+                control.Text = "";
+        }
+
+        public void UserMaster_TextBoxEnableFalse()
+        {
+            foreach (Control control in UserMasterInputs())
+                control.Enabled = false;
+        }
+
+        public void UserMaster_TextBoxEnableTrue()
+        {
+            foreach (Control control in UserMasterInputs())
+                control.Enabled = true;
+        }
+
+        /// <summary>
+        /// Unticks every right of the rights tabs.
+        /// </summary>
+        public void clearFields()
+        {
+            foreach (TabPage page in tabControlUserRights.TabPages)
+                foreach (Control group in page.Controls)
+                    foreach (Control control in group.Controls)
+                        if (control is CheckBox)
+                            ((CheckBox)control).Checked = false;
+        }
+
+        private void BtnAdd_Click(object sender, EventArgs e)
+        {
+            UserMaster_ClearTextBox();
+            UserMaster_TextBoxEnableTrue();
+            clearFields();
+            BtnEdit.Enabled = false;
+            BtnDelete.Enabled = false;
+            BtnMapping.Enabled = false;
+            txt_UserName.Focus();
+        }
+
+        /// <summary>
+        /// Stores the ticked rights for the selected user.
+        /// </summary>
+        private void BtnMapping_Click(object sender, EventArgs e)
+        {
+            string rights = "";
+            foreach (TabPage page in tabControlUserRights.TabPages)
+                foreach (Control group in page.Controls)
+                    foreach (Control control in group.Controls)
+                        if (control is CheckBox && ((CheckBox)control).Checked)
+                            rights += control.Tag + ",";
+            if (new EasyBusinessLogic.Rights().AssignRights(Connectionstring, txt_UserName.Text.Trim(), rights))
+                MessageBox.Show("User rights saved successfully.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            else
+                MessageBox.Show("Fail to save user rights.", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+#!/bin/bash
+# Starts Easy Excise as USER (default ADMINISTRATOR): installs what is missing, starts Firebird,
+# creates the program's database if it is missing, builds, and runs the program under mono.
+# Usage: ./run.sh [USER]
+set -e
+cd "$(dirname "$0")"
+. ./prepare.sh
+[ -f /var/lib/firebird/3.0/data/easyexcise.fdb ] || 001_PelleLiaNew/db/create-db.sh
+exec mono 001_PelleLiaNew/bin/Debug/net48/Easy_Excise.exe "$@"
