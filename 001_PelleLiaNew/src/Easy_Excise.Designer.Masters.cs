@@ -197,8 +197,6 @@ namespace Easy_Excise_New
             //
             captionCompanyName.AutoSize = true;
             captionCompanyName.Location = new System.Drawing.Point(12, 15);
-            captionCompanyName.Name = "captionCompanyName";
-            captionCompanyName.TabIndex = 0;
             captionCompanyName.Text = "Company Name *";
             //
             // AeQwcyyMON
@@ -213,8 +211,6 @@ namespace Easy_Excise_New
             //
             captionAddress.AutoSize = true;
             captionAddress.Location = new System.Drawing.Point(12, 43);
-            captionAddress.Name = "captionAddress";
-            captionAddress.TabIndex = 2;
             captionAddress.Text = "Address";
             //
             // cw9wmmpIYy
@@ -230,8 +226,6 @@ namespace Easy_Excise_New
             //
             captionCity.AutoSize = true;
             captionCity.Location = new System.Drawing.Point(12, 99);
-            captionCity.Name = "captionCity";
-            captionCity.TabIndex = 4;
             captionCity.Text = "City *";
             //
             // BI3wfH80GY
@@ -246,8 +240,6 @@ namespace Easy_Excise_New
             //
             captionState.AutoSize = true;
             captionState.Location = new System.Drawing.Point(12, 127);
-            captionState.Name = "captionState";
-            captionState.TabIndex = 6;
             captionState.Text = "State *";
             //
             // vpkwvbMH8s
@@ -262,8 +254,6 @@ namespace Easy_Excise_New
             //
             captionPinCode.AutoSize = true;
             captionPinCode.Location = new System.Drawing.Point(12, 155);
-            captionPinCode.Name = "captionPinCode";
-            captionPinCode.TabIndex = 8;
             captionPinCode.Text = "Pin Code";
             //
             // SJfwAnneJe
@@ -278,8 +268,6 @@ namespace Easy_Excise_New
             //
             captionCountry.AutoSize = true;
             captionCountry.Location = new System.Drawing.Point(12, 183);
-            captionCountry.Name = "captionCountry";
-            captionCountry.TabIndex = 10;
             captionCountry.Text = "Country";
             //
             // An2wVqusCv
@@ -294,8 +282,6 @@ namespace Easy_Excise_New
             //
             captionPhoneNo.AutoSize = true;
             captionPhoneNo.Location = new System.Drawing.Point(12, 211);
-            captionPhoneNo.Name = "captionPhoneNo";
-            captionPhoneNo.TabIndex = 12;
             captionPhoneNo.Text = "Phone No.";
             //
             // U4Zw0FnVbx
@@ -310,8 +296,6 @@ namespace Easy_Excise_New
             //
             captionFaxNo.AutoSize = true;
             captionFaxNo.Location = new System.Drawing.Point(12, 239);
-            captionFaxNo.Name = "captionFaxNo";
-            captionFaxNo.TabIndex = 14;
             captionFaxNo.Text = "Fax No.";
             //
             // xIvwdwt9YP
@@ -326,8 +310,6 @@ namespace Easy_Excise_New
             //
             captionEmailId.AutoSize = true;
             captionEmailId.Location = new System.Drawing.Point(335, 15);
-            captionEmailId.Name = "captionEmailId";
-            captionEmailId.TabIndex = 16;
             captionEmailId.Text = "E-mail Id";
             //
             // SlxwPF4jAQ
@@ -342,8 +324,6 @@ namespace Easy_Excise_New
             //
             captionCommissionerate.AutoSize = true;
             captionCommissionerate.Location = new System.Drawing.Point(335, 43);
-            captionCommissionerate.Name = "captionCommissionerate";
-            captionCommissionerate.TabIndex = 18;
             captionCommissionerate.Text = "Commissionerate";
             //
             // gp2koeDeZD
@@ -358,8 +338,6 @@ namespace Easy_Excise_New
             //
             captionServiceTaxNo.AutoSize = true;
             captionServiceTaxNo.Location = new System.Drawing.Point(335, 71);
-            captionServiceTaxNo.Name = "captionServiceTaxNo";
-            captionServiceTaxNo.TabIndex = 20;
             captionServiceTaxNo.Text = "Service Tax No. *";
             //
             // KRwwr8V8au
@@ -374,8 +352,6 @@ namespace Easy_Excise_New
             //
             captionRange.AutoSize = true;
             captionRange.Location = new System.Drawing.Point(335, 99);
-            captionRange.Name = "captionRange";
-            captionRange.TabIndex = 22;
             captionRange.Text = "Range *";
             //
             // kxvwbxaTbb
@@ -390,8 +366,6 @@ namespace Easy_Excise_New
             //
             captionECCNo.AutoSize = true;
             captionECCNo.Location = new System.Drawing.Point(335, 127);
-            captionECCNo.Name = "captionECCNo";
-            captionECCNo.TabIndex = 24;
             captionECCNo.Text = "ECC No. *";
             //
             // MBTw4YS0KG
@@ -406,8 +380,6 @@ namespace Easy_Excise_New
             //
             captionDivision.AutoSize = true;
             captionDivision.Location = new System.Drawing.Point(335, 155);
-            captionDivision.Name = "captionDivision";
-            captionDivision.TabIndex = 26;
             captionDivision.Text = "Division *";
             //
             // fu
@@ -422,8 +394,6 @@ namespace Easy_Excise_New
             //
             captionBank1.AutoSize = true;
             captionBank1.Location = new System.Drawing.Point(335, 183);
-            captionBank1.Name = "captionBank1";
-            captionBank1.TabIndex = 28;
             captionBank1.Text = "Bank 1 *";
             //
             // cmbPartyBank
@@ -440,8 +410,6 @@ namespace Easy_Excise_New
             //
             captionBank2.AutoSize = true;
             captionBank2.Location = new System.Drawing.Point(335, 211);
-            captionBank2.Name = "captionBank2";
-            captionBank2.TabIndex = 30;
             captionBank2.Text = "Bank 2";
             //
             // cmbBank2
@@ -458,8 +426,6 @@ namespace Easy_Excise_New
             //
             captionBank3.AutoSize = true;
             captionBank3.Location = new System.Drawing.Point(335, 239);
-            captionBank3.Name = "captionBank3";
-            captionBank3.TabIndex = 32;
             captionBank3.Text = "Bank 3";
             //
             // cmbBank3
@@ -476,8 +442,6 @@ namespace Easy_Excise_New
             //
             captionBank4.AutoSize = true;
             captionBank4.Location = new System.Drawing.Point(650, 15);
-            captionBank4.Name = "captionBank4";
-            captionBank4.TabIndex = 34;
             captionBank4.Text = "Bank 4";
             //
             // cmbBank4
@@ -494,8 +458,6 @@ namespace Easy_Excise_New
             //
             captionBank5.AutoSize = true;
             captionBank5.Location = new System.Drawing.Point(650, 43);
-            captionBank5.Name = "captionBank5";
-            captionBank5.TabIndex = 36;
             captionBank5.Text = "Bank 5";
             //
             // cmbBank5
@@ -540,7 +502,6 @@ namespace Easy_Excise_New
             this.FAJw6FqAQG.TabIndex = 40;
             this.FAJw6FqAQG.TabStop = true;
             this.FAJw6FqAQG.Text = "Company";
-            this.FAJw6FqAQG.UseVisualStyleBackColor = true;
             //
             // a8TwsHSSQo
             //
@@ -550,7 +511,6 @@ namespace Easy_Excise_New
             this.a8TwsHSSQo.Name = "a8TwsHSSQo";
             this.a8TwsHSSQo.TabIndex = 41;
             this.a8TwsHSSQo.Text = "Manufacturer";
-            this.a8TwsHSSQo.UseVisualStyleBackColor = true;
             //
             // nBQwnbLXj1
             //
@@ -560,14 +520,11 @@ namespace Easy_Excise_New
             this.nBQwnbLXj1.Name = "nBQwnbLXj1";
             this.nBQwnbLXj1.TabIndex = 42;
             this.nBQwnbLXj1.Text = "Both";
-            this.nBQwnbLXj1.UseVisualStyleBackColor = true;
             //
             // captionCommodities
             //
             captionCommodities.AutoSize = true;
             captionCommodities.Location = new System.Drawing.Point(650, 155);
-            captionCommodities.Name = "captionCommodities";
-            captionCommodities.TabIndex = 43;
             captionCommodities.Text = "Commodities";
             //
             // tBZwRPS8sE
@@ -609,32 +566,24 @@ namespace Easy_Excise_New
             //
             captionOpeningCol1.AutoSize = true;
             captionOpeningCol1.Location = new System.Drawing.Point(110, 18);
-            captionOpeningCol1.Name = "captionOpeningCol1";
-            captionOpeningCol1.TabIndex = 46;
             captionOpeningCol1.Text = "Basic";
             //
             // captionOpeningCol2
             //
             captionOpeningCol2.AutoSize = true;
             captionOpeningCol2.Location = new System.Drawing.Point(220, 18);
-            captionOpeningCol2.Name = "captionOpeningCol2";
-            captionOpeningCol2.TabIndex = 47;
             captionOpeningCol2.Text = "Edu. Cess";
             //
             // captionOpeningCol3
             //
             captionOpeningCol3.AutoSize = true;
             captionOpeningCol3.Location = new System.Drawing.Point(330, 18);
-            captionOpeningCol3.Name = "captionOpeningCol3";
-            captionOpeningCol3.TabIndex = 48;
             captionOpeningCol3.Text = "S. & H.E. Cess";
             //
             // captionOpeningRow1
             //
             captionOpeningRow1.AutoSize = true;
             captionOpeningRow1.Location = new System.Drawing.Point(10, 41);
-            captionOpeningRow1.Name = "captionOpeningRow1";
-            captionOpeningRow1.TabIndex = 49;
             captionOpeningRow1.Text = "Capital Goods";
             //
             // gW1TDThWkn
@@ -668,8 +617,6 @@ namespace Easy_Excise_New
             //
             captionOpeningRow2.AutoSize = true;
             captionOpeningRow2.Location = new System.Drawing.Point(10, 69);
-            captionOpeningRow2.Name = "captionOpeningRow2";
-            captionOpeningRow2.TabIndex = 53;
             captionOpeningRow2.Text = "Service Tax";
             //
             // tDUT28TbYR
@@ -703,8 +650,6 @@ namespace Easy_Excise_New
             //
             captionOpeningRow3.AutoSize = true;
             captionOpeningRow3.Location = new System.Drawing.Point(10, 97);
-            captionOpeningRow3.Name = "captionOpeningRow3";
-            captionOpeningRow3.TabIndex = 57;
             captionOpeningRow3.Text = "PLA";
             //
             // B5rTMCdPN9
@@ -741,7 +686,6 @@ namespace Easy_Excise_New
             this.btnCompanyAdd.Size = new System.Drawing.Size(75, 23);
             this.btnCompanyAdd.TabIndex = 61;
             this.btnCompanyAdd.Text = "Add";
-            this.btnCompanyAdd.UseVisualStyleBackColor = true;
             this.btnCompanyAdd.Click += new System.EventHandler(this.CompanyAdd_Click);
             //
             // dq
@@ -751,7 +695,6 @@ namespace Easy_Excise_New
             this.dq.Size = new System.Drawing.Size(75, 23);
             this.dq.TabIndex = 62;
             this.dq.Text = "Edit";
-            this.dq.UseVisualStyleBackColor = true;
             this.dq.Enabled = false;
             this.dq.Click += new System.EventHandler(this.CompanyEdit_Click);
             //
@@ -762,7 +705,6 @@ namespace Easy_Excise_New
             this.dhVsX2poVg.Size = new System.Drawing.Size(75, 23);
             this.dhVsX2poVg.TabIndex = 63;
             this.dhVsX2poVg.Text = "Delete";
-            this.dhVsX2poVg.UseVisualStyleBackColor = true;
             this.dhVsX2poVg.Enabled = false;
             //
             // FHKTyZ8yhq
@@ -772,7 +714,6 @@ namespace Easy_Excise_New
             this.FHKTyZ8yhq.Size = new System.Drawing.Size(75, 23);
             this.FHKTyZ8yhq.TabIndex = 64;
             this.FHKTyZ8yhq.Text = "Save";
-            this.FHKTyZ8yhq.UseVisualStyleBackColor = true;
             this.FHKTyZ8yhq.Enabled = false;
             this.FHKTyZ8yhq.Click += new System.EventHandler(this.SaveCompany_Click);
             //
@@ -783,7 +724,6 @@ namespace Easy_Excise_New
             this.vg4soffApx.Size = new System.Drawing.Size(75, 23);
             this.vg4soffApx.TabIndex = 65;
             this.vg4soffApx.Text = "Cancel";
-            this.vg4soffApx.UseVisualStyleBackColor = true;
             this.vg4soffApx.Enabled = false;
             //
             // GVosQnm7X7
@@ -793,7 +733,6 @@ namespace Easy_Excise_New
             this.GVosQnm7X7.Size = new System.Drawing.Size(75, 23);
             this.GVosQnm7X7.TabIndex = 66;
             this.GVosQnm7X7.Text = "Reset";
-            this.GVosQnm7X7.UseVisualStyleBackColor = true;
             this.GVosQnm7X7.Enabled = false;
             //
             // REA65DgwiB
@@ -803,7 +742,6 @@ namespace Easy_Excise_New
             this.REA65DgwiB.Size = new System.Drawing.Size(75, 23);
             this.REA65DgwiB.TabIndex = 67;
             this.REA65DgwiB.Text = "Report";
-            this.REA65DgwiB.UseVisualStyleBackColor = true;
             this.REA65DgwiB.Enabled = false;
             //
             // jRo6xiG5MP
@@ -813,7 +751,6 @@ namespace Easy_Excise_New
             this.jRo6xiG5MP.Size = new System.Drawing.Size(75, 23);
             this.jRo6xiG5MP.TabIndex = 68;
             this.jRo6xiG5MP.Text = "Export";
-            this.jRo6xiG5MP.UseVisualStyleBackColor = true;
             this.jRo6xiG5MP.Enabled = false;
             this.jRo6xiG5MP.Click += new System.EventHandler(this.btnBillAddressDetailDT_Click);
             //
@@ -948,8 +885,6 @@ namespace Easy_Excise_New
             //
             captionManufacturerName.AutoSize = true;
             captionManufacturerName.Location = new System.Drawing.Point(12, 15);
-            captionManufacturerName.Name = "captionManufacturerName";
-            captionManufacturerName.TabIndex = 0;
             captionManufacturerName.Text = "Manufacturer Name *";
             //
             // vSlLSdHR2u
@@ -964,8 +899,6 @@ namespace Easy_Excise_New
             //
             captionAddress.AutoSize = true;
             captionAddress.Location = new System.Drawing.Point(12, 43);
-            captionAddress.Name = "captionAddress";
-            captionAddress.TabIndex = 2;
             captionAddress.Text = "Address";
             //
             // dyML9Zkb3E
@@ -981,8 +914,6 @@ namespace Easy_Excise_New
             //
             captionCity.AutoSize = true;
             captionCity.Location = new System.Drawing.Point(12, 99);
-            captionCity.Name = "captionCity";
-            captionCity.TabIndex = 4;
             captionCity.Text = "City *";
             //
             // cp
@@ -997,8 +928,6 @@ namespace Easy_Excise_New
             //
             captionState.AutoSize = true;
             captionState.Location = new System.Drawing.Point(335, 15);
-            captionState.Name = "captionState";
-            captionState.TabIndex = 6;
             captionState.Text = "State *";
             //
             // KuNLCT31QG
@@ -1013,8 +942,6 @@ namespace Easy_Excise_New
             //
             captionPinCode.AutoSize = true;
             captionPinCode.Location = new System.Drawing.Point(335, 43);
-            captionPinCode.Name = "captionPinCode";
-            captionPinCode.TabIndex = 8;
             captionPinCode.Text = "Pin Code";
             //
             // co
@@ -1029,8 +956,6 @@ namespace Easy_Excise_New
             //
             captionCountry.AutoSize = true;
             captionCountry.Location = new System.Drawing.Point(335, 71);
-            captionCountry.Name = "captionCountry";
-            captionCountry.TabIndex = 10;
             captionCountry.Text = "Country";
             //
             // x86LsF9PJQ
@@ -1045,8 +970,6 @@ namespace Easy_Excise_New
             //
             captionPhoneNo.AutoSize = true;
             captionPhoneNo.Location = new System.Drawing.Point(650, 15);
-            captionPhoneNo.Name = "captionPhoneNo";
-            captionPhoneNo.TabIndex = 12;
             captionPhoneNo.Text = "Phone No.";
             //
             // FcKLn2TQXy
@@ -1061,8 +984,6 @@ namespace Easy_Excise_New
             //
             captionFaxNo.AutoSize = true;
             captionFaxNo.Location = new System.Drawing.Point(650, 43);
-            captionFaxNo.Name = "captionFaxNo";
-            captionFaxNo.TabIndex = 14;
             captionFaxNo.Text = "Fax No.";
             //
             // Ds7LLD793A
@@ -1077,8 +998,6 @@ namespace Easy_Excise_New
             //
             captionEmailId.AutoSize = true;
             captionEmailId.Location = new System.Drawing.Point(650, 71);
-            captionEmailId.Name = "captionEmailId";
-            captionEmailId.TabIndex = 16;
             captionEmailId.Text = "E-mail Id";
             //
             // xgaLDlUBbg
@@ -1096,7 +1015,6 @@ namespace Easy_Excise_New
             this.btnManufacturerAdd.Size = new System.Drawing.Size(75, 23);
             this.btnManufacturerAdd.TabIndex = 18;
             this.btnManufacturerAdd.Text = "Add";
-            this.btnManufacturerAdd.UseVisualStyleBackColor = true;
             this.btnManufacturerAdd.Click += new System.EventHandler(this.ManufacturerAdd_Click);
             //
             // dqSsGR6JmX
@@ -1106,7 +1024,6 @@ namespace Easy_Excise_New
             this.dqSsGR6JmX.Size = new System.Drawing.Size(75, 23);
             this.dqSsGR6JmX.TabIndex = 19;
             this.dqSsGR6JmX.Text = "Edit";
-            this.dqSsGR6JmX.UseVisualStyleBackColor = true;
             this.dqSsGR6JmX.Enabled = false;
             this.dqSsGR6JmX.Click += new System.EventHandler(this.ManufacturerEdit_Click);
             //
@@ -1117,7 +1034,6 @@ namespace Easy_Excise_New
             this.RqKsItr9wr.Size = new System.Drawing.Size(75, 23);
             this.RqKsItr9wr.TabIndex = 20;
             this.RqKsItr9wr.Text = "Delete";
-            this.RqKsItr9wr.UseVisualStyleBackColor = true;
             this.RqKsItr9wr.Enabled = false;
             //
             // BSq9pN5Hru
@@ -1127,7 +1043,6 @@ namespace Easy_Excise_New
             this.BSq9pN5Hru.Size = new System.Drawing.Size(75, 23);
             this.BSq9pN5Hru.TabIndex = 21;
             this.BSq9pN5Hru.Text = "Save";
-            this.BSq9pN5Hru.UseVisualStyleBackColor = true;
             this.BSq9pN5Hru.Enabled = false;
             this.BSq9pN5Hru.Click += new System.EventHandler(this.SaveManufacturer_Click);
             //
@@ -1138,7 +1053,6 @@ namespace Easy_Excise_New
             this.u0GsETLeM0.Size = new System.Drawing.Size(75, 23);
             this.u0GsETLeM0.TabIndex = 22;
             this.u0GsETLeM0.Text = "Cancel";
-            this.u0GsETLeM0.UseVisualStyleBackColor = true;
             this.u0GsETLeM0.Enabled = false;
             //
             // LpHs8KxTiy
@@ -1148,7 +1062,6 @@ namespace Easy_Excise_New
             this.LpHs8KxTiy.Size = new System.Drawing.Size(75, 23);
             this.LpHs8KxTiy.TabIndex = 23;
             this.LpHs8KxTiy.Text = "Reset";
-            this.LpHs8KxTiy.UseVisualStyleBackColor = true;
             this.LpHs8KxTiy.Enabled = false;
             //
             // btnLicenseDT
@@ -1158,7 +1071,6 @@ namespace Easy_Excise_New
             this.btnLicenseDT.Size = new System.Drawing.Size(75, 23);
             this.btnLicenseDT.TabIndex = 24;
             this.btnLicenseDT.Text = "Export";
-            this.btnLicenseDT.UseVisualStyleBackColor = true;
             this.btnLicenseDT.Click += new System.EventHandler(this.btnLicenseDT_Click);
             //
             // lblLicenseDT
@@ -1264,8 +1176,6 @@ namespace Easy_Excise_New
             //
             captionServiceProviderName.AutoSize = true;
             captionServiceProviderName.Location = new System.Drawing.Point(12, 15);
-            captionServiceProviderName.Name = "captionServiceProviderName";
-            captionServiceProviderName.TabIndex = 0;
             captionServiceProviderName.Text = "Service Provider Name *";
             //
             // VfLLfkSSZS
@@ -1281,8 +1191,6 @@ namespace Easy_Excise_New
             //
             captionAddress.AutoSize = true;
             captionAddress.Location = new System.Drawing.Point(12, 43);
-            captionAddress.Name = "captionAddress";
-            captionAddress.TabIndex = 2;
             captionAddress.Text = "Address";
             //
             // UqfLA2ujnU
@@ -1299,8 +1207,6 @@ namespace Easy_Excise_New
             //
             captionPhoneNo.AutoSize = true;
             captionPhoneNo.Location = new System.Drawing.Point(12, 99);
-            captionPhoneNo.Name = "captionPhoneNo";
-            captionPhoneNo.TabIndex = 4;
             captionPhoneNo.Text = "Phone No. *";
             //
             // Kp5LvtkWSC
@@ -1316,8 +1222,6 @@ namespace Easy_Excise_New
             //
             captionCity.AutoSize = true;
             captionCity.Location = new System.Drawing.Point(335, 15);
-            captionCity.Name = "captionCity";
-            captionCity.TabIndex = 6;
             captionCity.Text = "City";
             //
             // GDrLVAfPxx
@@ -1333,8 +1237,6 @@ namespace Easy_Excise_New
             //
             captionState.AutoSize = true;
             captionState.Location = new System.Drawing.Point(335, 43);
-            captionState.Name = "captionState";
-            captionState.TabIndex = 8;
             captionState.Text = "State";
             //
             // xubL0YXP6W
@@ -1350,8 +1252,6 @@ namespace Easy_Excise_New
             //
             captionPinCode.AutoSize = true;
             captionPinCode.Location = new System.Drawing.Point(335, 71);
-            captionPinCode.Name = "captionPinCode";
-            captionPinCode.TabIndex = 10;
             captionPinCode.Text = "Pin Code";
             //
             // q29LdYfxcB
@@ -1367,8 +1267,6 @@ namespace Easy_Excise_New
             //
             captionCountry.AutoSize = true;
             captionCountry.Location = new System.Drawing.Point(335, 99);
-            captionCountry.Name = "captionCountry";
-            captionCountry.TabIndex = 12;
             captionCountry.Text = "Country";
             //
             // IVcLUeBlVm
@@ -1384,8 +1282,6 @@ namespace Easy_Excise_New
             //
             captionFaxNo.AutoSize = true;
             captionFaxNo.Location = new System.Drawing.Point(650, 15);
-            captionFaxNo.Name = "captionFaxNo";
-            captionFaxNo.TabIndex = 14;
             captionFaxNo.Text = "Fax No.";
             //
             // B6ULPZ01Ps
@@ -1401,8 +1297,6 @@ namespace Easy_Excise_New
             //
             captionEmailId.AutoSize = true;
             captionEmailId.Location = new System.Drawing.Point(650, 43);
-            captionEmailId.Name = "captionEmailId";
-            captionEmailId.TabIndex = 16;
             captionEmailId.Text = "E-mail Id";
             //
             // eDmLurM3ew
@@ -1418,8 +1312,6 @@ namespace Easy_Excise_New
             //
             captionServiceTaxNo.AutoSize = true;
             captionServiceTaxNo.Location = new System.Drawing.Point(650, 71);
-            captionServiceTaxNo.Name = "captionServiceTaxNo";
-            captionServiceTaxNo.TabIndex = 18;
             captionServiceTaxNo.Text = "Service Tax No. *";
             //
             // nTALrZtJJQ
@@ -1438,7 +1330,6 @@ namespace Easy_Excise_New
             this.btnAddServiceProvider.Size = new System.Drawing.Size(75, 23);
             this.btnAddServiceProvider.TabIndex = 20;
             this.btnAddServiceProvider.Text = "Add";
-            this.btnAddServiceProvider.UseVisualStyleBackColor = true;
             this.btnAddServiceProvider.Click += new System.EventHandler(this.fIxQ5WFEP);
             //
             // ETa6jTwxFR
@@ -1448,7 +1339,6 @@ namespace Easy_Excise_New
             this.ETa6jTwxFR.Size = new System.Drawing.Size(75, 23);
             this.ETa6jTwxFR.TabIndex = 21;
             this.ETa6jTwxFR.Text = "Edit";
-            this.ETa6jTwxFR.UseVisualStyleBackColor = true;
             this.ETa6jTwxFR.Enabled = false;
             this.ETa6jTwxFR.Click += new System.EventHandler(this.H5tWnjv2i);
             //
@@ -1459,7 +1349,6 @@ namespace Easy_Excise_New
             this.TCI6qWmGNg.Size = new System.Drawing.Size(75, 23);
             this.TCI6qWmGNg.TabIndex = 22;
             this.TCI6qWmGNg.Text = "Delete";
-            this.TCI6qWmGNg.UseVisualStyleBackColor = true;
             this.TCI6qWmGNg.Enabled = false;
             this.TCI6qWmGNg.Click += new System.EventHandler(this.DdiIX7cky);
             //
@@ -1470,7 +1359,6 @@ namespace Easy_Excise_New
             this.gf.Size = new System.Drawing.Size(75, 23);
             this.gf.TabIndex = 23;
             this.gf.Text = "Save";
-            this.gf.UseVisualStyleBackColor = true;
             this.gf.Enabled = false;
             this.gf.Click += new System.EventHandler(this.ServiceProviderInformation_Save);
             //
@@ -1481,7 +1369,6 @@ namespace Easy_Excise_New
             this.dt.Size = new System.Drawing.Size(75, 23);
             this.dt.TabIndex = 24;
             this.dt.Text = "Cancel";
-            this.dt.UseVisualStyleBackColor = true;
             this.dt.Enabled = false;
             //
             // Fl86FbP2yx
@@ -1491,7 +1378,6 @@ namespace Easy_Excise_New
             this.Fl86FbP2yx.Size = new System.Drawing.Size(75, 23);
             this.Fl86FbP2yx.TabIndex = 25;
             this.Fl86FbP2yx.Text = "Reset";
-            this.Fl86FbP2yx.UseVisualStyleBackColor = true;
             this.Fl86FbP2yx.Enabled = false;
             //
             // Zkd6NfEQPS
@@ -1501,7 +1387,6 @@ namespace Easy_Excise_New
             this.Zkd6NfEQPS.Size = new System.Drawing.Size(75, 23);
             this.Zkd6NfEQPS.TabIndex = 26;
             this.Zkd6NfEQPS.Text = "Report";
-            this.Zkd6NfEQPS.UseVisualStyleBackColor = true;
             this.Zkd6NfEQPS.Enabled = false;
             this.Zkd6NfEQPS.Click += new System.EventHandler(this.BlBGMHCQ4);
             //
@@ -1512,7 +1397,6 @@ namespace Easy_Excise_New
             this.F806Yx62Io.Size = new System.Drawing.Size(75, 23);
             this.F806Yx62Io.TabIndex = 27;
             this.F806Yx62Io.Text = "Export";
-            this.F806Yx62Io.UseVisualStyleBackColor = true;
             this.F806Yx62Io.Enabled = false;
             this.F806Yx62Io.Click += new System.EventHandler(this.btnGenerateReport_Click);
             //
@@ -1624,8 +1508,6 @@ namespace Easy_Excise_New
             //
             captionBankCode.AutoSize = true;
             captionBankCode.Location = new System.Drawing.Point(12, 15);
-            captionBankCode.Name = "captionBankCode";
-            captionBankCode.TabIndex = 0;
             captionBankCode.Text = "Bank Code *";
             //
             // KaQnelpbUJ
@@ -1640,8 +1522,6 @@ namespace Easy_Excise_New
             //
             captionBankName.AutoSize = true;
             captionBankName.Location = new System.Drawing.Point(12, 43);
-            captionBankName.Name = "captionBankName";
-            captionBankName.TabIndex = 2;
             captionBankName.Text = "Bank Name *";
             //
             // EvUn0FAU8i
@@ -1656,8 +1536,6 @@ namespace Easy_Excise_New
             //
             captionBranch.AutoSize = true;
             captionBranch.Location = new System.Drawing.Point(12, 71);
-            captionBranch.Name = "captionBranch";
-            captionBranch.TabIndex = 4;
             captionBranch.Text = "Branch *";
             //
             // YfMnvHNyTY
@@ -1672,8 +1550,6 @@ namespace Easy_Excise_New
             //
             captionAddress.AutoSize = true;
             captionAddress.Location = new System.Drawing.Point(12, 99);
-            captionAddress.Name = "captionAddress";
-            captionAddress.TabIndex = 6;
             captionAddress.Text = "Address";
             //
             // sW2ntPu87h
@@ -1689,8 +1565,6 @@ namespace Easy_Excise_New
             //
             captionCity.AutoSize = true;
             captionCity.Location = new System.Drawing.Point(335, 15);
-            captionCity.Name = "captionCity";
-            captionCity.TabIndex = 8;
             captionCity.Text = "City *";
             //
             // PN2nXV5Wcw
@@ -1705,8 +1579,6 @@ namespace Easy_Excise_New
             //
             captionState.AutoSize = true;
             captionState.Location = new System.Drawing.Point(335, 43);
-            captionState.Name = "captionState";
-            captionState.TabIndex = 10;
             captionState.Text = "State *";
             //
             // Egin3NRGyy
@@ -1721,8 +1593,6 @@ namespace Easy_Excise_New
             //
             captionPinCode.AutoSize = true;
             captionPinCode.Location = new System.Drawing.Point(335, 71);
-            captionPinCode.Name = "captionPinCode";
-            captionPinCode.TabIndex = 12;
             captionPinCode.Text = "Pin Code";
             //
             // aa5naAbNKj
@@ -1737,8 +1607,6 @@ namespace Easy_Excise_New
             //
             captionCountry.AutoSize = true;
             captionCountry.Location = new System.Drawing.Point(335, 99);
-            captionCountry.Name = "captionCountry";
-            captionCountry.TabIndex = 14;
             captionCountry.Text = "Country";
             //
             // MEvnZbRFki
@@ -1753,8 +1621,6 @@ namespace Easy_Excise_New
             //
             captionPhoneNo.AutoSize = true;
             captionPhoneNo.Location = new System.Drawing.Point(650, 15);
-            captionPhoneNo.Name = "captionPhoneNo";
-            captionPhoneNo.TabIndex = 16;
             captionPhoneNo.Text = "Phone No.";
             //
             // bj7ncI0kCN
@@ -1769,8 +1635,6 @@ namespace Easy_Excise_New
             //
             captionFaxNo.AutoSize = true;
             captionFaxNo.Location = new System.Drawing.Point(650, 43);
-            captionFaxNo.Name = "captionFaxNo";
-            captionFaxNo.TabIndex = 18;
             captionFaxNo.Text = "Fax No.";
             //
             // gC7nm5gXXE
@@ -1785,8 +1649,6 @@ namespace Easy_Excise_New
             //
             captionEmailId.AutoSize = true;
             captionEmailId.Location = new System.Drawing.Point(650, 71);
-            captionEmailId.Name = "captionEmailId";
-            captionEmailId.TabIndex = 20;
             captionEmailId.Text = "E-mail Id";
             //
             // de
@@ -1804,7 +1666,6 @@ namespace Easy_Excise_New
             this.btnBankAdd.Size = new System.Drawing.Size(75, 23);
             this.btnBankAdd.TabIndex = 22;
             this.btnBankAdd.Text = "Add";
-            this.btnBankAdd.UseVisualStyleBackColor = true;
             this.btnBankAdd.Click += new System.EventHandler(this.BankAdd_Click);
             //
             // ey
@@ -1814,7 +1675,6 @@ namespace Easy_Excise_New
             this.ey.Size = new System.Drawing.Size(75, 23);
             this.ey.TabIndex = 23;
             this.ey.Text = "Edit";
-            this.ey.UseVisualStyleBackColor = true;
             this.ey.Enabled = false;
             this.ey.Click += new System.EventHandler(this.BankEdit_Click);
             //
@@ -1825,7 +1685,6 @@ namespace Easy_Excise_New
             this.EF79RoW961.Size = new System.Drawing.Size(75, 23);
             this.EF79RoW961.TabIndex = 24;
             this.EF79RoW961.Text = "Delete";
-            this.EF79RoW961.UseVisualStyleBackColor = true;
             this.EF79RoW961.Enabled = false;
             //
             // MZVkqxKMoS
@@ -1835,7 +1694,6 @@ namespace Easy_Excise_New
             this.MZVkqxKMoS.Size = new System.Drawing.Size(75, 23);
             this.MZVkqxKMoS.TabIndex = 25;
             this.MZVkqxKMoS.Text = "Save";
-            this.MZVkqxKMoS.UseVisualStyleBackColor = true;
             this.MZVkqxKMoS.Enabled = false;
             this.MZVkqxKMoS.Click += new System.EventHandler(this.ButtonBankInformation_Save);
             //
@@ -1846,7 +1704,6 @@ namespace Easy_Excise_New
             this.dsts3uFFq1.Size = new System.Drawing.Size(75, 23);
             this.dsts3uFFq1.TabIndex = 26;
             this.dsts3uFFq1.Text = "Cancel";
-            this.dsts3uFFq1.UseVisualStyleBackColor = true;
             this.dsts3uFFq1.Enabled = false;
             //
             // m4asZFvOp0
@@ -1856,7 +1713,6 @@ namespace Easy_Excise_New
             this.m4asZFvOp0.Size = new System.Drawing.Size(75, 23);
             this.m4asZFvOp0.TabIndex = 27;
             this.m4asZFvOp0.Text = "Reset";
-            this.m4asZFvOp0.UseVisualStyleBackColor = true;
             this.m4asZFvOp0.Enabled = false;
             //
             // H5q6ba4k8h
@@ -1866,7 +1722,6 @@ namespace Easy_Excise_New
             this.H5q6ba4k8h.Size = new System.Drawing.Size(75, 23);
             this.H5q6ba4k8h.TabIndex = 28;
             this.H5q6ba4k8h.Text = "Report";
-            this.H5q6ba4k8h.UseVisualStyleBackColor = true;
             this.H5q6ba4k8h.Enabled = false;
             //
             // ez
@@ -1876,7 +1731,6 @@ namespace Easy_Excise_New
             this.ez.Size = new System.Drawing.Size(75, 23);
             this.ez.TabIndex = 29;
             this.ez.Text = "Export";
-            this.ez.UseVisualStyleBackColor = true;
             this.ez.Enabled = false;
             this.ez.Click += new System.EventHandler(this.btnCapitalGoods_DT_Click);
             //

@@ -191,27 +191,24 @@ namespace Easy_Excise_New
             this.pnlCapitalBalance.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCapitalGoods)).BeginInit();
             this.cmsCapitalGoods.SuspendLayout();
-            // 
+            //
             // captionCapitalCompany
-            // 
+            //
             captionCapitalCompany.AutoSize = true;
             captionCapitalCompany.Location = new System.Drawing.Point(18, 15);
-            captionCapitalCompany.Name = "captionCapitalCompany";
-            captionCapitalCompany.TabIndex = 0;
             captionCapitalCompany.Text = "Company *";
-            // 
+            //
             // fa
-            // 
+            //
             this.fa.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.fa.FormattingEnabled = true;
             this.fa.Location = new System.Drawing.Point(138, 12);
             this.fa.Name = "fa";
             this.fa.Size = new System.Drawing.Size(170, 21);
             this.fa.TabIndex = 1;
             this.fa.SelectedIndexChanged += new System.EventHandler(this.CapitalCompany_SelectedIndexChanged);
-            // 
+            //
             // pnlCapitalHeader
-            // 
+            //
             this.pnlCapitalHeader.Controls.Add(captionCapitalSerialNo);
             this.pnlCapitalHeader.Controls.Add(this.txtCapitalSerialNo);
             this.pnlCapitalHeader.Controls.Add(captionCapitalDate);
@@ -238,183 +235,161 @@ namespace Easy_Excise_New
             this.pnlCapitalHeader.Name = "pnlCapitalHeader";
             this.pnlCapitalHeader.Size = new System.Drawing.Size(936, 120);
             this.pnlCapitalHeader.TabIndex = 2;
-            // 
+            //
             // captionCapitalSerialNo
-            // 
+            //
             captionCapitalSerialNo.AutoSize = true;
             captionCapitalSerialNo.Location = new System.Drawing.Point(6, 11);
-            captionCapitalSerialNo.Name = "captionCapitalSerialNo";
-            captionCapitalSerialNo.TabIndex = 0;
             captionCapitalSerialNo.Text = "Sr. No.";
-            // 
+            //
             // txtCapitalSerialNo
-            // 
+            //
             this.txtCapitalSerialNo.Location = new System.Drawing.Point(126, 8);
             this.txtCapitalSerialNo.Name = "txtCapitalSerialNo";
             this.txtCapitalSerialNo.ReadOnly = true;
             this.txtCapitalSerialNo.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalSerialNo.TabIndex = 1;
-            // 
+            //
             // captionCapitalDate
-            // 
+            //
             captionCapitalDate.AutoSize = true;
             captionCapitalDate.Location = new System.Drawing.Point(316, 11);
-            captionCapitalDate.Name = "captionCapitalDate";
-            captionCapitalDate.TabIndex = 2;
             captionCapitalDate.Text = "Date";
-            // 
+            //
             // dtpCapitalDate
-            // 
+            //
             this.dtpCapitalDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCapitalDate.Location = new System.Drawing.Point(436, 8);
             this.dtpCapitalDate.Name = "dtpCapitalDate";
             this.dtpCapitalDate.Size = new System.Drawing.Size(170, 21);
             this.dtpCapitalDate.TabIndex = 3;
-            // 
+            //
             // captionCapitalBillNo
-            // 
+            //
             captionCapitalBillNo.AutoSize = true;
             captionCapitalBillNo.Location = new System.Drawing.Point(626, 11);
-            captionCapitalBillNo.Name = "captionCapitalBillNo";
-            captionCapitalBillNo.TabIndex = 4;
             captionCapitalBillNo.Text = "Bill No. *";
-            // 
+            //
             // SG7lpTOOJP
-            // 
+            //
             this.SG7lpTOOJP.Location = new System.Drawing.Point(746, 8);
             this.SG7lpTOOJP.Name = "SG7lpTOOJP";
             this.SG7lpTOOJP.Size = new System.Drawing.Size(170, 20);
             this.SG7lpTOOJP.TabIndex = 5;
             this.SG7lpTOOJP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBillNo_KeyPress);
-            // 
+            //
             // captionCapitalBillDate
-            // 
+            //
             captionCapitalBillDate.AutoSize = true;
             captionCapitalBillDate.Location = new System.Drawing.Point(6, 39);
-            captionCapitalBillDate.Name = "captionCapitalBillDate";
-            captionCapitalBillDate.TabIndex = 6;
             captionCapitalBillDate.Text = "Bill Date";
-            // 
+            //
             // dtpCapitalBillDate
-            // 
+            //
             this.dtpCapitalBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCapitalBillDate.Location = new System.Drawing.Point(126, 36);
             this.dtpCapitalBillDate.Name = "dtpCapitalBillDate";
             this.dtpCapitalBillDate.Size = new System.Drawing.Size(170, 21);
             this.dtpCapitalBillDate.TabIndex = 7;
-            // 
+            //
             // captionCapitalDescription
-            // 
+            //
             captionCapitalDescription.AutoSize = true;
             captionCapitalDescription.Location = new System.Drawing.Point(316, 39);
-            captionCapitalDescription.Name = "captionCapitalDescription";
-            captionCapitalDescription.TabIndex = 8;
             captionCapitalDescription.Text = "Description";
-            // 
+            //
             // txtCapitalDescription
-            // 
+            //
             this.txtCapitalDescription.Location = new System.Drawing.Point(436, 36);
             this.txtCapitalDescription.Name = "txtCapitalDescription";
             this.txtCapitalDescription.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalDescription.TabIndex = 9;
-            // 
+            //
             // captionCapitalManufacturer
-            // 
+            //
             captionCapitalManufacturer.AutoSize = true;
             captionCapitalManufacturer.Location = new System.Drawing.Point(626, 39);
-            captionCapitalManufacturer.Name = "captionCapitalManufacturer";
-            captionCapitalManufacturer.TabIndex = 10;
             captionCapitalManufacturer.Text = "Manufacturer *";
-            // 
+            //
             // cmbManufacturer
-            // 
+            //
             this.cmbManufacturer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbManufacturer.FormattingEnabled = true;
             this.cmbManufacturer.Location = new System.Drawing.Point(746, 36);
             this.cmbManufacturer.Name = "cmbManufacturer";
             this.cmbManufacturer.Size = new System.Drawing.Size(140, 21);
             this.cmbManufacturer.TabIndex = 11;
-            // 
+            //
             // btnAddManufacturer
-            // 
+            //
             this.btnAddManufacturer.Location = new System.Drawing.Point(892, 36);
             this.btnAddManufacturer.Name = "btnAddManufacturer";
             this.btnAddManufacturer.Size = new System.Drawing.Size(24, 21);
             this.btnAddManufacturer.TabIndex = 12;
             this.btnAddManufacturer.Text = "+";
-            this.btnAddManufacturer.UseVisualStyleBackColor = true;
             this.btnAddManufacturer.Click += new System.EventHandler(this.AddManufacturer_Click);
             this.btnAddManufacturer.MouseHover += new System.EventHandler(this.btnAddManufacturer_MouseHover);
-            // 
+            //
             // captionCapitalRange
-            // 
+            //
             captionCapitalRange.AutoSize = true;
             captionCapitalRange.Location = new System.Drawing.Point(6, 67);
-            captionCapitalRange.Name = "captionCapitalRange";
-            captionCapitalRange.TabIndex = 13;
             captionCapitalRange.Text = "Range *";
-            // 
+            //
             // txtCapitalRange
-            // 
+            //
             this.txtCapitalRange.Location = new System.Drawing.Point(126, 64);
             this.txtCapitalRange.Name = "txtCapitalRange";
             this.txtCapitalRange.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalRange.TabIndex = 14;
-            // 
+            //
             // captionCapitalDivision
-            // 
+            //
             captionCapitalDivision.AutoSize = true;
             captionCapitalDivision.Location = new System.Drawing.Point(316, 67);
-            captionCapitalDivision.Name = "captionCapitalDivision";
-            captionCapitalDivision.TabIndex = 15;
             captionCapitalDivision.Text = "Division *";
-            // 
+            //
             // txtCapitalDivision
-            // 
+            //
             this.txtCapitalDivision.Location = new System.Drawing.Point(436, 64);
             this.txtCapitalDivision.Name = "txtCapitalDivision";
             this.txtCapitalDivision.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalDivision.TabIndex = 16;
-            // 
+            //
             // captionCapitalBank
-            // 
+            //
             captionCapitalBank.AutoSize = true;
             captionCapitalBank.Location = new System.Drawing.Point(626, 67);
-            captionCapitalBank.Name = "captionCapitalBank";
-            captionCapitalBank.TabIndex = 17;
             captionCapitalBank.Text = "Bank";
-            // 
+            //
             // cmbBank
-            // 
+            //
             this.cmbBank.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbBank.FormattingEnabled = true;
             this.cmbBank.Location = new System.Drawing.Point(746, 64);
             this.cmbBank.Name = "cmbBank";
             this.cmbBank.Size = new System.Drawing.Size(140, 21);
             this.cmbBank.TabIndex = 18;
-            // 
+            //
             // btnAddBank
-            // 
+            //
             this.btnAddBank.Location = new System.Drawing.Point(892, 64);
             this.btnAddBank.Name = "btnAddBank";
             this.btnAddBank.Size = new System.Drawing.Size(24, 21);
             this.btnAddBank.TabIndex = 19;
             this.btnAddBank.Text = "+";
-            this.btnAddBank.UseVisualStyleBackColor = true;
             this.btnAddBank.Click += new System.EventHandler(this.AddBank_Click);
             this.btnAddBank.MouseHover += new System.EventHandler(this.btnAddBank_MouseHover);
-            // 
+            //
             // lnkBankMaster
-            // 
+            //
             this.lnkBankMaster.AutoSize = true;
             this.lnkBankMaster.Location = new System.Drawing.Point(746, 95);
             this.lnkBankMaster.Name = "lnkBankMaster";
             this.lnkBankMaster.TabIndex = 20;
             this.lnkBankMaster.Text = "Bank master";
             this.lnkBankMaster.Click += new System.EventHandler(this.AddBankMenu_Click);
-            // 
+            //
             // pnlCapitalDuty
-            // 
+            //
             this.pnlCapitalDuty.Controls.Add(captionCapitalValue);
             this.pnlCapitalDuty.Controls.Add(this.txtCapitalValue);
             this.pnlCapitalDuty.Controls.Add(captionCapitalBasicCredit1);
@@ -442,184 +417,162 @@ namespace Easy_Excise_New
             this.pnlCapitalDuty.Name = "pnlCapitalDuty";
             this.pnlCapitalDuty.Size = new System.Drawing.Size(936, 120);
             this.pnlCapitalDuty.TabIndex = 3;
-            // 
+            //
             // captionCapitalValue
-            // 
+            //
             captionCapitalValue.AutoSize = true;
             captionCapitalValue.Location = new System.Drawing.Point(6, 11);
-            captionCapitalValue.Name = "captionCapitalValue";
-            captionCapitalValue.TabIndex = 0;
             captionCapitalValue.Text = "Goods Value";
-            // 
+            //
             // txtCapitalValue
-            // 
+            //
             this.txtCapitalValue.Location = new System.Drawing.Point(126, 8);
             this.txtCapitalValue.Name = "txtCapitalValue";
             this.txtCapitalValue.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalValue.TabIndex = 1;
             this.txtCapitalValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalBasicCredit1
-            // 
+            //
             captionCapitalBasicCredit1.AutoSize = true;
             captionCapitalBasicCredit1.Location = new System.Drawing.Point(316, 11);
-            captionCapitalBasicCredit1.Name = "captionCapitalBasicCredit1";
-            captionCapitalBasicCredit1.TabIndex = 2;
             captionCapitalBasicCredit1.Text = "Basic Credit1 *";
-            // 
+            //
             // txtCapitalBasicCredit1
-            // 
+            //
             this.txtCapitalBasicCredit1.Location = new System.Drawing.Point(436, 8);
             this.txtCapitalBasicCredit1.Name = "txtCapitalBasicCredit1";
             this.txtCapitalBasicCredit1.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalBasicCredit1.TabIndex = 3;
             this.txtCapitalBasicCredit1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalBasicCredit2
-            // 
+            //
             captionCapitalBasicCredit2.AutoSize = true;
             captionCapitalBasicCredit2.Location = new System.Drawing.Point(626, 11);
-            captionCapitalBasicCredit2.Name = "captionCapitalBasicCredit2";
-            captionCapitalBasicCredit2.TabIndex = 4;
             captionCapitalBasicCredit2.Text = "Basic Credit2 *";
-            // 
+            //
             // txtCapitalBasicCredit2
-            // 
+            //
             this.txtCapitalBasicCredit2.Location = new System.Drawing.Point(746, 8);
             this.txtCapitalBasicCredit2.Name = "txtCapitalBasicCredit2";
             this.txtCapitalBasicCredit2.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalBasicCredit2.TabIndex = 5;
             this.txtCapitalBasicCredit2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalBasicDebit1
-            // 
+            //
             captionCapitalBasicDebit1.AutoSize = true;
             captionCapitalBasicDebit1.Location = new System.Drawing.Point(6, 39);
-            captionCapitalBasicDebit1.Name = "captionCapitalBasicDebit1";
-            captionCapitalBasicDebit1.TabIndex = 6;
             captionCapitalBasicDebit1.Text = "Basic Debit1 *";
-            // 
+            //
             // txtCapitalBasicDebit1
-            // 
+            //
             this.txtCapitalBasicDebit1.Location = new System.Drawing.Point(126, 36);
             this.txtCapitalBasicDebit1.Name = "txtCapitalBasicDebit1";
             this.txtCapitalBasicDebit1.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalBasicDebit1.TabIndex = 7;
             this.txtCapitalBasicDebit1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalBasicDebit2
-            // 
+            //
             captionCapitalBasicDebit2.AutoSize = true;
             captionCapitalBasicDebit2.Location = new System.Drawing.Point(316, 39);
-            captionCapitalBasicDebit2.Name = "captionCapitalBasicDebit2";
-            captionCapitalBasicDebit2.TabIndex = 8;
             captionCapitalBasicDebit2.Text = "Basic Debit2";
-            // 
+            //
             // txtCapitalBasicDebit2
-            // 
+            //
             this.txtCapitalBasicDebit2.Location = new System.Drawing.Point(436, 36);
             this.txtCapitalBasicDebit2.Name = "txtCapitalBasicDebit2";
             this.txtCapitalBasicDebit2.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalBasicDebit2.TabIndex = 9;
             this.txtCapitalBasicDebit2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalEduCredit1
-            // 
+            //
             captionCapitalEduCredit1.AutoSize = true;
             captionCapitalEduCredit1.Location = new System.Drawing.Point(626, 39);
-            captionCapitalEduCredit1.Name = "captionCapitalEduCredit1";
-            captionCapitalEduCredit1.TabIndex = 10;
             captionCapitalEduCredit1.Text = "Edu. Credit1 *";
-            // 
+            //
             // txtCapitalEduCredit1
-            // 
+            //
             this.txtCapitalEduCredit1.Location = new System.Drawing.Point(746, 36);
             this.txtCapitalEduCredit1.Name = "txtCapitalEduCredit1";
             this.txtCapitalEduCredit1.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalEduCredit1.TabIndex = 11;
             this.txtCapitalEduCredit1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalEduCredit2
-            // 
+            //
             captionCapitalEduCredit2.AutoSize = true;
             captionCapitalEduCredit2.Location = new System.Drawing.Point(6, 67);
-            captionCapitalEduCredit2.Name = "captionCapitalEduCredit2";
-            captionCapitalEduCredit2.TabIndex = 12;
             captionCapitalEduCredit2.Text = "Edu. Credit2 *";
-            // 
+            //
             // txtCapitalEduCredit2
-            // 
+            //
             this.txtCapitalEduCredit2.Location = new System.Drawing.Point(126, 64);
             this.txtCapitalEduCredit2.Name = "txtCapitalEduCredit2";
             this.txtCapitalEduCredit2.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalEduCredit2.TabIndex = 13;
             this.txtCapitalEduCredit2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalSheCredit1
-            // 
+            //
             captionCapitalSheCredit1.AutoSize = true;
             captionCapitalSheCredit1.Location = new System.Drawing.Point(316, 67);
-            captionCapitalSheCredit1.Name = "captionCapitalSheCredit1";
-            captionCapitalSheCredit1.TabIndex = 14;
             captionCapitalSheCredit1.Text = "S. & H.E. Credit1 *";
-            // 
+            //
             // txtCapitalSheCredit1
-            // 
+            //
             this.txtCapitalSheCredit1.Location = new System.Drawing.Point(436, 64);
             this.txtCapitalSheCredit1.Name = "txtCapitalSheCredit1";
             this.txtCapitalSheCredit1.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalSheCredit1.TabIndex = 15;
             this.txtCapitalSheCredit1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalSheCredit2
-            // 
+            //
             captionCapitalSheCredit2.AutoSize = true;
             captionCapitalSheCredit2.Location = new System.Drawing.Point(626, 67);
-            captionCapitalSheCredit2.Name = "captionCapitalSheCredit2";
-            captionCapitalSheCredit2.TabIndex = 16;
             captionCapitalSheCredit2.Text = "S. & H.E. Credit2 *";
-            // 
+            //
             // txtCapitalSheCredit2
-            // 
+            //
             this.txtCapitalSheCredit2.Location = new System.Drawing.Point(746, 64);
             this.txtCapitalSheCredit2.Name = "txtCapitalSheCredit2";
             this.txtCapitalSheCredit2.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalSheCredit2.TabIndex = 17;
             this.txtCapitalSheCredit2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalInterest
-            // 
+            //
             captionCapitalInterest.AutoSize = true;
             captionCapitalInterest.Location = new System.Drawing.Point(6, 95);
-            captionCapitalInterest.Name = "captionCapitalInterest";
-            captionCapitalInterest.TabIndex = 18;
             captionCapitalInterest.Text = "Interest";
-            // 
+            //
             // txtCapitalInterest
-            // 
+            //
             this.txtCapitalInterest.Location = new System.Drawing.Point(126, 92);
             this.txtCapitalInterest.Name = "txtCapitalInterest";
             this.txtCapitalInterest.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalInterest.TabIndex = 19;
             this.txtCapitalInterest.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalRemarks
-            // 
+            //
             captionCapitalRemarks.AutoSize = true;
             captionCapitalRemarks.Location = new System.Drawing.Point(316, 95);
-            captionCapitalRemarks.Name = "captionCapitalRemarks";
-            captionCapitalRemarks.TabIndex = 20;
             captionCapitalRemarks.Text = "Remarks";
-            // 
+            //
             // txtCapitalRemarks
-            // 
+            //
             this.txtCapitalRemarks.Location = new System.Drawing.Point(436, 92);
             this.txtCapitalRemarks.Name = "txtCapitalRemarks";
             this.txtCapitalRemarks.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalRemarks.TabIndex = 21;
-            // 
+            //
             // pnlCapitalBalance
-            // 
+            //
             this.pnlCapitalBalance.Controls.Add(captionCapitalBasicBalance);
             this.pnlCapitalBalance.Controls.Add(this.txtCapitalBasicBalance);
             this.pnlCapitalBalance.Controls.Add(captionCapitalEduBalance);
@@ -631,148 +584,135 @@ namespace Easy_Excise_New
             this.pnlCapitalBalance.Name = "pnlCapitalBalance";
             this.pnlCapitalBalance.Size = new System.Drawing.Size(936, 36);
             this.pnlCapitalBalance.TabIndex = 4;
-            // 
+            //
             // captionCapitalBasicBalance
-            // 
+            //
             captionCapitalBasicBalance.AutoSize = true;
             captionCapitalBasicBalance.Location = new System.Drawing.Point(6, 11);
-            captionCapitalBasicBalance.Name = "captionCapitalBasicBalance";
-            captionCapitalBasicBalance.TabIndex = 0;
             captionCapitalBasicBalance.Text = "Basic Balance *";
-            // 
+            //
             // txtCapitalBasicBalance
-            // 
+            //
             this.txtCapitalBasicBalance.Location = new System.Drawing.Point(126, 8);
             this.txtCapitalBasicBalance.Name = "txtCapitalBasicBalance";
             this.txtCapitalBasicBalance.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalBasicBalance.TabIndex = 1;
             this.txtCapitalBasicBalance.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalEduBalance
-            // 
+            //
             captionCapitalEduBalance.AutoSize = true;
             captionCapitalEduBalance.Location = new System.Drawing.Point(316, 11);
-            captionCapitalEduBalance.Name = "captionCapitalEduBalance";
-            captionCapitalEduBalance.TabIndex = 2;
             captionCapitalEduBalance.Text = "Edu. Balance *";
-            // 
+            //
             // txtCapitalEduBalance
-            // 
+            //
             this.txtCapitalEduBalance.Location = new System.Drawing.Point(436, 8);
             this.txtCapitalEduBalance.Name = "txtCapitalEduBalance";
             this.txtCapitalEduBalance.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalEduBalance.TabIndex = 3;
             this.txtCapitalEduBalance.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // captionCapitalSheBalance
-            // 
+            //
             captionCapitalSheBalance.AutoSize = true;
             captionCapitalSheBalance.Location = new System.Drawing.Point(626, 11);
-            captionCapitalSheBalance.Name = "captionCapitalSheBalance";
-            captionCapitalSheBalance.TabIndex = 4;
             captionCapitalSheBalance.Text = "S. & H.E. Balance *";
-            // 
+            //
             // txtCapitalSheBalance
-            // 
+            //
             this.txtCapitalSheBalance.Location = new System.Drawing.Point(746, 8);
             this.txtCapitalSheBalance.Name = "txtCapitalSheBalance";
             this.txtCapitalSheBalance.Size = new System.Drawing.Size(170, 20);
             this.txtCapitalSheBalance.TabIndex = 5;
             this.txtCapitalSheBalance.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
-            // 
+            //
             // btnCapitalAdd
-            // 
+            //
             this.btnCapitalAdd.Location = new System.Drawing.Point(18, 334);
             this.btnCapitalAdd.Name = "btnCapitalAdd";
             this.btnCapitalAdd.Size = new System.Drawing.Size(75, 23);
             this.btnCapitalAdd.TabIndex = 5;
             this.btnCapitalAdd.Text = "Add";
-            this.btnCapitalAdd.UseVisualStyleBackColor = true;
             this.btnCapitalAdd.Click += new System.EventHandler(this.CapitalGoodsAdd_Click);
-            // 
+            //
             // btnCapitalModify
-            // 
+            //
             this.btnCapitalModify.Enabled = false;
             this.btnCapitalModify.Location = new System.Drawing.Point(99, 334);
             this.btnCapitalModify.Name = "btnCapitalModify";
             this.btnCapitalModify.Size = new System.Drawing.Size(75, 23);
             this.btnCapitalModify.TabIndex = 6;
             this.btnCapitalModify.Text = "Modify";
-            this.btnCapitalModify.UseVisualStyleBackColor = true;
             this.btnCapitalModify.Click += new System.EventHandler(this.CapitalGoodsModify_Click);
-            // 
+            //
             // btnCapitalDelete
-            // 
+            //
             this.btnCapitalDelete.Enabled = false;
             this.btnCapitalDelete.Location = new System.Drawing.Point(180, 334);
             this.btnCapitalDelete.Name = "btnCapitalDelete";
             this.btnCapitalDelete.Size = new System.Drawing.Size(75, 23);
             this.btnCapitalDelete.TabIndex = 7;
             this.btnCapitalDelete.Text = "Delete";
-            this.btnCapitalDelete.UseVisualStyleBackColor = true;
             this.btnCapitalDelete.Click += new System.EventHandler(this.CapitalGoodsDelete_Click);
-            // 
+            //
             // btnCapitalSave
-            // 
+            //
             this.btnCapitalSave.Enabled = false;
             this.btnCapitalSave.Location = new System.Drawing.Point(261, 334);
             this.btnCapitalSave.Name = "btnCapitalSave";
             this.btnCapitalSave.Size = new System.Drawing.Size(75, 23);
             this.btnCapitalSave.TabIndex = 8;
             this.btnCapitalSave.Text = "Save";
-            this.btnCapitalSave.UseVisualStyleBackColor = true;
             this.btnCapitalSave.Click += new System.EventHandler(this.CapitalGoodsSave_Click);
-            // 
+            //
             // btnCapitalCancel
-            // 
+            //
             this.btnCapitalCancel.Enabled = false;
             this.btnCapitalCancel.Location = new System.Drawing.Point(342, 334);
             this.btnCapitalCancel.Name = "btnCapitalCancel";
             this.btnCapitalCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCapitalCancel.TabIndex = 9;
             this.btnCapitalCancel.Text = "Cancel";
-            this.btnCapitalCancel.UseVisualStyleBackColor = true;
             this.btnCapitalCancel.Click += new System.EventHandler(this.CapitalGoodsCancel_Click);
-            // 
+            //
             // btnCapitalPrint
-            // 
+            //
             this.btnCapitalPrint.Location = new System.Drawing.Point(423, 334);
             this.btnCapitalPrint.Name = "btnCapitalPrint";
             this.btnCapitalPrint.Size = new System.Drawing.Size(75, 23);
             this.btnCapitalPrint.TabIndex = 10;
             this.btnCapitalPrint.Text = "Print";
-            this.btnCapitalPrint.UseVisualStyleBackColor = true;
             this.btnCapitalPrint.Click += new System.EventHandler(this.btnViewReport_Click);
-            // 
+            //
             // btnCapitalExport
-            // 
+            //
             this.btnCapitalExport.Location = new System.Drawing.Point(504, 334);
             this.btnCapitalExport.Name = "btnCapitalExport";
             this.btnCapitalExport.Size = new System.Drawing.Size(75, 23);
             this.btnCapitalExport.TabIndex = 11;
             this.btnCapitalExport.Text = "Export";
-            this.btnCapitalExport.UseVisualStyleBackColor = true;
             this.btnCapitalExport.Click += new System.EventHandler(this.btnAddMoreRecords_Click);
-            // 
+            //
             // lblAddMoreRecords
-            // 
+            //
             this.lblAddMoreRecords.AutoSize = true;
             this.lblAddMoreRecords.Location = new System.Drawing.Point(591, 339);
             this.lblAddMoreRecords.Name = "lblAddMoreRecords";
             this.lblAddMoreRecords.TabIndex = 12;
             this.lblAddMoreRecords.Text = "Export to file";
             this.lblAddMoreRecords.Click += new System.EventHandler(this.lblAddMoreRecords_Click);
-            // 
+            //
             // lblCapitalTotalRows
-            // 
+            //
             this.lblCapitalTotalRows.AutoSize = true;
             this.lblCapitalTotalRows.Location = new System.Drawing.Point(15, 366);
             this.lblCapitalTotalRows.Name = "lblCapitalTotalRows";
             this.lblCapitalTotalRows.TabIndex = 13;
             this.lblCapitalTotalRows.Text = "Total Rows : 0";
-            // 
+            //
             // dgvCapitalGoods
-            // 
+            //
             this.dgvCapitalGoods.AllowUserToAddRows = false;
             this.dgvCapitalGoods.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvCapitalGoods.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
@@ -785,9 +725,9 @@ namespace Easy_Excise_New
             this.dgvCapitalGoods.Size = new System.Drawing.Size(900, 300);
             this.dgvCapitalGoods.TabIndex = 14;
             this.dgvCapitalGoods.Click += new System.EventHandler(this.dgvCapitalGoods_Click);
-            // 
+            //
             // cmsCapitalGoods
-            // 
+            //
             this.cmsCapitalGoods.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCapitalGoodsAdd,
             this.mnuCapitalGoodsModify,
@@ -798,58 +738,58 @@ namespace Easy_Excise_New
             this.mnuCapitalGoodsExport});
             this.cmsCapitalGoods.Name = "cmsCapitalGoods";
             this.cmsCapitalGoods.Size = new System.Drawing.Size(120, 158);
-            // 
+            //
             // mnuCapitalGoodsAdd
-            // 
+            //
             this.mnuCapitalGoodsAdd.Name = "mnuCapitalGoodsAdd";
             this.mnuCapitalGoodsAdd.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsAdd.Text = "Add";
             this.mnuCapitalGoodsAdd.Click += new System.EventHandler(this.MenuAction1_Click);
-            // 
+            //
             // mnuCapitalGoodsModify
-            // 
+            //
             this.mnuCapitalGoodsModify.Name = "mnuCapitalGoodsModify";
             this.mnuCapitalGoodsModify.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsModify.Text = "Modify";
             this.mnuCapitalGoodsModify.Click += new System.EventHandler(this.MenuAction2_Click);
-            // 
+            //
             // mnuCapitalGoodsDelete
-            // 
+            //
             this.mnuCapitalGoodsDelete.Name = "mnuCapitalGoodsDelete";
             this.mnuCapitalGoodsDelete.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsDelete.Text = "Delete";
             this.mnuCapitalGoodsDelete.Click += new System.EventHandler(this.MenuAction3_Click);
-            // 
+            //
             // mnuCapitalGoodsSave
-            // 
+            //
             this.mnuCapitalGoodsSave.Name = "mnuCapitalGoodsSave";
             this.mnuCapitalGoodsSave.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsSave.Text = "Save";
             this.mnuCapitalGoodsSave.Click += new System.EventHandler(this.MenuAction4_Click);
-            // 
+            //
             // mnuCapitalGoodsCancel
-            // 
+            //
             this.mnuCapitalGoodsCancel.Name = "mnuCapitalGoodsCancel";
             this.mnuCapitalGoodsCancel.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsCancel.Text = "Cancel";
             this.mnuCapitalGoodsCancel.Click += new System.EventHandler(this.MenuAction5_Click);
-            // 
+            //
             // mnuCapitalGoodsPrint
-            // 
+            //
             this.mnuCapitalGoodsPrint.Name = "mnuCapitalGoodsPrint";
             this.mnuCapitalGoodsPrint.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsPrint.Text = "Print";
             this.mnuCapitalGoodsPrint.Click += new System.EventHandler(this.MenuAction6_Click);
-            // 
+            //
             // mnuCapitalGoodsExport
-            // 
+            //
             this.mnuCapitalGoodsExport.Name = "mnuCapitalGoodsExport";
             this.mnuCapitalGoodsExport.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsExport.Text = "Export";
             this.mnuCapitalGoodsExport.Click += new System.EventHandler(this.MenuAction7_Click);
-            // 
+            //
             // s04LWHy6y7
-            // 
+            //
             this.s04LWHy6y7.Controls.Add(captionCapitalCompany);
             this.s04LWHy6y7.Controls.Add(this.fa);
             this.s04LWHy6y7.Controls.Add(this.pnlCapitalHeader);
@@ -902,185 +842,164 @@ namespace Easy_Excise_New
             this.rfZTGBRdWQ = new System.Windows.Forms.DataGridView();
             this.e6OLGOKDS3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rfZTGBRdWQ)).BeginInit();
-            // 
+            //
             // captionServiceTaxCompany
-            // 
+            //
             captionServiceTaxCompany.AutoSize = true;
             captionServiceTaxCompany.Location = new System.Drawing.Point(18, 15);
-            captionServiceTaxCompany.Name = "captionServiceTaxCompany";
-            captionServiceTaxCompany.TabIndex = 0;
             captionServiceTaxCompany.Text = "Company *";
-            // 
+            //
             // cmbServiceTaxCompany
-            // 
+            //
             this.cmbServiceTaxCompany.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbServiceTaxCompany.FormattingEnabled = true;
             this.cmbServiceTaxCompany.Location = new System.Drawing.Point(138, 12);
             this.cmbServiceTaxCompany.Name = "cmbServiceTaxCompany";
             this.cmbServiceTaxCompany.Size = new System.Drawing.Size(170, 21);
             this.cmbServiceTaxCompany.TabIndex = 1;
             this.cmbServiceTaxCompany.SelectedIndexChanged += new System.EventHandler(this.ServiceTaxCompany_SelectedIndexChanged);
-            // 
+            //
             // captionServiceTaxDate
-            // 
+            //
             captionServiceTaxDate.AutoSize = true;
             captionServiceTaxDate.Location = new System.Drawing.Point(328, 15);
-            captionServiceTaxDate.Name = "captionServiceTaxDate";
-            captionServiceTaxDate.TabIndex = 2;
             captionServiceTaxDate.Text = "Date";
-            // 
+            //
             // dtpServiceTaxDate
-            // 
+            //
             this.dtpServiceTaxDate.Enabled = false;
             this.dtpServiceTaxDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpServiceTaxDate.Location = new System.Drawing.Point(448, 12);
             this.dtpServiceTaxDate.Name = "dtpServiceTaxDate";
             this.dtpServiceTaxDate.Size = new System.Drawing.Size(170, 21);
             this.dtpServiceTaxDate.TabIndex = 3;
-            // 
+            //
             // captionServiceTaxBillNo
-            // 
+            //
             captionServiceTaxBillNo.AutoSize = true;
             captionServiceTaxBillNo.Location = new System.Drawing.Point(638, 15);
-            captionServiceTaxBillNo.Name = "captionServiceTaxBillNo";
-            captionServiceTaxBillNo.TabIndex = 4;
             captionServiceTaxBillNo.Text = "Bill No.";
-            // 
+            //
             // txtServiceTaxBillNo
-            // 
+            //
             this.txtServiceTaxBillNo.Enabled = false;
             this.txtServiceTaxBillNo.Location = new System.Drawing.Point(758, 12);
             this.txtServiceTaxBillNo.Name = "txtServiceTaxBillNo";
             this.txtServiceTaxBillNo.Size = new System.Drawing.Size(170, 20);
             this.txtServiceTaxBillNo.TabIndex = 5;
-            // 
+            //
             // captionServiceTaxBillDate
-            // 
+            //
             captionServiceTaxBillDate.AutoSize = true;
             captionServiceTaxBillDate.Location = new System.Drawing.Point(18, 43);
-            captionServiceTaxBillDate.Name = "captionServiceTaxBillDate";
-            captionServiceTaxBillDate.TabIndex = 6;
             captionServiceTaxBillDate.Text = "Bill Date";
-            // 
+            //
             // dtpServiceTaxBillDate
-            // 
+            //
             this.dtpServiceTaxBillDate.Enabled = false;
             this.dtpServiceTaxBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpServiceTaxBillDate.Location = new System.Drawing.Point(138, 40);
             this.dtpServiceTaxBillDate.Name = "dtpServiceTaxBillDate";
             this.dtpServiceTaxBillDate.Size = new System.Drawing.Size(170, 21);
             this.dtpServiceTaxBillDate.TabIndex = 7;
-            // 
+            //
             // captionServiceProvider
-            // 
+            //
             captionServiceProvider.AutoSize = true;
             captionServiceProvider.Location = new System.Drawing.Point(328, 43);
-            captionServiceProvider.Name = "captionServiceProvider";
-            captionServiceProvider.TabIndex = 8;
             captionServiceProvider.Text = "Service Provider";
-            // 
+            //
             // cmbServiceProvider
-            // 
+            //
             this.cmbServiceProvider.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbServiceProvider.Enabled = false;
-            this.cmbServiceProvider.FormattingEnabled = true;
             this.cmbServiceProvider.Location = new System.Drawing.Point(448, 40);
             this.cmbServiceProvider.Name = "cmbServiceProvider";
             this.cmbServiceProvider.Size = new System.Drawing.Size(170, 21);
             this.cmbServiceProvider.TabIndex = 9;
-            // 
+            //
             // captionServiceTaxBasicBalance
-            // 
+            //
             captionServiceTaxBasicBalance.AutoSize = true;
             captionServiceTaxBasicBalance.Location = new System.Drawing.Point(18, 71);
-            captionServiceTaxBasicBalance.Name = "captionServiceTaxBasicBalance";
-            captionServiceTaxBasicBalance.TabIndex = 10;
             captionServiceTaxBasicBalance.Text = "Basic Balance";
-            // 
+            //
             // txtServiceTaxBasicBalance
-            // 
+            //
             this.txtServiceTaxBasicBalance.Location = new System.Drawing.Point(138, 68);
             this.txtServiceTaxBasicBalance.Name = "txtServiceTaxBasicBalance";
             this.txtServiceTaxBasicBalance.ReadOnly = true;
             this.txtServiceTaxBasicBalance.Size = new System.Drawing.Size(170, 20);
             this.txtServiceTaxBasicBalance.TabIndex = 11;
             this.txtServiceTaxBasicBalance.Text = "0";
-            // 
+            //
             // captionServiceTaxEduBalance
-            // 
+            //
             captionServiceTaxEduBalance.AutoSize = true;
             captionServiceTaxEduBalance.Location = new System.Drawing.Point(328, 71);
-            captionServiceTaxEduBalance.Name = "captionServiceTaxEduBalance";
-            captionServiceTaxEduBalance.TabIndex = 12;
             captionServiceTaxEduBalance.Text = "Edu. Balance";
-            // 
+            //
             // txtServiceTaxEduBalance
-            // 
+            //
             this.txtServiceTaxEduBalance.Location = new System.Drawing.Point(448, 68);
             this.txtServiceTaxEduBalance.Name = "txtServiceTaxEduBalance";
             this.txtServiceTaxEduBalance.ReadOnly = true;
             this.txtServiceTaxEduBalance.Size = new System.Drawing.Size(170, 20);
             this.txtServiceTaxEduBalance.TabIndex = 13;
             this.txtServiceTaxEduBalance.Text = "0";
-            // 
+            //
             // captionServiceTaxSheBalance
-            // 
+            //
             captionServiceTaxSheBalance.AutoSize = true;
             captionServiceTaxSheBalance.Location = new System.Drawing.Point(638, 71);
-            captionServiceTaxSheBalance.Name = "captionServiceTaxSheBalance";
-            captionServiceTaxSheBalance.TabIndex = 14;
             captionServiceTaxSheBalance.Text = "S. & H.E. Balance";
-            // 
+            //
             // txtServiceTaxSheBalance
-            // 
+            //
             this.txtServiceTaxSheBalance.Location = new System.Drawing.Point(758, 68);
             this.txtServiceTaxSheBalance.Name = "txtServiceTaxSheBalance";
             this.txtServiceTaxSheBalance.ReadOnly = true;
             this.txtServiceTaxSheBalance.Size = new System.Drawing.Size(170, 20);
             this.txtServiceTaxSheBalance.TabIndex = 15;
             this.txtServiceTaxSheBalance.Text = "0";
-            // 
+            //
             // btnServiceTaxAdd
-            // 
+            //
             this.btnServiceTaxAdd.Location = new System.Drawing.Point(18, 104);
             this.btnServiceTaxAdd.Name = "btnServiceTaxAdd";
             this.btnServiceTaxAdd.Size = new System.Drawing.Size(75, 23);
             this.btnServiceTaxAdd.TabIndex = 16;
             this.btnServiceTaxAdd.Text = "Add";
-            this.btnServiceTaxAdd.UseVisualStyleBackColor = true;
             this.btnServiceTaxAdd.Click += new System.EventHandler(this.ServiceTaxAdd_Click);
-            // 
+            //
             // btnServiceTaxSave
-            // 
+            //
             this.btnServiceTaxSave.Enabled = false;
             this.btnServiceTaxSave.Location = new System.Drawing.Point(99, 104);
             this.btnServiceTaxSave.Name = "btnServiceTaxSave";
             this.btnServiceTaxSave.Size = new System.Drawing.Size(75, 23);
             this.btnServiceTaxSave.TabIndex = 17;
             this.btnServiceTaxSave.Text = "Save";
-            this.btnServiceTaxSave.UseVisualStyleBackColor = true;
-            // 
+            //
             // btnAttachRecords
-            // 
+            //
             this.btnAttachRecords.Location = new System.Drawing.Point(180, 104);
             this.btnAttachRecords.Name = "btnAttachRecords";
             this.btnAttachRecords.Size = new System.Drawing.Size(75, 23);
             this.btnAttachRecords.TabIndex = 18;
             this.btnAttachRecords.Text = "Export";
-            this.btnAttachRecords.UseVisualStyleBackColor = true;
             this.btnAttachRecords.Click += new System.EventHandler(this.btnAttachRecords_Click);
-            // 
+            //
             // lblAttach
-            // 
+            //
             this.lblAttach.AutoSize = true;
             this.lblAttach.Location = new System.Drawing.Point(267, 109);
             this.lblAttach.Name = "lblAttach";
             this.lblAttach.TabIndex = 19;
             this.lblAttach.Text = "Export to file";
             this.lblAttach.Click += new System.EventHandler(this.lblAttach_Click);
-            // 
+            //
             // rfZTGBRdWQ
-            // 
+            //
             this.rfZTGBRdWQ.AllowUserToAddRows = false;
             this.rfZTGBRdWQ.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.rfZTGBRdWQ.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
@@ -1091,9 +1010,9 @@ namespace Easy_Excise_New
             this.rfZTGBRdWQ.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.rfZTGBRdWQ.Size = new System.Drawing.Size(900, 300);
             this.rfZTGBRdWQ.TabIndex = 20;
-            // 
+            //
             // e6OLGOKDS3
-            // 
+            //
             this.e6OLGOKDS3.Controls.Add(captionServiceTaxCompany);
             this.e6OLGOKDS3.Controls.Add(this.cmbServiceTaxCompany);
             this.e6OLGOKDS3.Controls.Add(captionServiceTaxDate);
@@ -1144,167 +1063,149 @@ namespace Easy_Excise_New
             this.dh = new System.Windows.Forms.DataGridView();
             this.Q6Hk4p59OC.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dh)).BeginInit();
-            // 
+            //
             // captionLedgerCompany
-            // 
+            //
             captionLedgerCompany.AutoSize = true;
             captionLedgerCompany.Location = new System.Drawing.Point(18, 15);
-            captionLedgerCompany.Name = "captionLedgerCompany";
-            captionLedgerCompany.TabIndex = 0;
             captionLedgerCompany.Text = "Company *";
-            // 
+            //
             // pwAkuq3aV8
-            // 
+            //
             this.pwAkuq3aV8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.pwAkuq3aV8.FormattingEnabled = true;
             this.pwAkuq3aV8.Location = new System.Drawing.Point(138, 12);
             this.pwAkuq3aV8.Name = "pwAkuq3aV8";
             this.pwAkuq3aV8.Size = new System.Drawing.Size(170, 21);
             this.pwAkuq3aV8.TabIndex = 1;
-            // 
+            //
             // captionLedgerDate
-            // 
+            //
             captionLedgerDate.AutoSize = true;
             captionLedgerDate.Location = new System.Drawing.Point(328, 15);
-            captionLedgerDate.Name = "captionLedgerDate";
-            captionLedgerDate.TabIndex = 2;
             captionLedgerDate.Text = "Date";
-            // 
+            //
             // dtpLedgerDate
-            // 
+            //
             this.dtpLedgerDate.Enabled = false;
             this.dtpLedgerDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpLedgerDate.Location = new System.Drawing.Point(448, 12);
             this.dtpLedgerDate.Name = "dtpLedgerDate";
             this.dtpLedgerDate.Size = new System.Drawing.Size(170, 21);
             this.dtpLedgerDate.TabIndex = 3;
-            // 
+            //
             // captionLedgerBillNo
-            // 
+            //
             captionLedgerBillNo.AutoSize = true;
             captionLedgerBillNo.Location = new System.Drawing.Point(638, 15);
-            captionLedgerBillNo.Name = "captionLedgerBillNo";
-            captionLedgerBillNo.TabIndex = 4;
             captionLedgerBillNo.Text = "TR-6 Challan No.";
-            // 
+            //
             // txtLedgerBillNo
-            // 
+            //
             this.txtLedgerBillNo.Enabled = false;
             this.txtLedgerBillNo.Location = new System.Drawing.Point(758, 12);
             this.txtLedgerBillNo.Name = "txtLedgerBillNo";
             this.txtLedgerBillNo.Size = new System.Drawing.Size(170, 20);
             this.txtLedgerBillNo.TabIndex = 5;
             this.txtLedgerBillNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtChallanNo_KeyPress);
-            // 
+            //
             // captionLedgerBillDate
-            // 
+            //
             captionLedgerBillDate.AutoSize = true;
             captionLedgerBillDate.Location = new System.Drawing.Point(18, 43);
-            captionLedgerBillDate.Name = "captionLedgerBillDate";
-            captionLedgerBillDate.TabIndex = 6;
             captionLedgerBillDate.Text = "Challan Date";
-            // 
+            //
             // dtpLedgerBillDate
-            // 
+            //
             this.dtpLedgerBillDate.Enabled = false;
             this.dtpLedgerBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpLedgerBillDate.Location = new System.Drawing.Point(138, 40);
             this.dtpLedgerBillDate.Name = "dtpLedgerBillDate";
             this.dtpLedgerBillDate.Size = new System.Drawing.Size(170, 21);
             this.dtpLedgerBillDate.TabIndex = 7;
-            // 
+            //
             // captionLedgerBasicCredit
-            // 
+            //
             captionLedgerBasicCredit.AutoSize = true;
             captionLedgerBasicCredit.Location = new System.Drawing.Point(328, 43);
-            captionLedgerBasicCredit.Name = "captionLedgerBasicCredit";
-            captionLedgerBasicCredit.TabIndex = 8;
             captionLedgerBasicCredit.Text = "Basic Credit";
-            // 
+            //
             // txtLedgerBasicCredit
-            // 
+            //
             this.txtLedgerBasicCredit.Enabled = false;
             this.txtLedgerBasicCredit.Location = new System.Drawing.Point(448, 40);
             this.txtLedgerBasicCredit.Name = "txtLedgerBasicCredit";
             this.txtLedgerBasicCredit.Size = new System.Drawing.Size(170, 20);
             this.txtLedgerBasicCredit.TabIndex = 9;
             this.txtLedgerBasicCredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMonthlyreturn_KeyPress);
-            // 
+            //
             // captionLedgerEduCredit
-            // 
+            //
             captionLedgerEduCredit.AutoSize = true;
             captionLedgerEduCredit.Location = new System.Drawing.Point(638, 43);
-            captionLedgerEduCredit.Name = "captionLedgerEduCredit";
-            captionLedgerEduCredit.TabIndex = 10;
             captionLedgerEduCredit.Text = "Edu. Cess Credit";
-            // 
+            //
             // txtLedgerEduCredit
-            // 
+            //
             this.txtLedgerEduCredit.Enabled = false;
             this.txtLedgerEduCredit.Location = new System.Drawing.Point(758, 40);
             this.txtLedgerEduCredit.Name = "txtLedgerEduCredit";
             this.txtLedgerEduCredit.Size = new System.Drawing.Size(170, 20);
             this.txtLedgerEduCredit.TabIndex = 11;
             this.txtLedgerEduCredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMonthlyreturn_KeyPress);
-            // 
+            //
             // captionLedgerSheCredit
-            // 
+            //
             captionLedgerSheCredit.AutoSize = true;
             captionLedgerSheCredit.Location = new System.Drawing.Point(18, 71);
-            captionLedgerSheCredit.Name = "captionLedgerSheCredit";
-            captionLedgerSheCredit.TabIndex = 12;
             captionLedgerSheCredit.Text = "S. & H.E. Cess Credit";
-            // 
+            //
             // txtLedgerSheCredit
-            // 
+            //
             this.txtLedgerSheCredit.Enabled = false;
             this.txtLedgerSheCredit.Location = new System.Drawing.Point(138, 68);
             this.txtLedgerSheCredit.Name = "txtLedgerSheCredit";
             this.txtLedgerSheCredit.Size = new System.Drawing.Size(170, 20);
             this.txtLedgerSheCredit.TabIndex = 13;
             this.txtLedgerSheCredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMonthlyreturn_KeyPress);
-            // 
+            //
             // btnLedgerAdd
-            // 
+            //
             this.btnLedgerAdd.Location = new System.Drawing.Point(18, 104);
             this.btnLedgerAdd.Name = "btnLedgerAdd";
             this.btnLedgerAdd.Size = new System.Drawing.Size(75, 23);
             this.btnLedgerAdd.TabIndex = 14;
             this.btnLedgerAdd.Text = "Add";
-            this.btnLedgerAdd.UseVisualStyleBackColor = true;
             this.btnLedgerAdd.Click += new System.EventHandler(this.PersonalLedgerAdd_Click);
-            // 
+            //
             // btnLedgerSave
-            // 
+            //
             this.btnLedgerSave.Enabled = false;
             this.btnLedgerSave.Location = new System.Drawing.Point(99, 104);
             this.btnLedgerSave.Name = "btnLedgerSave";
             this.btnLedgerSave.Size = new System.Drawing.Size(75, 23);
             this.btnLedgerSave.TabIndex = 15;
             this.btnLedgerSave.Text = "Save";
-            this.btnLedgerSave.UseVisualStyleBackColor = true;
-            // 
+            //
             // btnChallanDT
-            // 
+            //
             this.btnChallanDT.Location = new System.Drawing.Point(180, 104);
             this.btnChallanDT.Name = "btnChallanDT";
             this.btnChallanDT.Size = new System.Drawing.Size(75, 23);
             this.btnChallanDT.TabIndex = 16;
             this.btnChallanDT.Text = "Export";
-            this.btnChallanDT.UseVisualStyleBackColor = true;
             this.btnChallanDT.Click += new System.EventHandler(this.btnChallanDT_Click);
-            // 
+            //
             // lblChallanDT
-            // 
+            //
             this.lblChallanDT.AutoSize = true;
             this.lblChallanDT.Location = new System.Drawing.Point(267, 109);
             this.lblChallanDT.Name = "lblChallanDT";
             this.lblChallanDT.TabIndex = 17;
             this.lblChallanDT.Text = "Export to file";
             this.lblChallanDT.Click += new System.EventHandler(this.lblChallanDT_Click);
-            // 
+            //
             // dh
-            // 
+            //
             this.dh.AllowUserToAddRows = false;
             this.dh.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dh.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
@@ -1315,9 +1216,9 @@ namespace Easy_Excise_New
             this.dh.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dh.Size = new System.Drawing.Size(900, 300);
             this.dh.TabIndex = 18;
-            // 
+            //
             // Q6Hk4p59OC
-            // 
+            //
             this.Q6Hk4p59OC.Controls.Add(captionLedgerCompany);
             this.Q6Hk4p59OC.Controls.Add(this.pwAkuq3aV8);
             this.Q6Hk4p59OC.Controls.Add(captionLedgerDate);
@@ -1355,34 +1256,29 @@ namespace Easy_Excise_New
             this.txtChallanNo = new System.Windows.Forms.TextBox();
             this.btnER1Report = new System.Windows.Forms.Button();
             this.CEcknbkhPP.SuspendLayout();
-            // 
+            //
             // captionEr1Company
-            // 
+            //
             captionEr1Company.AutoSize = true;
             captionEr1Company.Location = new System.Drawing.Point(18, 15);
-            captionEr1Company.Name = "captionEr1Company";
-            captionEr1Company.TabIndex = 0;
             captionEr1Company.Text = "Company *";
-            // 
+            //
             // cmbCompany
-            // 
+            //
             this.cmbCompany.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbCompany.FormattingEnabled = true;
             this.cmbCompany.Location = new System.Drawing.Point(138, 12);
             this.cmbCompany.Name = "cmbCompany";
             this.cmbCompany.Size = new System.Drawing.Size(170, 21);
             this.cmbCompany.TabIndex = 1;
-            // 
+            //
             // captionEr1Month
-            // 
+            //
             captionEr1Month.AutoSize = true;
             captionEr1Month.Location = new System.Drawing.Point(328, 15);
-            captionEr1Month.Name = "captionEr1Month";
-            captionEr1Month.TabIndex = 2;
             captionEr1Month.Text = "Month";
-            // 
+            //
             // dtpMonth
-            // 
+            //
             this.dtpMonth.CustomFormat = "MMM-yyyy";
             this.dtpMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpMonth.Location = new System.Drawing.Point(448, 12);
@@ -1390,51 +1286,46 @@ namespace Easy_Excise_New
             this.dtpMonth.ShowUpDown = true;
             this.dtpMonth.Size = new System.Drawing.Size(170, 21);
             this.dtpMonth.TabIndex = 3;
-            // 
+            //
             // captionEr1Date
-            // 
+            //
             captionEr1Date.AutoSize = true;
             captionEr1Date.Location = new System.Drawing.Point(638, 15);
-            captionEr1Date.Name = "captionEr1Date";
-            captionEr1Date.TabIndex = 4;
             captionEr1Date.Text = "Date";
-            // 
+            //
             // dtpDate
-            // 
+            //
             this.dtpDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpDate.Location = new System.Drawing.Point(758, 12);
             this.dtpDate.Name = "dtpDate";
             this.dtpDate.Size = new System.Drawing.Size(170, 21);
             this.dtpDate.TabIndex = 5;
-            // 
+            //
             // captionEr1ChallanNo
-            // 
+            //
             captionEr1ChallanNo.AutoSize = true;
             captionEr1ChallanNo.Location = new System.Drawing.Point(18, 43);
-            captionEr1ChallanNo.Name = "captionEr1ChallanNo";
-            captionEr1ChallanNo.TabIndex = 6;
             captionEr1ChallanNo.Text = "Challan No.";
-            // 
+            //
             // txtChallanNo
-            // 
+            //
             this.txtChallanNo.Location = new System.Drawing.Point(138, 40);
             this.txtChallanNo.Name = "txtChallanNo";
             this.txtChallanNo.Size = new System.Drawing.Size(170, 20);
             this.txtChallanNo.TabIndex = 7;
             this.txtChallanNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtChallanNo_KeyPress);
-            // 
+            //
             // btnER1Report
-            // 
+            //
             this.btnER1Report.Location = new System.Drawing.Point(18, 76);
             this.btnER1Report.Name = "btnER1Report";
             this.btnER1Report.Size = new System.Drawing.Size(90, 23);
             this.btnER1Report.TabIndex = 8;
             this.btnER1Report.Text = "Show ER-1";
-            this.btnER1Report.UseVisualStyleBackColor = true;
             this.btnER1Report.Click += new System.EventHandler(this.btnER1Report_Click);
-            // 
+            //
             // CEcknbkhPP
-            // 
+            //
             this.CEcknbkhPP.Controls.Add(captionEr1Company);
             this.CEcknbkhPP.Controls.Add(this.cmbCompany);
             this.CEcknbkhPP.Controls.Add(captionEr1Month);
@@ -1456,34 +1347,29 @@ namespace Easy_Excise_New
             this.monthYearPicker = new System.Windows.Forms.DateTimePicker();
             this.PreviewButton = new System.Windows.Forms.Button();
             this.ec.SuspendLayout();
-            // 
+            //
             // captionRevenueCompany
-            // 
+            //
             captionRevenueCompany.AutoSize = true;
             captionRevenueCompany.Location = new System.Drawing.Point(18, 15);
-            captionRevenueCompany.Name = "captionRevenueCompany";
-            captionRevenueCompany.TabIndex = 0;
             captionRevenueCompany.Text = "Company *";
-            // 
+            //
             // companyname
-            // 
+            //
             this.companyname.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.companyname.FormattingEnabled = true;
             this.companyname.Location = new System.Drawing.Point(138, 12);
             this.companyname.Name = "companyname";
             this.companyname.Size = new System.Drawing.Size(170, 21);
             this.companyname.TabIndex = 1;
-            // 
+            //
             // captionRevenueMonth
-            // 
+            //
             captionRevenueMonth.AutoSize = true;
             captionRevenueMonth.Location = new System.Drawing.Point(328, 15);
-            captionRevenueMonth.Name = "captionRevenueMonth";
-            captionRevenueMonth.TabIndex = 2;
             captionRevenueMonth.Text = "Month";
-            // 
+            //
             // monthYearPicker
-            // 
+            //
             this.monthYearPicker.CustomFormat = "MMM-yyyy";
             this.monthYearPicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.monthYearPicker.Location = new System.Drawing.Point(448, 12);
@@ -1491,19 +1377,18 @@ namespace Easy_Excise_New
             this.monthYearPicker.ShowUpDown = true;
             this.monthYearPicker.Size = new System.Drawing.Size(170, 21);
             this.monthYearPicker.TabIndex = 3;
-            // 
+            //
             // PreviewButton
-            // 
+            //
             this.PreviewButton.Location = new System.Drawing.Point(18, 48);
             this.PreviewButton.Name = "PreviewButton";
             this.PreviewButton.Size = new System.Drawing.Size(75, 23);
             this.PreviewButton.TabIndex = 4;
             this.PreviewButton.Text = "Preview";
-            this.PreviewButton.UseVisualStyleBackColor = true;
             this.PreviewButton.Click += new System.EventHandler(this.PreviewButton_Click);
-            // 
+            //
             // ec
-            // 
+            //
             this.ec.Controls.Add(captionRevenueCompany);
             this.ec.Controls.Add(this.companyname);
             this.ec.Controls.Add(captionRevenueMonth);
@@ -1559,35 +1444,30 @@ namespace Easy_Excise_New
             this.grpBroughtForward.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.eD1lveZtiJ)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.yDJlQfW0Lw)).BeginInit();
-            // 
+            //
             // captionSummaryCompany
-            // 
+            //
             captionSummaryCompany.AutoSize = true;
             captionSummaryCompany.Location = new System.Drawing.Point(18, 15);
-            captionSummaryCompany.Name = "captionSummaryCompany";
-            captionSummaryCompany.TabIndex = 0;
             captionSummaryCompany.Text = "Company";
-            // 
+            //
             // cIflu2NExl
-            // 
+            //
             this.cIflu2NExl.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cIflu2NExl.FormattingEnabled = true;
             this.cIflu2NExl.Location = new System.Drawing.Point(138, 12);
             this.cIflu2NExl.Name = "cIflu2NExl";
             this.cIflu2NExl.Size = new System.Drawing.Size(170, 21);
             this.cIflu2NExl.TabIndex = 1;
             this.cIflu2NExl.SelectedIndexChanged += new System.EventHandler(this.SummarySheet_Show);
-            // 
+            //
             // captionSummaryMonth
-            // 
+            //
             captionSummaryMonth.AutoSize = true;
             captionSummaryMonth.Location = new System.Drawing.Point(328, 15);
-            captionSummaryMonth.Name = "captionSummaryMonth";
-            captionSummaryMonth.TabIndex = 2;
             captionSummaryMonth.Text = "Month";
-            // 
+            //
             // Rqdl0Pdv4I
-            // 
+            //
             this.Rqdl0Pdv4I.CustomFormat = "MMM-yyyy";
             this.Rqdl0Pdv4I.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.Rqdl0Pdv4I.Location = new System.Drawing.Point(448, 12);
@@ -1596,19 +1476,18 @@ namespace Easy_Excise_New
             this.Rqdl0Pdv4I.Size = new System.Drawing.Size(170, 21);
             this.Rqdl0Pdv4I.TabIndex = 3;
             this.Rqdl0Pdv4I.ValueChanged += new System.EventHandler(this.SummarySheet_Show);
-            // 
+            //
             // btnSaveCD
-            // 
+            //
             this.btnSaveCD.Location = new System.Drawing.Point(638, 11);
             this.btnSaveCD.Name = "btnSaveCD";
             this.btnSaveCD.Size = new System.Drawing.Size(100, 23);
             this.btnSaveCD.TabIndex = 4;
             this.btnSaveCD.Text = "Delete Month";
-            this.btnSaveCD.UseVisualStyleBackColor = true;
             this.btnSaveCD.Click += new System.EventHandler(this.btnSaveCD_Click);
-            // 
+            //
             // grpBroughtForward
-            // 
+            //
             this.grpBroughtForward.Controls.Add(captionBasicForwardField);
             this.grpBroughtForward.Controls.Add(this.basicForwardField);
             this.grpBroughtForward.Controls.Add(captionTextEField);
@@ -1643,17 +1522,15 @@ namespace Easy_Excise_New
             this.grpBroughtForward.Size = new System.Drawing.Size(936, 172);
             this.grpBroughtForward.TabIndex = 5;
             this.grpBroughtForward.Text = "Balances Brought Forward";
-            // 
+            //
             // captionBasicForwardField
-            // 
+            //
             captionBasicForwardField.AutoSize = true;
             captionBasicForwardField.Location = new System.Drawing.Point(6, 23);
-            captionBasicForwardField.Name = "captionBasicForwardField";
-            captionBasicForwardField.TabIndex = 0;
             captionBasicForwardField.Text = "Basic";
-            // 
+            //
             // basicForwardField
-            // 
+            //
             this.basicForwardField.Location = new System.Drawing.Point(126, 20);
             this.basicForwardField.Name = "basicForwardField";
             this.basicForwardField.Size = new System.Drawing.Size(170, 20);
@@ -1661,17 +1538,15 @@ namespace Easy_Excise_New
             this.basicForwardField.Text = "0";
             this.basicForwardField.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPassport_KeyPress);
             this.basicForwardField.Leave += new System.EventHandler(this.txtPassport_Leave);
-            // 
+            //
             // captionTextEField
-            // 
+            //
             captionTextEField.AutoSize = true;
             captionTextEField.Location = new System.Drawing.Point(316, 23);
-            captionTextEField.Name = "captionTextEField";
-            captionTextEField.TabIndex = 2;
             captionTextEField.Text = "E";
-            // 
+            //
             // textEField
-            // 
+            //
             this.textEField.Location = new System.Drawing.Point(436, 20);
             this.textEField.Name = "textEField";
             this.textEField.Size = new System.Drawing.Size(170, 20);
@@ -1679,221 +1554,195 @@ namespace Easy_Excise_New
             this.textEField.Text = "0";
             this.textEField.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textEfield_KeyPress);
             this.textEField.TextChanged += new System.EventHandler(this.textEfield_TextChanged);
-            // 
+            //
             // captionTextE51Field
-            // 
+            //
             captionTextE51Field.AutoSize = true;
             captionTextE51Field.Location = new System.Drawing.Point(626, 23);
-            captionTextE51Field.Name = "captionTextE51Field";
-            captionTextE51Field.TabIndex = 4;
             captionTextE51Field.Text = "E 5(1) (half of E)";
-            // 
+            //
             // textE51Field
-            // 
+            //
             this.textE51Field.Location = new System.Drawing.Point(746, 20);
             this.textE51Field.Name = "textE51Field";
             this.textE51Field.Size = new System.Drawing.Size(170, 20);
             this.textE51Field.TabIndex = 5;
             this.textE51Field.Text = "0";
             this.textE51Field.Leave += new System.EventHandler(this.textE51field_Leave);
-            // 
+            //
             // captionCpBasicBalanceField
-            // 
+            //
             captionCpBasicBalanceField.AutoSize = true;
             captionCpBasicBalanceField.Location = new System.Drawing.Point(6, 51);
-            captionCpBasicBalanceField.Name = "captionCpBasicBalanceField";
-            captionCpBasicBalanceField.TabIndex = 6;
             captionCpBasicBalanceField.Text = "CP Basic Balance";
-            // 
+            //
             // cpBasicBalanceField
-            // 
+            //
             this.cpBasicBalanceField.Location = new System.Drawing.Point(126, 48);
             this.cpBasicBalanceField.Name = "cpBasicBalanceField";
             this.cpBasicBalanceField.Size = new System.Drawing.Size(170, 20);
             this.cpBasicBalanceField.TabIndex = 7;
             this.cpBasicBalanceField.Text = "0";
             this.cpBasicBalanceField.Leave += new System.EventHandler(this.CP_Basic_Balancefield_Leave);
-            // 
+            //
             // captionCpmbs2Field
-            // 
+            //
             captionCpmbs2Field.AutoSize = true;
             captionCpmbs2Field.Location = new System.Drawing.Point(316, 51);
-            captionCpmbs2Field.Name = "captionCpmbs2Field";
-            captionCpmbs2Field.TabIndex = 8;
             captionCpmbs2Field.Text = "CP MBS 2";
-            // 
+            //
             // cpmbs2Field
-            // 
+            //
             this.cpmbs2Field.Location = new System.Drawing.Point(436, 48);
             this.cpmbs2Field.Name = "cpmbs2Field";
             this.cpmbs2Field.Size = new System.Drawing.Size(170, 20);
             this.cpmbs2Field.TabIndex = 9;
             this.cpmbs2Field.Text = "0";
             this.cpmbs2Field.Leave += new System.EventHandler(this.CPMBS2_Field_Leave);
-            // 
+            //
             // captionCpmbs3Field
-            // 
+            //
             captionCpmbs3Field.AutoSize = true;
             captionCpmbs3Field.Location = new System.Drawing.Point(626, 51);
-            captionCpmbs3Field.Name = "captionCpmbs3Field";
-            captionCpmbs3Field.TabIndex = 10;
             captionCpmbs3Field.Text = "CP MBS 3";
-            // 
+            //
             // cpmbs3Field
-            // 
+            //
             this.cpmbs3Field.Location = new System.Drawing.Point(746, 48);
             this.cpmbs3Field.Name = "cpmbs3Field";
             this.cpmbs3Field.Size = new System.Drawing.Size(170, 20);
             this.cpmbs3Field.TabIndex = 11;
             this.cpmbs3Field.Text = "0";
             this.cpmbs3Field.Leave += new System.EventHandler(this.CPMBS3_Field_Leave);
-            // 
+            //
             // captionCpmbs4Field
-            // 
+            //
             captionCpmbs4Field.AutoSize = true;
             captionCpmbs4Field.Location = new System.Drawing.Point(6, 79);
-            captionCpmbs4Field.Name = "captionCpmbs4Field";
-            captionCpmbs4Field.TabIndex = 12;
             captionCpmbs4Field.Text = "CP MBS 4";
-            // 
+            //
             // cpmbs4Field
-            // 
+            //
             this.cpmbs4Field.Location = new System.Drawing.Point(126, 76);
             this.cpmbs4Field.Name = "cpmbs4Field";
             this.cpmbs4Field.Size = new System.Drawing.Size(170, 20);
             this.cpmbs4Field.TabIndex = 13;
             this.cpmbs4Field.Text = "0";
             this.cpmbs4Field.Leave += new System.EventHandler(this.CPMBS4_Field_Leave);
-            // 
+            //
             // captionDutyForwardedField
-            // 
+            //
             captionDutyForwardedField.AutoSize = true;
             captionDutyForwardedField.Location = new System.Drawing.Point(316, 79);
-            captionDutyForwardedField.Name = "captionDutyForwardedField";
-            captionDutyForwardedField.TabIndex = 14;
             captionDutyForwardedField.Text = "Duty";
-            // 
+            //
             // dutyForwardedField
-            // 
+            //
             this.dutyForwardedField.Location = new System.Drawing.Point(436, 76);
             this.dutyForwardedField.Name = "dutyForwardedField";
             this.dutyForwardedField.Size = new System.Drawing.Size(170, 20);
             this.dutyForwardedField.TabIndex = 15;
             this.dutyForwardedField.Text = "0";
             this.dutyForwardedField.Leave += new System.EventHandler(this.DutyForwardedfield_Leave);
-            // 
+            //
             // captionEduCessForwardField
-            // 
+            //
             captionEduCessForwardField.AutoSize = true;
             captionEduCessForwardField.Location = new System.Drawing.Point(626, 79);
-            captionEduCessForwardField.Name = "captionEduCessForwardField";
-            captionEduCessForwardField.TabIndex = 16;
             captionEduCessForwardField.Text = "Edu. Cess";
-            // 
+            //
             // eduCessForwardField
-            // 
+            //
             this.eduCessForwardField.Location = new System.Drawing.Point(746, 76);
             this.eduCessForwardField.Name = "eduCessForwardField";
             this.eduCessForwardField.Size = new System.Drawing.Size(170, 20);
             this.eduCessForwardField.TabIndex = 17;
             this.eduCessForwardField.Text = "0";
             this.eduCessForwardField.Leave += new System.EventHandler(this.EduCessforwardFieldleave);
-            // 
+            //
             // captionPlaForwardField
-            // 
+            //
             captionPlaForwardField.AutoSize = true;
             captionPlaForwardField.Location = new System.Drawing.Point(6, 107);
-            captionPlaForwardField.Name = "captionPlaForwardField";
-            captionPlaForwardField.TabIndex = 18;
             captionPlaForwardField.Text = "PLA";
-            // 
+            //
             // plaForwardField
-            // 
+            //
             this.plaForwardField.Location = new System.Drawing.Point(126, 104);
             this.plaForwardField.Name = "plaForwardField";
             this.plaForwardField.Size = new System.Drawing.Size(170, 20);
             this.plaForwardField.TabIndex = 19;
             this.plaForwardField.Text = "0";
             this.plaForwardField.Leave += new System.EventHandler(this.PLAforwardFieldleave);
-            // 
+            //
             // captionHeCessForwardField
-            // 
+            //
             captionHeCessForwardField.AutoSize = true;
             captionHeCessForwardField.Location = new System.Drawing.Point(316, 107);
-            captionHeCessForwardField.Name = "captionHeCessForwardField";
-            captionHeCessForwardField.TabIndex = 20;
             captionHeCessForwardField.Text = "S. & H.E. Cess";
-            // 
+            //
             // heCessForwardField
-            // 
+            //
             this.heCessForwardField.Location = new System.Drawing.Point(436, 104);
             this.heCessForwardField.Name = "heCessForwardField";
             this.heCessForwardField.Size = new System.Drawing.Size(170, 20);
             this.heCessForwardField.TabIndex = 21;
             this.heCessForwardField.Text = "0";
             this.heCessForwardField.Leave += new System.EventHandler(this.HEcessForward_Leave);
-            // 
+            //
             // captionMvatForwardField
-            // 
+            //
             captionMvatForwardField.AutoSize = true;
             captionMvatForwardField.Location = new System.Drawing.Point(626, 107);
-            captionMvatForwardField.Name = "captionMvatForwardField";
-            captionMvatForwardField.TabIndex = 22;
             captionMvatForwardField.Text = "MVAT";
-            // 
+            //
             // mvatForwardField
-            // 
+            //
             this.mvatForwardField.Location = new System.Drawing.Point(746, 104);
             this.mvatForwardField.Name = "mvatForwardField";
             this.mvatForwardField.Size = new System.Drawing.Size(170, 20);
             this.mvatForwardField.TabIndex = 23;
             this.mvatForwardField.Text = "0";
             this.mvatForwardField.Leave += new System.EventHandler(this.MVATForwardField_Leave);
-            // 
+            //
             // captionCapitalForwardField
-            // 
+            //
             captionCapitalForwardField.AutoSize = true;
             captionCapitalForwardField.Location = new System.Drawing.Point(6, 135);
-            captionCapitalForwardField.Name = "captionCapitalForwardField";
-            captionCapitalForwardField.TabIndex = 24;
             captionCapitalForwardField.Text = "Capital Goods";
-            // 
+            //
             // capitalForwardField
-            // 
+            //
             this.capitalForwardField.Location = new System.Drawing.Point(126, 132);
             this.capitalForwardField.Name = "capitalForwardField";
             this.capitalForwardField.Size = new System.Drawing.Size(170, 20);
             this.capitalForwardField.TabIndex = 25;
             this.capitalForwardField.Text = "0";
             this.capitalForwardField.Leave += new System.EventHandler(this.CapitalForwardField_Leave);
-            // 
+            //
             // captionInterestForwardField
-            // 
+            //
             captionInterestForwardField.AutoSize = true;
             captionInterestForwardField.Location = new System.Drawing.Point(316, 135);
-            captionInterestForwardField.Name = "captionInterestForwardField";
-            captionInterestForwardField.TabIndex = 26;
             captionInterestForwardField.Text = "Interest";
-            // 
+            //
             // interestForwardField
-            // 
+            //
             this.interestForwardField.Location = new System.Drawing.Point(436, 132);
             this.interestForwardField.Name = "interestForwardField";
             this.interestForwardField.Size = new System.Drawing.Size(170, 20);
             this.interestForwardField.TabIndex = 27;
             this.interestForwardField.Text = "0";
             this.interestForwardField.Leave += new System.EventHandler(this.IntrestForwardField_Leave);
-            // 
+            //
             // captionCommoditySummary
-            // 
+            //
             captionCommoditySummary.AutoSize = true;
             captionCommoditySummary.Location = new System.Drawing.Point(15, 224);
-            captionCommoditySummary.Name = "captionCommoditySummary";
-            captionCommoditySummary.TabIndex = 6;
             captionCommoditySummary.Text = "Commodity Summary";
-            // 
+            //
             // eD1lveZtiJ
-            // 
+            //
             this.eD1lveZtiJ.AllowUserToAddRows = false;
             this.eD1lveZtiJ.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.eD1lveZtiJ.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
@@ -1905,17 +1754,15 @@ namespace Easy_Excise_New
             this.eD1lveZtiJ.Size = new System.Drawing.Size(900, 200);
             this.eD1lveZtiJ.TabIndex = 7;
             this.eD1lveZtiJ.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView4_CellValueChanged);
-            // 
+            //
             // captionStatementSummary
-            // 
+            //
             captionStatementSummary.AutoSize = true;
             captionStatementSummary.Location = new System.Drawing.Point(15, 450);
-            captionStatementSummary.Name = "captionStatementSummary";
-            captionStatementSummary.TabIndex = 8;
             captionStatementSummary.Text = "Statement Summary";
-            // 
+            //
             // yDJlQfW0Lw
-            // 
+            //
             this.yDJlQfW0Lw.AllowUserToAddRows = false;
             this.yDJlQfW0Lw.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.yDJlQfW0Lw.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
@@ -1926,18 +1773,16 @@ namespace Easy_Excise_New
             this.yDJlQfW0Lw.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.yDJlQfW0Lw.Size = new System.Drawing.Size(588, 200);
             this.yDJlQfW0Lw.TabIndex = 9;
-            // 
+            //
             // captionMainSummary
-            // 
+            //
             captionMainSummary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             captionMainSummary.AutoSize = true;
             captionMainSummary.Location = new System.Drawing.Point(609, 450);
-            captionMainSummary.Name = "captionMainSummary";
-            captionMainSummary.TabIndex = 10;
             captionMainSummary.Text = "Main Summary";
-            // 
+            //
             // UuqlG9uv9p
-            // 
+            //
             this.UuqlG9uv9p.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.UuqlG9uv9p.Location = new System.Drawing.Point(612, 468);
             this.UuqlG9uv9p.Multiline = true;
@@ -1946,9 +1791,9 @@ namespace Easy_Excise_New
             this.UuqlG9uv9p.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.UuqlG9uv9p.Size = new System.Drawing.Size(300, 80);
             this.UuqlG9uv9p.TabIndex = 11;
-            // 
+            //
             // qj3L1d6Tet
-            // 
+            //
             this.qj3L1d6Tet.Controls.Add(captionSummaryCompany);
             this.qj3L1d6Tet.Controls.Add(this.cIflu2NExl);
             this.qj3L1d6Tet.Controls.Add(captionSummaryMonth);

@@ -128,8 +128,6 @@ namespace Easy_Excise_New
             //
             captionTxt_UserName.AutoSize = true;
             captionTxt_UserName.Location = new System.Drawing.Point(12, 15);
-            captionTxt_UserName.Name = "captionTxt_UserName";
-            captionTxt_UserName.TabIndex = 1;
             captionTxt_UserName.Text = "User Name *";
             //
             // txt_UserName
@@ -144,8 +142,6 @@ namespace Easy_Excise_New
             //
             captionTxt_UserPassword.AutoSize = true;
             captionTxt_UserPassword.Location = new System.Drawing.Point(322, 15);
-            captionTxt_UserPassword.Name = "captionTxt_UserPassword";
-            captionTxt_UserPassword.TabIndex = 3;
             captionTxt_UserPassword.Text = "Password *";
             //
             // txt_UserPassword
@@ -161,14 +157,11 @@ namespace Easy_Excise_New
             //
             captionCombo_UserType.AutoSize = true;
             captionCombo_UserType.Location = new System.Drawing.Point(632, 15);
-            captionCombo_UserType.Name = "captionCombo_UserType";
-            captionCombo_UserType.TabIndex = 5;
             captionCombo_UserType.Text = "User Type *";
             //
             // combo_UserType
             //
             this.combo_UserType.Enabled = false;
-            this.combo_UserType.FormattingEnabled = true;
             this.combo_UserType.Items.AddRange(new object[] {
             "ADMIN",
             "USER"});
@@ -181,8 +174,6 @@ namespace Easy_Excise_New
             //
             captionTxt_UserFirstName.AutoSize = true;
             captionTxt_UserFirstName.Location = new System.Drawing.Point(12, 43);
-            captionTxt_UserFirstName.Name = "captionTxt_UserFirstName";
-            captionTxt_UserFirstName.TabIndex = 7;
             captionTxt_UserFirstName.Text = "First Name *";
             //
             // txt_UserFirstName
@@ -197,8 +188,6 @@ namespace Easy_Excise_New
             //
             captionTxt_UserLastName.AutoSize = true;
             captionTxt_UserLastName.Location = new System.Drawing.Point(322, 43);
-            captionTxt_UserLastName.Name = "captionTxt_UserLastName";
-            captionTxt_UserLastName.TabIndex = 9;
             captionTxt_UserLastName.Text = "Last Name *";
             //
             // txt_UserLastName
@@ -213,8 +202,6 @@ namespace Easy_Excise_New
             //
             captionTxt_UserEmailId.AutoSize = true;
             captionTxt_UserEmailId.Location = new System.Drawing.Point(632, 43);
-            captionTxt_UserEmailId.Name = "captionTxt_UserEmailId";
-            captionTxt_UserEmailId.TabIndex = 11;
             captionTxt_UserEmailId.Text = "E-mail Id";
             //
             // txt_UserEmailId
@@ -229,8 +216,6 @@ namespace Easy_Excise_New
             //
             captionTxtCity.AutoSize = true;
             captionTxtCity.Location = new System.Drawing.Point(12, 71);
-            captionTxtCity.Name = "captionTxtCity";
-            captionTxtCity.TabIndex = 13;
             captionTxtCity.Text = "City *";
             //
             // txtCity
@@ -245,15 +230,12 @@ namespace Easy_Excise_New
             //
             captionCmbState.AutoSize = true;
             captionCmbState.Location = new System.Drawing.Point(322, 71);
-            captionCmbState.Name = "captionCmbState";
-            captionCmbState.TabIndex = 15;
             captionCmbState.Text = "State *";
             //
             // cmbState
             //
             this.cmbState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cmbState.Enabled = false;
-            this.cmbState.FormattingEnabled = true;
             this.cmbState.Location = new System.Drawing.Point(422, 68);
             this.cmbState.Name = "cmbState";
             this.cmbState.Size = new System.Drawing.Size(180, 20);
@@ -263,8 +245,6 @@ namespace Easy_Excise_New
             //
             captionTxtCountry.AutoSize = true;
             captionTxtCountry.Location = new System.Drawing.Point(632, 71);
-            captionTxtCountry.Name = "captionTxtCountry";
-            captionTxtCountry.TabIndex = 17;
             captionTxtCountry.Text = "Country";
             //
             // txtCountry
@@ -279,8 +259,6 @@ namespace Easy_Excise_New
             //
             captionTxt_UserContactNo.AutoSize = true;
             captionTxt_UserContactNo.Location = new System.Drawing.Point(12, 99);
-            captionTxt_UserContactNo.Name = "captionTxt_UserContactNo";
-            captionTxt_UserContactNo.TabIndex = 19;
             captionTxt_UserContactNo.Text = "Contact No.";
             //
             // txt_UserContactNo
@@ -295,8 +273,6 @@ namespace Easy_Excise_New
             //
             captionTxt_UserFaxNo.AutoSize = true;
             captionTxt_UserFaxNo.Location = new System.Drawing.Point(322, 99);
-            captionTxt_UserFaxNo.Name = "captionTxt_UserFaxNo";
-            captionTxt_UserFaxNo.TabIndex = 21;
             captionTxt_UserFaxNo.Text = "Fax No.";
             //
             // txt_UserFaxNo
@@ -311,8 +287,6 @@ namespace Easy_Excise_New
             //
             captionTxt_UserComment.AutoSize = true;
             captionTxt_UserComment.Location = new System.Drawing.Point(632, 99);
-            captionTxt_UserComment.Name = "captionTxt_UserComment";
-            captionTxt_UserComment.TabIndex = 23;
             captionTxt_UserComment.Text = "Comment";
             //
             // txt_UserComment
@@ -327,8 +301,6 @@ namespace Easy_Excise_New
             //
             captionTextBoxAddress.AutoSize = true;
             captionTextBoxAddress.Location = new System.Drawing.Point(12, 127);
-            captionTextBoxAddress.Name = "captionTextBoxAddress";
-            captionTextBoxAddress.TabIndex = 25;
             captionTextBoxAddress.Text = "Address *";
             //
             // textBoxAddress
@@ -347,7 +319,6 @@ namespace Easy_Excise_New
             this.BtnAdd.Size = new System.Drawing.Size(85, 25);
             this.BtnAdd.TabIndex = 27;
             this.BtnAdd.Text = "Add";
-            this.BtnAdd.UseVisualStyleBackColor = true;
             this.BtnAdd.Click += new System.EventHandler(this.BtnAdd_Click);
             //
             // BtnEdit
@@ -358,7 +329,6 @@ namespace Easy_Excise_New
             this.BtnEdit.Size = new System.Drawing.Size(85, 25);
             this.BtnEdit.TabIndex = 28;
             this.BtnEdit.Text = "Edit";
-            this.BtnEdit.UseVisualStyleBackColor = true;
             this.BtnEdit.Click += new System.EventHandler(this.BtnNew_Click);
             //
             // BtnSave
@@ -368,7 +338,6 @@ namespace Easy_Excise_New
             this.BtnSave.Size = new System.Drawing.Size(85, 25);
             this.BtnSave.TabIndex = 29;
             this.BtnSave.Text = "Save";
-            this.BtnSave.UseVisualStyleBackColor = true;
             this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
             //
             // BtnDelete
@@ -379,7 +348,6 @@ namespace Easy_Excise_New
             this.BtnDelete.Size = new System.Drawing.Size(85, 25);
             this.BtnDelete.TabIndex = 30;
             this.BtnDelete.Text = "Delete";
-            this.BtnDelete.UseVisualStyleBackColor = true;
             this.BtnDelete.Click += new System.EventHandler(this.BtnDelete_Click);
             //
             // BtnCancel
@@ -390,7 +358,6 @@ namespace Easy_Excise_New
             this.BtnCancel.Size = new System.Drawing.Size(85, 25);
             this.BtnCancel.TabIndex = 31;
             this.BtnCancel.Text = "Cancel";
-            this.BtnCancel.UseVisualStyleBackColor = true;
             //
             // BtnMapping
             //
@@ -400,7 +367,6 @@ namespace Easy_Excise_New
             this.BtnMapping.Size = new System.Drawing.Size(85, 25);
             this.BtnMapping.TabIndex = 32;
             this.BtnMapping.Text = "Save Rights";
-            this.BtnMapping.UseVisualStyleBackColor = true;
             this.BtnMapping.Click += new System.EventHandler(this.BtnMapping_Click);
             //
             // BtnReset
@@ -411,7 +377,6 @@ namespace Easy_Excise_New
             this.BtnReset.Size = new System.Drawing.Size(85, 25);
             this.BtnReset.TabIndex = 33;
             this.BtnReset.Text = "Reset";
-            this.BtnReset.UseVisualStyleBackColor = true;
             //
             // BtnReport
             //
@@ -420,7 +385,6 @@ namespace Easy_Excise_New
             this.BtnReport.Size = new System.Drawing.Size(85, 25);
             this.BtnReport.TabIndex = 34;
             this.BtnReport.Text = "Report";
-            this.BtnReport.UseVisualStyleBackColor = true;
             this.BtnReport.Click += new System.EventHandler(this.BtnReport_Click);
             //
             // BtnExport
@@ -430,7 +394,6 @@ namespace Easy_Excise_New
             this.BtnExport.Size = new System.Drawing.Size(85, 25);
             this.BtnExport.TabIndex = 35;
             this.BtnExport.Text = "Export";
-            this.BtnExport.UseVisualStyleBackColor = true;
             //
             // lblStripTotalCount
             //
@@ -475,7 +438,6 @@ namespace Easy_Excise_New
             this.tabPageMasterRights.Size = new System.Drawing.Size(412, 134);
             this.tabPageMasterRights.TabIndex = 0;
             this.tabPageMasterRights.Text = "Master";
-            this.tabPageMasterRights.UseVisualStyleBackColor = true;
             //
             // tabPageReportRights
             //
@@ -486,7 +448,6 @@ namespace Easy_Excise_New
             this.tabPageReportRights.Size = new System.Drawing.Size(412, 134);
             this.tabPageReportRights.TabIndex = 1;
             this.tabPageReportRights.Text = "Report";
-            this.tabPageReportRights.UseVisualStyleBackColor = true;
             //
             // grpServiceProviderRights
             //
@@ -510,7 +471,6 @@ namespace Easy_Excise_New
             this.chkAddServiceProvider.TabIndex = 0;
             this.chkAddServiceProvider.Tag = "ADDSERVICEPROVIDER";
             this.chkAddServiceProvider.Text = "Add";
-            this.chkAddServiceProvider.UseVisualStyleBackColor = true;
             //
             // chkModifyServiceProvider
             //
@@ -521,7 +481,6 @@ namespace Easy_Excise_New
             this.chkModifyServiceProvider.TabIndex = 1;
             this.chkModifyServiceProvider.Tag = "MODIFYSERVICEPROVIDER";
             this.chkModifyServiceProvider.Text = "Modify";
-            this.chkModifyServiceProvider.UseVisualStyleBackColor = true;
             //
             // chkDeleteServiceProvider
             //
@@ -532,7 +491,6 @@ namespace Easy_Excise_New
             this.chkDeleteServiceProvider.TabIndex = 2;
             this.chkDeleteServiceProvider.Tag = "DELETESERVICEPROVIDER";
             this.chkDeleteServiceProvider.Text = "Delete";
-            this.chkDeleteServiceProvider.UseVisualStyleBackColor = true;
             //
             // chkServiceProviderReport
             //
@@ -543,7 +501,6 @@ namespace Easy_Excise_New
             this.chkServiceProviderReport.TabIndex = 3;
             this.chkServiceProviderReport.Tag = "SHOWSERVICEPROVIDERREPORT";
             this.chkServiceProviderReport.Text = "Report";
-            this.chkServiceProviderReport.UseVisualStyleBackColor = true;
             //
             // grpCapitalGoodsRights
             //
@@ -564,14 +521,11 @@ namespace Easy_Excise_New
             this.chkCapitalGoodsReport.TabIndex = 0;
             this.chkCapitalGoodsReport.Tag = "SHOWCAPITALGOODSREPORT";
             this.chkCapitalGoodsReport.Text = "Report";
-            this.chkCapitalGoodsReport.UseVisualStyleBackColor = true;
             //
             // captionTabControlUserRights
             //
             captionTabControlUserRights.AutoSize = true;
             captionTabControlUserRights.Location = new System.Drawing.Point(930, 12);
-            captionTabControlUserRights.Name = "captionTabControlUserRights";
-            captionTabControlUserRights.TabIndex = 39;
             captionTabControlUserRights.Text = "User Rights";
             //
             // agJChnfy4N
@@ -661,8 +615,6 @@ namespace Easy_Excise_New
             //
             captionTxtNewUserName.AutoSize = true;
             captionTxtNewUserName.Location = new System.Drawing.Point(12, 15);
-            captionTxtNewUserName.Name = "captionTxtNewUserName";
-            captionTxtNewUserName.TabIndex = 1;
             captionTxtNewUserName.Text = "User Name";
             //
             // txtNewUserName
@@ -677,8 +629,6 @@ namespace Easy_Excise_New
             //
             captionTxtOldPassword.AutoSize = true;
             captionTxtOldPassword.Location = new System.Drawing.Point(322, 15);
-            captionTxtOldPassword.Name = "captionTxtOldPassword";
-            captionTxtOldPassword.TabIndex = 3;
             captionTxtOldPassword.Text = "Password";
             //
             // txtOldPassword
@@ -694,8 +644,6 @@ namespace Easy_Excise_New
             //
             captionTxtFirstName.AutoSize = true;
             captionTxtFirstName.Location = new System.Drawing.Point(632, 15);
-            captionTxtFirstName.Name = "captionTxtFirstName";
-            captionTxtFirstName.TabIndex = 5;
             captionTxtFirstName.Text = "First Name";
             //
             // txtFirstName
@@ -710,8 +658,6 @@ namespace Easy_Excise_New
             //
             captionTxtLastName.AutoSize = true;
             captionTxtLastName.Location = new System.Drawing.Point(12, 43);
-            captionTxtLastName.Name = "captionTxtLastName";
-            captionTxtLastName.TabIndex = 7;
             captionTxtLastName.Text = "Last Name";
             //
             // txtLastName
@@ -726,8 +672,6 @@ namespace Easy_Excise_New
             //
             captionTxtCityProfile.AutoSize = true;
             captionTxtCityProfile.Location = new System.Drawing.Point(322, 43);
-            captionTxtCityProfile.Name = "captionTxtCityProfile";
-            captionTxtCityProfile.TabIndex = 9;
             captionTxtCityProfile.Text = "City";
             //
             // txtCityProfile
@@ -742,14 +686,11 @@ namespace Easy_Excise_New
             //
             captionCmbStateProfile.AutoSize = true;
             captionCmbStateProfile.Location = new System.Drawing.Point(632, 43);
-            captionCmbStateProfile.Name = "captionCmbStateProfile";
-            captionCmbStateProfile.TabIndex = 11;
             captionCmbStateProfile.Text = "State";
             //
             // cmbStateProfile
             //
             this.cmbStateProfile.Enabled = false;
-            this.cmbStateProfile.FormattingEnabled = true;
             this.cmbStateProfile.Location = new System.Drawing.Point(732, 40);
             this.cmbStateProfile.Name = "cmbStateProfile";
             this.cmbStateProfile.Size = new System.Drawing.Size(180, 20);
@@ -759,8 +700,6 @@ namespace Easy_Excise_New
             //
             captionTxtCountryProfile.AutoSize = true;
             captionTxtCountryProfile.Location = new System.Drawing.Point(12, 71);
-            captionTxtCountryProfile.Name = "captionTxtCountryProfile";
-            captionTxtCountryProfile.TabIndex = 13;
             captionTxtCountryProfile.Text = "Country";
             //
             // txtCountryProfile
@@ -775,8 +714,6 @@ namespace Easy_Excise_New
             //
             captionTxtPinCodeProfile.AutoSize = true;
             captionTxtPinCodeProfile.Location = new System.Drawing.Point(322, 71);
-            captionTxtPinCodeProfile.Name = "captionTxtPinCodeProfile";
-            captionTxtPinCodeProfile.TabIndex = 15;
             captionTxtPinCodeProfile.Text = "Pin Code";
             //
             // txtPinCodeProfile
@@ -791,8 +728,6 @@ namespace Easy_Excise_New
             //
             captionTxtContact.AutoSize = true;
             captionTxtContact.Location = new System.Drawing.Point(632, 71);
-            captionTxtContact.Name = "captionTxtContact";
-            captionTxtContact.TabIndex = 17;
             captionTxtContact.Text = "Contact No.";
             //
             // txtContact
@@ -807,8 +742,6 @@ namespace Easy_Excise_New
             //
             captionTxtFax.AutoSize = true;
             captionTxtFax.Location = new System.Drawing.Point(12, 99);
-            captionTxtFax.Name = "captionTxtFax";
-            captionTxtFax.TabIndex = 19;
             captionTxtFax.Text = "Fax No.";
             //
             // txtFax
@@ -823,8 +756,6 @@ namespace Easy_Excise_New
             //
             captionTxtNewEmailId.AutoSize = true;
             captionTxtNewEmailId.Location = new System.Drawing.Point(322, 99);
-            captionTxtNewEmailId.Name = "captionTxtNewEmailId";
-            captionTxtNewEmailId.TabIndex = 21;
             captionTxtNewEmailId.Text = "E-mail Id";
             //
             // txtNewEmailId
@@ -839,8 +770,6 @@ namespace Easy_Excise_New
             //
             captionTxtNewComment.AutoSize = true;
             captionTxtNewComment.Location = new System.Drawing.Point(632, 99);
-            captionTxtNewComment.Name = "captionTxtNewComment";
-            captionTxtNewComment.TabIndex = 23;
             captionTxtNewComment.Text = "Comment";
             //
             // txtNewComment
@@ -855,8 +784,6 @@ namespace Easy_Excise_New
             //
             captionTxtAddressProfile.AutoSize = true;
             captionTxtAddressProfile.Location = new System.Drawing.Point(12, 127);
-            captionTxtAddressProfile.Name = "captionTxtAddressProfile";
-            captionTxtAddressProfile.TabIndex = 25;
             captionTxtAddressProfile.Text = "Address";
             //
             // txtAddressProfile
@@ -913,8 +840,6 @@ namespace Easy_Excise_New
             //
             captionCommodities.AutoSize = true;
             captionCommodities.Location = new System.Drawing.Point(12, 12);
-            captionCommodities.Name = "captionCommodities";
-            captionCommodities.TabIndex = 0;
             captionCommodities.Text = "Commodities";
             //
             // btnRegisterDT
@@ -924,7 +849,6 @@ namespace Easy_Excise_New
             this.btnRegisterDT.Size = new System.Drawing.Size(85, 25);
             this.btnRegisterDT.TabIndex = 1;
             this.btnRegisterDT.Text = "Export";
-            this.btnRegisterDT.UseVisualStyleBackColor = true;
             this.btnRegisterDT.Click += new System.EventHandler(this.btnRegisterDT_Click);
             //
             // lblRegisterDT

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Easy_Excise_New
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// Starts the program as the user named on the command line (default ADMINISTRATOR).
