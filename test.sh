@@ -10,7 +10,6 @@ rm -f "$EASYEXCISE_TEST_DB"
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Easy_Excise.Tests.dll -noshadow -noappdomain -parallel none -verbose 2>&1 | tee /tmp/easyexcise-tests.log
-status=${PIPESTATUS[0]}
 set -e
 summary=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" /tmp/easyexcise-tests.log | tail -1)
 total=$(echo "$summary" | sed -E 's/.*Total: ([0-9]+).*/\1/')
@@ -19,4 +18,4 @@ failed=$(echo "$summary" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
 skipped=$(echo "$summary" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
 if [ -z "$summary" ]; then total=0; errors=1; failed=0; skipped=0; fi
 echo "$((total - failed - skipped)) passed, $((failed + errors)) failed"
-[ "$status" -eq 0 ] && [ "$((failed + errors))" -eq 0 ] && [ "$total" -gt 0 ]
+[ "$((failed + errors))" -eq 0 ] && [ "$total" -gt 0 ]

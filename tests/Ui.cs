@@ -126,10 +126,13 @@ namespace Easy_Excise.Tests
             FieldInfo text = top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             Messages.Add(text != null ? (string)text.GetValue(top) : top.Text);
             object answer = answers.Count > 0 ? answers.Dequeue() : "OK";
-            if (answer is Action<Form>)
-                ((Action<Form>)answer)(top);
-            else
-                Press(top, (string)answer);
+            top.BeginInvoke(new Action(() =>
+            {
+                if (answer is Action<Form>)
+                    ((Action<Form>)answer)(top);
+                else
+                    Press(top, (string)answer);
+            }));
         }
 
         public static void Press(Control window, string button)

@@ -1,0 +1,271 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Easy_Excise.Tests
+{
+    /// <summary>
+    /// Company, manufacturer, bank and service provider masters.
+    /// </summary>
+    public class MasterTests
+    {
+        private static Easy_Excise_New.Easy_Excise CompanyScreen()
+        {
+            Ui.Execute("UPDATE OR INSERT INTO BANK (BANK_CODE, BANK_NAME, BRANCH, CITY, STATE) VALUES ('SBI', 'State Bank', 'Fort', 'Mumbai', 'MH') MATCHING (BANK_CODE)");
+            Ui.Execute("UPDATE OR INSERT INTO COMMODITY (NAME, TSH_NO, DUTY, CATEGORY) VALUES ('STEEL', '7208', '8', '0') MATCHING (NAME)");
+            Ui.Execute("UPDATE OR INSERT INTO COMMODITY (NAME, TSH_NO, DUTY, CATEGORY) VALUES ('WIRE', '7217', '10', '0') MATCHING (NAME)");
+            Easy_Excise_New.Easy_Excise form = Ui.Start();
+            Ui.Call(form, "CompanyEntry_Click");
+            return form;
+        }
+
+        private static void FillCompany(Easy_Excise_New.Easy_Excise form, string name, string city)
+        {
+            Ui.Click(form, "btnCompanyAdd");
+            Ui.Text(form, "AeQwcyyMON", name);
+            Ui.Text(form, "BI3wfH80GY", city);
+            Ui.Text(form, "vpkwvbMH8s", "Maharashtra");
+            Ui.Text(form, "KRwwr8V8au", "ST-1");
+            Ui.Text(form, "kxvwbxaTbb", "Range I");
+            Ui.Text(form, "MBTw4YS0KG", "ECC-1");
+            Ui.Text(form, "fu", "Division II");
+            Ui.Get<ComboBox>(form, "cmbPartyBank").SelectedItem = "State Bank (SBI)";
+        }
+
+        [Fact]
+        public void CompanyIsAddedWithCommoditiesBankAndOpeningBalancesThenModified()
+        {
+            Easy_Excise_New.Easy_Excise form = CompanyScreen();
+            FillCompany(form, "Acme Steels", "Pune");
+            Ui.Text(form, "gW1TDThWkn", "500");
+            foreach (ListViewItem item in Ui.Get<ListView>(form, "tBZwRPS8sE").Items)
+                item.Checked = true;
+            Action<Form> tickBank = window =>
+            {
+                CheckedListBox banks = Dialogs.Find<CheckedListBox>(window, l => true);
+                banks.SetItemChecked(banks.Items.IndexOf("State Bank (SBI)"), true);
+                Dialogs.Press(window, "OK");
+            };
+            using (new Dialogs(tickBank))
+                Ui.Call(form, "lbtAttach_Click");
+            Action<Form> balance100 = window => { Dialogs.Find<TextBox>(window, t => true).Text = "100"; Dialogs.Press(window, "OK"); };
+            Action<Form> balance200 = window => { Dialogs.Find<TextBox>(window, t => true).Text = "200"; Dialogs.Press(window, "OK"); };
+            using (Dialogs dialogs = new Dialogs("Yes", balance100, balance200, "OK"))
+            {
+                Ui.Click(form, "FHKTyZ8yhq");
+                Assert.Equal("Company Information added Successfully.", dialogs.Messages.Last());
+            }
+            string id = Ui.Scalar("SELECT ID FROM COMPANY WHERE NAME = 'Acme Steels'");
+            Assert.Equal("0|Pune|500|State Bank (SBI)", Ui.Scalar("SELECT C_TYPE || '|' || CITY || '|' || CG_BASIC || '|' || BANK_INFORMATION FROM COMPANY WHERE ID = " + id));
+            Assert.Equal(Ui.Scalar("SELECT ID FROM BANK WHERE BANK_CODE = 'SBI'"), Ui.Scalar("SELECT BANK_ID1 FROM COMPANY WHERE ID = " + id));
+            Assert.Equal(2, Ui.Query("SELECT * FROM COMMODITY_OPENING_BALANCE WHERE COMPANY_ID = " + id).Rows.Count);
+            Assert.Equal("300", Ui.Scalar("SELECT SUM(OPENING_BALANCE) FROM COMMODITY_OPENING_BALANCE WHERE COMPANY_ID = " + id));
+
+            Ui.ClickRow(form, "kNZnBk7ydN", "DGygTANXv", "Acme Steels");
+            Assert.True(Ui.Get<Button>(form, "dq").Enabled);
+            Ui.Click(form, "dq");
+            Ui.Text(form, "BI3wfH80GY", "Nashik");
+            Ui.Get<RadioButton>(form, "nBQwnbLXj1").Checked = true;
+            using (Dialogs dialogs = new Dialogs("No", "OK"))
+            {
+                Ui.Click(form, "FHKTyZ8yhq");
+                Assert.Equal("Record updated Successfully.", dialogs.Messages.Last());
+            }
+            Assert.Equal("2|Nashik", Ui.Scalar("SELECT C_TYPE || '|' || CITY FROM COMPANY WHERE ID = " + id));
+            Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE NAME = 'Acme Steels'"));
+        }
+
+        [Fact]
+        public void CompanyWithoutRequiredFieldOrWithATakenNameIsNotSaved()
+        {
+            Easy_Excise_New.Easy_Excise form = CompanyScreen();
+            FillCompany(form, "Beta Metals", "");
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Ui.Click(form, "FHKTyZ8yhq");
+                Assert.Equal("Please enter city.", dialogs.Messages.Single());
+            }
+            Ui.Get<ComboBox>(form, "cmbPartyBank").SelectedIndex = 0;
+            Ui.Text(form, "BI3wfH80GY", "Thane");
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Ui.Click(form, "FHKTyZ8yhq");
+                Assert.Equal("Please select Bank1.", dialogs.Messages.Single());
+            }
+            Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE NAME = 'Beta Metals'"));
+
+            Ui.Execute("INSERT INTO COMPANY (NAME, C_TYPE) VALUES ('Gamma Tubes', '0')");
+            FillCompany(form, "GAMMA TUBES", "Thane");
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Ui.Click(form, "FHKTyZ8yhq");
+                Assert.StartsWith("Duplicate company name found", dialogs.Messages.Single());
+            }
+            Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE UPPER(NAME) = 'GAMMA TUBES'"));
+        }
+
+        [Fact]
+        public void ManufacturerIsAddedModifiedAndADuplicateRefused()
+        {
+            Easy_Excise_New.Easy_Excise form = Ui.Start();
+            Ui.Call(form, "ManufacturerEntry_Click");
+            Ui.Click(form, "btnManufacturerAdd");
+            Ui.Text(form, "vSlLSdHR2u", "Delta Machines");
+            Ui.Text(form, "cp", "Surat");
+            Ui.Text(form, "KuNLCT31QG", "Gujarat");
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Ui.Click(form, "BSq9pN5Hru");
+                Assert.Equal("Manufacturer Information added Successfully.", dialogs.Messages.Single());
+            }
+            Assert.Equal("1|Surat", Ui.Scalar("SELECT C_TYPE || '|' || CITY FROM COMPANY WHERE NAME = 'Delta Machines'"));
+
+            Ui.ClickRow(form, "cn", "h5svTh53d", "Delta Machines");
+            Ui.Click(form, "dqSsGR6JmX");
+            Ui.Text(form, "cp", "Vapi");
+            using (new Dialogs("OK"))
+                Ui.Click(form, "BSq9pN5Hru");
+            Assert.Equal("Vapi", Ui.Scalar("SELECT CITY FROM COMPANY WHERE NAME = 'Delta Machines'"));
+
+            Ui.Click(form, "btnManufacturerAdd");
+            Ui.Text(form, "vSlLSdHR2u", "delta machines");
+            Ui.Text(form, "cp", "Surat");
+            Ui.Text(form, "KuNLCT31QG", "Gujarat");
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Ui.Click(form, "BSq9pN5Hru");
+                Assert.StartsWith("Duplicate manufacturer name found", dialogs.Messages.Single());
+            }
+        }
+
+        [Fact]
+        public void BankIsAddedModifiedAndADuplicateCodeRefused()
+        {
+            Easy_Excise_New.Easy_Excise form = Ui.Start();
+            Ui.Call(form, "BankEntry_Click");
+            Ui.Click(form, "btnBankAdd");
+            Ui.Text(form, "KaQnelpbUJ", "hdfc");
+            Ui.Text(form, "EvUn0FAU8i", "HDFC Bank");
+            Ui.Text(form, "YfMnvHNyTY", "Andheri");
+            Ui.Text(form, "PN2nXV5Wcw", "Mumbai");
+            Ui.Text(form, "Egin3NRGyy", "Maharashtra");
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Ui.Click(form, "MZVkqxKMoS");
+                Assert.Equal("Bank Information added Successfully.", dialogs.Messages.Single());
+            }
+            Assert.Equal("HDFC Bank|Andheri", Ui.Scalar("SELECT BANK_NAME || '|' || BRANCH FROM BANK WHERE BANK_CODE = 'HDFC'"));
+            Assert.Contains("Bank added", Ui.Scalar("SELECT LIST(ACTION_TEXT) FROM ACTION_LOG"));
+
+            Ui.ClickRow(form, "K7onPfhZjC", "Z1DjLUdCyY", "HDFC");
+            Ui.Click(form, "ey");
+            Ui.Text(form, "YfMnvHNyTY", "Bandra");
+            using (new Dialogs("OK"))
+                Ui.Click(form, "MZVkqxKMoS");
+            Assert.Equal("Bandra", Ui.Scalar("SELECT BRANCH FROM BANK WHERE BANK_CODE = 'HDFC'"));
+
+            Ui.Click(form, "btnBankAdd");
+            Ui.Text(form, "KaQnelpbUJ", "HDFC");
+            Ui.Text(form, "EvUn0FAU8i", "Other");
+            Ui.Text(form, "YfMnvHNyTY", "Other");
+            Ui.Text(form, "PN2nXV5Wcw", "Other");
+            Ui.Text(form, "Egin3NRGyy", "Other");
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Ui.Click(form, "MZVkqxKMoS");
+                Assert.StartsWith("Duplicate bank code found", dialogs.Messages.Single());
+            }
+            Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM BANK WHERE BANK_CODE = 'HDFC'"));
+        }
+
+        private static void AddServiceProvider(Easy_Excise_New.Easy_Excise form, string name, string phone)
+        {
+            Ui.Click(form, "btnAddServiceProvider");
+            Ui.Text(form, "VfLLfkSSZS", name);
+            Ui.Text(form, "Kp5LvtkWSC", phone);
+            Ui.Text(form, "nTALrZtJJQ", "STX" + phone);
+            using (new Dialogs("OK"))
+                Ui.Click(form, "gf");
+        }
+
+        [Fact]
+        public void ServiceProviderIsAddedModifiedReportedAndDeleted()
+        {
+            Easy_Excise_New.Easy_Excise form = Ui.Start();
+            Ui.Call(form, "ServiceProviderEntry_Click");
+            AddServiceProvider(form, "Cargo Movers", "111");
+            AddServiceProvider(form, "Secure Guards", "222");
+            Assert.Equal("2", Ui.Scalar("SELECT COUNT(*) FROM SERVICE_PROVIDER WHERE NAME IN ('Cargo Movers', 'Secure Guards')"));
+
+            Ui.ClickRow(form, "NyELY6QUMO", "CZqy0dpB8", "Cargo Movers");
+            Ui.Click(form, "ETa6jTwxFR");
+            Ui.Text(form, "GDrLVAfPxx", "Chennai");
+            using (new Dialogs("OK"))
+                Ui.Click(form, "gf");
+            Assert.Equal("Chennai", Ui.Scalar("SELECT CITY FROM SERVICE_PROVIDER WHERE NAME = 'Cargo Movers'"));
+
+            Ui.ClickRow(form, "NyELY6QUMO", "CZqy0dpB8", "Cargo Movers");
+            Ui.Click(form, "Zkd6NfEQPS");
+            Assert.Contains("Service Provider Name : Cargo Movers | No Info | Chennai", Ui.ReportPage(form));
+
+            Ui.ClickRow(form, "NyELY6QUMO", "CZqy0dpB8", "Secure Guards");
+            using (Dialogs dialogs = new Dialogs("Yes", "OK"))
+            {
+                Ui.Click(form, "TCI6qWmGNg");
+                Assert.Equal("Records deleted successfully.", dialogs.Messages.Last());
+            }
+            Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM SERVICE_PROVIDER WHERE NAME = 'Secure Guards'"));
+            Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM SERVICE_PROVIDER WHERE NAME = 'Cargo Movers'"));
+        }
+
+        [Fact]
+        public void LeavingAnEditedMasterAsksToSave()
+        {
+            Easy_Excise_New.Easy_Excise form = Ui.Start();
+            Ui.Call(form, "BankEntry_Click");
+            Ui.Click(form, "btnBankAdd");
+            Ui.Text(form, "KaQnelpbUJ", "AXIS");
+            Ui.Text(form, "EvUn0FAU8i", "Axis Bank");
+            using (Dialogs dialogs = new Dialogs("Cancel"))
+            {
+                Ui.Call(form, "ServiceProviderEntry_Click");
+                Assert.Equal("Save Changes", dialogs.Messages.Single());
+            }
+            Assert.True(Ui.Get<Panel>(form, "HxWspFjPRU").Visible);
+
+            using (Dialogs dialogs = new Dialogs("Yes", "OK"))
+            {
+                Ui.Call(form, "ServiceProviderEntry_Click");
+                Assert.Equal("Please enter branch name.", dialogs.Messages.Last());
+            }
+            Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM BANK WHERE BANK_CODE = 'AXIS'"));
+
+            Ui.Call(form, "BankEntry_Click");
+            Ui.Click(form, "btnBankAdd");
+            Ui.Text(form, "KaQnelpbUJ", "AXIS");
+            Ui.Text(form, "EvUn0FAU8i", "Axis Bank");
+            Ui.Text(form, "YfMnvHNyTY", "Worli");
+            Ui.Text(form, "PN2nXV5Wcw", "Mumbai");
+            Ui.Text(form, "Egin3NRGyy", "Maharashtra");
+            using (new Dialogs("Yes", "OK"))
+                Ui.Call(form, "ServiceProviderEntry_Click");
+            Assert.Equal("Worli", Ui.Scalar("SELECT BRANCH FROM BANK WHERE BANK_CODE = 'AXIS'"));
+            Assert.True(Ui.Get<Panel>(form, "kPDnrQCFcm").Visible);
+
+            Ui.Call(form, "CompanyEntry_Click");
+            Ui.Click(form, "btnCompanyAdd");
+            Ui.Text(form, "AeQwcyyMON", "Left Unsaved");
+            using (Dialogs dialogs = new Dialogs("Yes", "OK"))
+            {
+                Ui.Call(form, "BankEntry_Click");
+                Assert.Equal("Please enter city.", dialogs.Messages.Last());
+            }
+            Assert.True(Ui.Get<Panel>(form, "KPsLpToQrJ").Visible);
+            using (new Dialogs("No"))
+                Ui.Call(form, "BankEntry_Click");
+            Assert.True(Ui.Get<Panel>(form, "HxWspFjPRU").Visible);
+            Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE NAME = 'Left Unsaved'"));
+        }
+    }
+}
