@@ -9,7 +9,7 @@ rm -f "$EASYEXCISE_TEST_DB"
 001_PelleLiaNew/db/create-db.sh "$EASYEXCISE_TEST_DB" >/dev/null
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Easy_Excise.Tests.dll -noshadow -noappdomain -parallel none -verbose 2>&1 | tee /tmp/easyexcise-tests.log
+timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Easy_Excise.Tests.dll -noshadow -noappdomain -parallel none -verbose 2>&1 | tee /tmp/easyexcise-tests.log
 set -e
 summary=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" /tmp/easyexcise-tests.log | tail -1)
 total=$(echo "$summary" | sed -E 's/.*Total: ([0-9]+).*/\1/')

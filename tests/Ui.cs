@@ -135,10 +135,13 @@ namespace Easy_Excise.Tests
             }));
         }
 
-        public static void Press(Control window, string button)
+        public static void Press(Form window, string button)
         {
             Button found = Find<Button>(window, b => b.Text == button);
-            found.PerformClick();
+            if (found != null)
+                found.PerformClick();
+            else
+                window.Close();
         }
 
         public static T Find<T>(Control parent, Func<T, bool> match) where T : Control
