@@ -40,7 +40,7 @@ namespace Easy_Excise.Tests
             FillCompany(form, "Acme Steels", "Pune");
             Ui.Text(form, "gW1TDThWkn", "500");
             foreach (ListViewItem item in Ui.Get<ListView>(form, "tBZwRPS8sE").Items)
-                item.Checked = true;
+                item.Checked = item.Text == "STEEL" || item.Text == "WIRE";
             Action<Form> tickBank = window =>
             {
                 CheckedListBox banks = Dialogs.Find<CheckedListBox>(window, l => true);

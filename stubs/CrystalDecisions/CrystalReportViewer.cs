@@ -1,6 +1,7 @@
 // Stand-in for the Crystal Reports viewer (CrystalDecisions.Windows.Forms), which no package
 // registry serves. It shows a report plainly: the main table, each subreport's table, and the
-// text objects of the report's sections with their values. That is the whole renderer.
+// text objects of the report's sections with their values, as they stand when the viewer is
+// shown. That is the whole renderer.
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
@@ -32,6 +33,13 @@ namespace CrystalDecisions.Windows.Forms
                 reportSource = value;
                 page.Text = Render(value as ReportDocument);
             }
+        }
+
+        protected override void OnVisibleChanged(System.EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+                page.Text = Render(reportSource as ReportDocument);
         }
 
         private static string Render(ReportDocument report)
