@@ -31,6 +31,7 @@ namespace Easy_Excise.Tests
         [Fact]
         public void UserIsAddedModifiedReportedAndDeleted()
         {
+            AddUser("ZED");
             Easy_Excise_New.Easy_Excise form = AddUser("CLERK");
             Assert.Equal("Ravi|Pune|secret", Ui.Scalar("SELECT FIRST_NAME || '|' || CITY || '|' || USER_PASSWORD FROM USERS WHERE USER_NAME = 'CLERK'"));
 
@@ -56,7 +57,7 @@ namespace Easy_Excise.Tests
                 Assert.Equal("Record deleted successfully.", dialogs.Messages.Last());
             }
             Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM USERS WHERE USER_NAME = 'CLERK'"));
-            Assert.DoesNotContain("CLERK", Ui.Get<DataGridView>(form, "dgUserInfo").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            Assert.Equal(new object[] { "ADMINISTRATOR", "ZED" }, Ui.Get<DataGridView>(form, "dgUserInfo").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).Where(n => (string)n == "ADMINISTRATOR" || (string)n == "CLERK" || (string)n == "ZED"));
         }
 
         [Fact]

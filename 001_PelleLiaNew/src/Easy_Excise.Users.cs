@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Easy_Excise_New
@@ -16,9 +17,18 @@ namespace Easy_Excise_New
             clearFields();
         }
 
+        /// <summary>
+        /// Lists the users. The grid holds its own rows (it is not bound), so that deleting removes the selected one.
+        /// </summary>
         public void GetUserInformation()
         {
-            dgUserInfo.DataSource = objBrironix.GetUserInformation(Connectionstring);
+            DataTable users = objBrironix.GetUserInformation(Connectionstring);
+            dgUserInfo.Rows.Clear();
+            if (dgUserInfo.Columns.Count == 0)
+                foreach (DataColumn column in users.Columns)
+                    dgUserInfo.Columns.Add(column.ColumnName, column.ColumnName);
+            foreach (DataRow row in users.Rows)
+                dgUserInfo.Rows.Add(row.ItemArray);
             lblStripTotalCount.Text = "Total Rows : " + dgUserInfo.Rows.Count.ToString();
         }
 
