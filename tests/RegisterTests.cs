@@ -145,6 +145,7 @@ namespace Easy_Excise.Tests
             };
             using (new Dialogs(newBank, "OK"))
                 Ui.Click(form, "btnAddBank");
+            Assert.Contains("Punjab National Bank (PNB)", Ui.Get<ComboBox>(form, "cmbBank").Items.Cast<string>());
             using (new Dialogs("No"))
                 Ui.Call(form, "AddBankMenu_Click");
             Assert.Contains("PNB", Ui.Get<DataGridView>(form, "K7onPfhZjC").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));

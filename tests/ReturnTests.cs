@@ -71,15 +71,16 @@ namespace Easy_Excise.Tests
         }
 
         [Fact]
-        public void Er1ReturnOfAMonthWithoutDataShowsNoFigures()
+        public void Er1ReturnOfAMonthWithoutSummariesShowsNoFiguresAndDecembersChallanIsDueNextYear()
         {
-            Seed("Quiet Co");
-            Easy_Excise_New.Easy_Excise form = Er1("Quiet Co", new DateTime(2026, 10, 1));
+            string id = Seed("Quiet Co");
+            Ui.Execute("INSERT INTO TR6_CHALLAN VALUES (" + id + ", 'Dec-2026', 900, 'H9', '', '', '')");
+            Easy_Excise_New.Easy_Excise form = Er1("Quiet Co", new DateTime(2026, 12, 1));
             string page = Ui.ReportPage(form);
-            Assert.Contains("Quiet Co | Oct-2026 | AAACE1234 |  |", page);
+            Assert.Contains("Quiet Co | Dec-2026 | AAACE1234 |  |", page);
             Assert.Contains("txtTotal : 0", page);
             Assert.Contains("txtCrTotal : 0", page);
-            Assert.DoesNotContain("| H1 |", page);
+            Assert.Contains("900 | H9 | 0 | 0 | 0 | Quiet Co | 10/1/2027 | Pune |", page);
         }
 
         [Fact]

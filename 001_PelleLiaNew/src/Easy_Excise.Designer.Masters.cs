@@ -494,7 +494,7 @@ namespace Easy_Excise_New
             //
             // FAJw6FqAQG
             //
-            this.FAJw6FqAQG.AutoSize = true;
+            this.FAJw6FqAQG.Size = new System.Drawing.Size(85, 20);
             this.FAJw6FqAQG.Checked = true;
             this.FAJw6FqAQG.Enabled = false;
             this.FAJw6FqAQG.Location = new System.Drawing.Point(10, 18);
@@ -505,7 +505,7 @@ namespace Easy_Excise_New
             //
             // a8TwsHSSQo
             //
-            this.a8TwsHSSQo.AutoSize = true;
+            this.a8TwsHSSQo.Size = new System.Drawing.Size(105, 20);
             this.a8TwsHSSQo.Enabled = false;
             this.a8TwsHSSQo.Location = new System.Drawing.Point(100, 18);
             this.a8TwsHSSQo.Name = "a8TwsHSSQo";
@@ -514,7 +514,7 @@ namespace Easy_Excise_New
             //
             // nBQwnbLXj1
             //
-            this.nBQwnbLXj1.AutoSize = true;
+            this.nBQwnbLXj1.Size = new System.Drawing.Size(60, 20);
             this.nBQwnbLXj1.Enabled = false;
             this.nBQwnbLXj1.Location = new System.Drawing.Point(210, 18);
             this.nBQwnbLXj1.Name = "nBQwnbLXj1";

@@ -323,7 +323,7 @@ namespace Easy_Excise_New
             //
             this.btnAddManufacturer.Location = new System.Drawing.Point(892, 36);
             this.btnAddManufacturer.Name = "btnAddManufacturer";
-            this.btnAddManufacturer.Size = new System.Drawing.Size(24, 21);
+            this.btnAddManufacturer.Size = new System.Drawing.Size(30, 23);
             this.btnAddManufacturer.TabIndex = 12;
             this.btnAddManufacturer.Text = "+";
             this.btnAddManufacturer.Click += new System.EventHandler(this.AddManufacturer_Click);
@@ -373,7 +373,7 @@ namespace Easy_Excise_New
             //
             this.btnAddBank.Location = new System.Drawing.Point(892, 64);
             this.btnAddBank.Name = "btnAddBank";
-            this.btnAddBank.Size = new System.Drawing.Size(24, 21);
+            this.btnAddBank.Size = new System.Drawing.Size(30, 23);
             this.btnAddBank.TabIndex = 19;
             this.btnAddBank.Text = "+";
             this.btnAddBank.Click += new System.EventHandler(this.AddBank_Click);
@@ -1283,7 +1283,6 @@ namespace Easy_Excise_New
             this.dtpMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpMonth.Location = new System.Drawing.Point(448, 12);
             this.dtpMonth.Name = "dtpMonth";
-            this.dtpMonth.ShowUpDown = true;
             this.dtpMonth.Size = new System.Drawing.Size(170, 21);
             this.dtpMonth.TabIndex = 3;
             //
@@ -1374,7 +1373,6 @@ namespace Easy_Excise_New
             this.monthYearPicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.monthYearPicker.Location = new System.Drawing.Point(448, 12);
             this.monthYearPicker.Name = "monthYearPicker";
-            this.monthYearPicker.ShowUpDown = true;
             this.monthYearPicker.Size = new System.Drawing.Size(170, 21);
             this.monthYearPicker.TabIndex = 3;
             //
@@ -1472,7 +1470,6 @@ namespace Easy_Excise_New
             this.Rqdl0Pdv4I.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.Rqdl0Pdv4I.Location = new System.Drawing.Point(448, 12);
             this.Rqdl0Pdv4I.Name = "Rqdl0Pdv4I";
-            this.Rqdl0Pdv4I.ShowUpDown = true;
             this.Rqdl0Pdv4I.Size = new System.Drawing.Size(170, 21);
             this.Rqdl0Pdv4I.TabIndex = 3;
             this.Rqdl0Pdv4I.ValueChanged += new System.EventHandler(this.SummarySheet_Show);
@@ -1744,52 +1741,50 @@ namespace Easy_Excise_New
             // eD1lveZtiJ
             //
             this.eD1lveZtiJ.AllowUserToAddRows = false;
-            this.eD1lveZtiJ.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.eD1lveZtiJ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.eD1lveZtiJ.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.eD1lveZtiJ.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.eD1lveZtiJ.Location = new System.Drawing.Point(12, 242);
             this.eD1lveZtiJ.Name = "eD1lveZtiJ";
             this.eD1lveZtiJ.ReadOnly = false;
             this.eD1lveZtiJ.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.eD1lveZtiJ.Size = new System.Drawing.Size(900, 200);
+            this.eD1lveZtiJ.Size = new System.Drawing.Size(973, 150);
             this.eD1lveZtiJ.TabIndex = 7;
             this.eD1lveZtiJ.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView4_CellValueChanged);
             //
             // captionStatementSummary
             //
             captionStatementSummary.AutoSize = true;
-            captionStatementSummary.Location = new System.Drawing.Point(15, 450);
+            captionStatementSummary.Location = new System.Drawing.Point(15, 400);
             captionStatementSummary.Text = "Statement Summary";
             //
             // yDJlQfW0Lw
             //
             this.yDJlQfW0Lw.AllowUserToAddRows = false;
-            this.yDJlQfW0Lw.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.yDJlQfW0Lw.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.yDJlQfW0Lw.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.yDJlQfW0Lw.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.yDJlQfW0Lw.Location = new System.Drawing.Point(12, 468);
+            this.yDJlQfW0Lw.Location = new System.Drawing.Point(12, 418);
             this.yDJlQfW0Lw.Name = "yDJlQfW0Lw";
             this.yDJlQfW0Lw.ReadOnly = true;
             this.yDJlQfW0Lw.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.yDJlQfW0Lw.Size = new System.Drawing.Size(588, 200);
+            this.yDJlQfW0Lw.Size = new System.Drawing.Size(500, 150);
             this.yDJlQfW0Lw.TabIndex = 9;
             //
             // captionMainSummary
             //
-            captionMainSummary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             captionMainSummary.AutoSize = true;
-            captionMainSummary.Location = new System.Drawing.Point(609, 450);
+            captionMainSummary.Location = new System.Drawing.Point(525, 400);
             captionMainSummary.Text = "Main Summary";
             //
             // UuqlG9uv9p
             //
-            this.UuqlG9uv9p.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.UuqlG9uv9p.Location = new System.Drawing.Point(612, 468);
+            this.UuqlG9uv9p.Location = new System.Drawing.Point(525, 418);
             this.UuqlG9uv9p.Multiline = true;
             this.UuqlG9uv9p.Name = "UuqlG9uv9p";
             this.UuqlG9uv9p.ReadOnly = true;
             this.UuqlG9uv9p.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.UuqlG9uv9p.Size = new System.Drawing.Size(300, 80);
+            this.UuqlG9uv9p.Size = new System.Drawing.Size(460, 150);
             this.UuqlG9uv9p.TabIndex = 11;
             //
             // qj3L1d6Tet

@@ -406,8 +406,7 @@ namespace Easy_Excise_New
             // dgUserInfo
             //
             this.dgUserInfo.AllowUserToAddRows = false;
-            this.dgUserInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
+            this.dgUserInfo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.dgUserInfo.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgUserInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -415,7 +414,7 @@ namespace Easy_Excise_New
             this.dgUserInfo.Name = "dgUserInfo";
             this.dgUserInfo.ReadOnly = true;
             this.dgUserInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgUserInfo.Size = new System.Drawing.Size(1338, 300);
+            this.dgUserInfo.Size = new System.Drawing.Size(990, 300);
             this.dgUserInfo.TabIndex = 37;
             this.dgUserInfo.Click += new System.EventHandler(this.dgUserInfo_Click);
             //
@@ -423,7 +422,7 @@ namespace Easy_Excise_New
             //
             this.tabControlUserRights.Controls.Add(this.tabPageMasterRights);
             this.tabControlUserRights.Controls.Add(this.tabPageReportRights);
-            this.tabControlUserRights.Location = new System.Drawing.Point(930, 28);
+            this.tabControlUserRights.Location = new System.Drawing.Point(12, 573);
             this.tabControlUserRights.Name = "tabControlUserRights";
             this.tabControlUserRights.SelectedIndex = 0;
             this.tabControlUserRights.Size = new System.Drawing.Size(420, 160);
@@ -525,7 +524,7 @@ namespace Easy_Excise_New
             // captionTabControlUserRights
             //
             captionTabControlUserRights.AutoSize = true;
-            captionTabControlUserRights.Location = new System.Drawing.Point(930, 12);
+            captionTabControlUserRights.Location = new System.Drawing.Point(12, 555);
             captionTabControlUserRights.Text = "User Rights";
             //
             // agJChnfy4N

@@ -110,7 +110,7 @@ namespace Easy_Excise_New
             //
             this.xPanderMain.Dock = System.Windows.Forms.DockStyle.Left;
             this.xPanderMain.Name = "xPanderMain";
-            this.xPanderMain.Size = new System.Drawing.Size(210, 700);
+            this.xPanderMain.Size = new System.Drawing.Size(240, 700);
             this.xPanderMain.Controls.Add(this.xPanderPanelMaster);
             this.xPanderMain.Controls.Add(this.xPanderPanelRegister);
             this.xPanderMain.Controls.Add(this.xPanderPanelReport);

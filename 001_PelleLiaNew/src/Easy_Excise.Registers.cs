@@ -26,10 +26,15 @@ namespace Easy_Excise_New
                 return;
             ShowScreen(s04LWHy6y7, "Capital Goods Register");
             GetManufacturerName();
+            GetBankName();
+            FillCompanies(cmbCapitalCompany);
+        }
+
+        public void GetBankName()
+        {
             cmbBank.Items.Clear();
             foreach (DataRow row in MtVDANgOJ6.GetBankInformation(Connectionstring).Rows)
                 cmbBank.Items.Add(row["BANK_NAME"] + " (" + row["BANK_CODE"] + ")");
-            FillCompanies(cmbCapitalCompany);
         }
 
         private void CapitalCompany_SelectedIndexChanged(object sender, EventArgs e)
@@ -45,6 +50,8 @@ namespace Easy_Excise_New
         {
             dgvCapitalGoods.DataSource = ck.GetCapitalGoodsInfo(Connectionstring, companyInfo.GetCompanyId(Connectionstring, CompanyName));
             dgvCapitalGoods.Columns["ID"].Visible = false;
+            dgvCapitalGoods.Columns["COMPANY_ID"].Visible = false;
+            dgvCapitalGoods.Columns["MANUFACTURER_ID"].Visible = false;
             lblCapitalTotalRows.Text = "Total Rows : " + dgvCapitalGoods.Rows.Count.ToString();
         }
 

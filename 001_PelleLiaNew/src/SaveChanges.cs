@@ -95,7 +95,7 @@ namespace Easy_Excise_New
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "SaveChanges";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Save Changes";
             this.ResumeLayout(false);
         }

@@ -39,7 +39,10 @@ namespace CrystalDecisions.Windows.Forms
         {
             base.OnVisibleChanged(e);
             if (Visible)
+            {
                 page.Text = Render(reportSource as ReportDocument);
+                page.Select(0, 0);
+            }
         }
 
         private static string Render(ReportDocument report)

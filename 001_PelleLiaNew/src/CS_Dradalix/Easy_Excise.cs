@@ -207,6 +207,7 @@ namespace Easy_Excise_New
 
         private void AddBank_AddNewBank(object sender, EventArgs e)
         {
+            GetBankName();
         }
 
         private void AddBankMenu_Click(object sender, EventArgs e)

@@ -967,7 +967,7 @@ namespace Easy_Excise_New
 						}
 						else
 						{
-							challanRow[6] = System.Convert.ToString(b.l("MQAwAC8A").ToString() + dtpMonth.Value.AddMonths(+1).Month + b.l("LwA=").ToString() + dtpMonth.Value.Year);
+							challanRow[6] = System.Convert.ToString(b.l("MQAwAC8A").ToString() + dtpMonth.Value.AddMonths(+1).Month + b.l("LwA=").ToString() + dtpMonth.Value.AddMonths(+1).Year);
 							challanRow[8] = b.l("IAAgACAA").ToString() + dtpMonth.Text.Trim();
 						}
 						challanRow[7] = companyCity;
