@@ -1,5 +1,5 @@
 #!/bin/bash
-# Starts Easy Excise as USER (default ADMINISTRATOR): installs what is missing, starts Firebird,
+# Starts Easy Excise as USER (default SUPERVISOR): installs what is missing, starts Firebird,
 # creates the program's database if it is missing, builds, and runs the program under mono.
 # Usage: ./run.sh [USER]
 set -e

@@ -27,7 +27,7 @@ namespace Easy_Excise.Tests
         public void UserReadsUsers()
         {
             EasyUtility.User user = new EasyUtility.User();
-            Assert.Equal("ADMINISTRATOR", user.GetUserInformation(connection, "SELECT USER_NAME FROM USERS WHERE USER_CODE = 1").Rows[0][0]);
+            Assert.Equal("SUPERVISOR", user.GetUserInformation(connection, "SELECT USER_NAME FROM USERS WHERE USER_CODE = 1").Rows[0][0]);
             Assert.Null(user.GetUserInformation(connection, "SELECT * FROM NO_SUCH_TABLE"));
         }
 

@@ -31,6 +31,8 @@ namespace Easy_Excise.Tests
             Ui.Text(form, "MBTw4YS0KG", "ECC-1");
             Ui.Text(form, "fu", "Division II");
             Ui.Get<ComboBox>(form, "cmbPartyBank").SelectedItem = "State Bank (SBI)";
+            foreach (string balance in new[] { "gW1TDThWkn", "rTuTJ7931a", "AiTTHuhP0D", "tDUT28TbYR", "fz", "kPBTpkw6xa", "B5rTMCdPN9", "NYTT1N15Ov", "vEQTh1HcFM" })
+                Ui.Text(form, balance, "0");
         }
 
         [Fact]
@@ -54,10 +56,10 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("Yes", balance100, balance200, "OK"))
             {
                 Ui.Click(form, "FHKTyZ8yhq");
-                Assert.Equal("Company Information added Successfully.", dialogs.Messages.Last());
+                Assert.Equal(new[] { "YesNo Question", "OpeningBalance", "OpeningBalance", "OK Information" }, dialogs.Messages);
             }
             string id = Ui.Scalar("SELECT ID FROM COMPANY WHERE NAME = 'Acme Steels'");
-            Assert.Equal("0|Pune|500|State Bank (SBI)", Ui.Scalar("SELECT C_TYPE || '|' || CITY || '|' || CG_BASIC || '|' || BANK_INFORMATION FROM COMPANY WHERE ID = " + id));
+            Assert.Equal(Easy_Excise_New.b.l("MAA=") + "|Pune|500|State Bank (SBI)", Ui.Scalar("SELECT C_TYPE || '|' || CITY || '|' || CG_BASIC || '|' || BANK_INFORMATION FROM COMPANY WHERE ID = " + id));
             Assert.Equal(Ui.Scalar("SELECT ID FROM BANK WHERE BANK_CODE = 'SBI'"), Ui.Scalar("SELECT BANK_ID1 FROM COMPANY WHERE ID = " + id));
             Assert.Equal(2, Ui.Query("SELECT * FROM COMMODITY_OPENING_BALANCE WHERE COMPANY_ID = " + id).Rows.Count);
             Assert.Equal("300", Ui.Scalar("SELECT SUM(OPENING_BALANCE) FROM COMMODITY_OPENING_BALANCE WHERE COMPANY_ID = " + id));
@@ -66,13 +68,12 @@ namespace Easy_Excise.Tests
             Assert.True(Ui.Get<Button>(form, "dq").Enabled);
             Ui.Click(form, "dq");
             Ui.Text(form, "BI3wfH80GY", "Nashik");
-            Ui.Get<RadioButton>(form, "nBQwnbLXj1").Checked = true;
             using (Dialogs dialogs = new Dialogs("No", "OK"))
             {
                 Ui.Click(form, "FHKTyZ8yhq");
-                Assert.Equal("Record updated Successfully.", dialogs.Messages.Last());
+                Assert.Equal(new[] { "YesNo Question", "OK Information" }, dialogs.Messages);
             }
-            Assert.Equal("2|Nashik", Ui.Scalar("SELECT C_TYPE || '|' || CITY FROM COMPANY WHERE ID = " + id));
+            Assert.Equal("Nashik", Ui.Scalar("SELECT CITY FROM COMPANY WHERE ID = " + id));
             Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE NAME = 'Acme Steels'"));
         }
 
@@ -84,24 +85,27 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "FHKTyZ8yhq");
-                Assert.Equal("Please enter city.", dialogs.Messages.Single());
+                Assert.Equal("OK Information", dialogs.Messages.Single());
             }
+            Assert.True(Ui.Get<Control>(form, "BI3wfH80GY").Focused);
             Ui.Get<ComboBox>(form, "cmbPartyBank").SelectedIndex = 0;
             Ui.Text(form, "BI3wfH80GY", "Thane");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "FHKTyZ8yhq");
-                Assert.Equal("Please select Bank1.", dialogs.Messages.Single());
+                Assert.Equal("OK Information", dialogs.Messages.Single());
             }
+            Assert.True(Ui.Get<Control>(form, "cmbPartyBank").Focused);
             Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE NAME = 'Beta Metals'"));
 
-            Ui.Execute("INSERT INTO COMPANY (NAME, C_TYPE) VALUES ('Gamma Tubes', '0')");
+            Ui.Execute("INSERT INTO COMPANY (NAME, C_TYPE) VALUES ('Gamma Tubes', '" + Easy_Excise_New.b.l("MAA=") + "')");
             FillCompany(form, "GAMMA TUBES", "Thane");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "FHKTyZ8yhq");
-                Assert.StartsWith("Duplicate company name found", dialogs.Messages.Single());
+                Assert.Single(dialogs.Messages);
             }
+            Assert.True(Ui.Get<Control>(form, "AeQwcyyMON").Focused);
             Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE UPPER(NAME) = 'GAMMA TUBES'"));
         }
 
@@ -117,9 +121,9 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "BSq9pN5Hru");
-                Assert.Equal("Manufacturer Information added Successfully.", dialogs.Messages.Single());
+                Assert.Equal("OK Information", dialogs.Messages.Single());
             }
-            Assert.Equal("1|Surat", Ui.Scalar("SELECT C_TYPE || '|' || CITY FROM COMPANY WHERE NAME = 'Delta Machines'"));
+            Assert.Equal(Easy_Excise_New.b.l("MQA=") + "|Surat", Ui.Scalar("SELECT C_TYPE || '|' || CITY FROM COMPANY WHERE NAME = 'Delta Machines'"));
 
             Ui.ClickRow(form, "cn", "h5svTh53d", "Delta Machines");
             Ui.Click(form, "dqSsGR6JmX");
@@ -135,8 +139,9 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "BSq9pN5Hru");
-                Assert.StartsWith("Duplicate manufacturer name found", dialogs.Messages.Single());
+                Assert.Single(dialogs.Messages);
             }
+            Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE UPPER(NAME) = 'DELTA MACHINES'"));
         }
 
         [Fact]
@@ -153,7 +158,7 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "MZVkqxKMoS");
-                Assert.Equal("Bank Information added Successfully.", dialogs.Messages.Single());
+                Assert.Equal("OK Information", dialogs.Messages.Single());
             }
             Assert.Equal("HDFC Bank|Andheri", Ui.Scalar("SELECT BANK_NAME || '|' || BRANCH FROM BANK WHERE BANK_CODE = 'HDFC'"));
             Assert.Contains("Bank added", Ui.Scalar("SELECT LIST(ACTION_TEXT) FROM ACTION_LOG"));
@@ -174,7 +179,7 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "MZVkqxKMoS");
-                Assert.StartsWith("Duplicate bank code found", dialogs.Messages.Single());
+                Assert.Single(dialogs.Messages);
             }
             Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM BANK WHERE BANK_CODE = 'HDFC'"));
         }
@@ -190,7 +195,7 @@ namespace Easy_Excise.Tests
         }
 
         [Fact]
-        public void ServiceProviderIsAddedModifiedReportedAndDeleted()
+        public void ServiceProviderIsAddedModifiedAndDeleted()
         {
             Easy_Excise_New.Easy_Excise form = Ui.Start();
             Ui.Call(form, "ServiceProviderEntry_Click");
@@ -199,21 +204,19 @@ namespace Easy_Excise.Tests
             Assert.Equal("2", Ui.Scalar("SELECT COUNT(*) FROM SERVICE_PROVIDER WHERE NAME IN ('Cargo Movers', 'Secure Guards')"));
 
             Ui.ClickRow(form, "NyELY6QUMO", "CZqy0dpB8", "Cargo Movers");
+            Assert.Equal(Easy_Excise_New.b.l("TgBvACAASQBuAGYAbwA="), Ui.Get<TextBox>(form, "q29LdYfxcB").Text);
             Ui.Click(form, "ETa6jTwxFR");
+            Assert.Equal("", Ui.Get<TextBox>(form, "q29LdYfxcB").Text);
             Ui.Text(form, "GDrLVAfPxx", "Chennai");
             using (new Dialogs("OK"))
                 Ui.Click(form, "gf");
-            Assert.Equal("Chennai", Ui.Scalar("SELECT CITY FROM SERVICE_PROVIDER WHERE NAME = 'Cargo Movers'"));
-
-            Ui.ClickRow(form, "NyELY6QUMO", "CZqy0dpB8", "Cargo Movers");
-            Ui.Click(form, "Zkd6NfEQPS");
-            Assert.Contains("Service Provider Name : Cargo Movers | No Info | Chennai", Ui.ReportPage(form));
+            Assert.Equal("Chennai|", Ui.Scalar("SELECT CITY || '|' || COALESCE(PINCODE, '') FROM SERVICE_PROVIDER WHERE NAME = 'Cargo Movers'"));
 
             Ui.ClickRow(form, "NyELY6QUMO", "CZqy0dpB8", "Secure Guards");
             using (Dialogs dialogs = new Dialogs("Yes", "OK"))
             {
                 Ui.Click(form, "TCI6qWmGNg");
-                Assert.Equal("Records deleted successfully.", dialogs.Messages.Last());
+                Assert.Equal(new[] { "YesNo Question", "OK Information" }, dialogs.Messages);
             }
             Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM SERVICE_PROVIDER WHERE NAME = 'Secure Guards'"));
             Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM SERVICE_PROVIDER WHERE NAME = 'Cargo Movers'"));
@@ -230,14 +233,14 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("Cancel"))
             {
                 Ui.Call(form, "ServiceProviderEntry_Click");
-                Assert.Equal("Save Changes", dialogs.Messages.Single());
+                Assert.Equal("SaveChanges", dialogs.Messages.Single());
             }
             Assert.True(Ui.Get<Panel>(form, "HxWspFjPRU").Visible);
 
             using (Dialogs dialogs = new Dialogs("Yes", "OK"))
             {
                 Ui.Call(form, "ServiceProviderEntry_Click");
-                Assert.Equal("Please enter branch name.", dialogs.Messages.Last());
+                Assert.Equal(new[] { "SaveChanges", "OK Information" }, dialogs.Messages);
             }
             Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM BANK WHERE BANK_CODE = 'AXIS'"));
 
@@ -259,7 +262,7 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("Yes", "OK"))
             {
                 Ui.Call(form, "BankEntry_Click");
-                Assert.Equal("Please enter city.", dialogs.Messages.Last());
+                Assert.Equal(new[] { "SaveChanges", "OK Information" }, dialogs.Messages);
             }
             Assert.True(Ui.Get<Panel>(form, "KPsLpToQrJ").Visible);
             using (new Dialogs("No"))

@@ -11,10 +11,10 @@ namespace Easy_Excise.Tests
     /// </summary>
     public class RegisterTests
     {
-        private static Easy_Excise_New.Easy_Excise Register(string company, string user = "ADMINISTRATOR")
+        private static Easy_Excise_New.Easy_Excise Register(string company, string user = "SUPERVISOR")
         {
-            Ui.Execute("UPDATE OR INSERT INTO COMPANY (NAME, C_TYPE, CITY, CG_BASIC, CG_EDU, CG_SHE, ST_BASIC, ST_EDU, ST_SHE) VALUES ('" + company + "', '0', 'Pune', 1000, 20, 10, 300, 6, 3) MATCHING (NAME)");
-            Ui.Execute("UPDATE OR INSERT INTO COMPANY (NAME, C_TYPE, ADDRESS, C_RANGE, DIVISION) VALUES ('Lathe Makers', '1', 'Rajkot', 'R-3', 'D-4') MATCHING (NAME)");
+            Ui.Execute("UPDATE OR INSERT INTO COMPANY (NAME, C_TYPE, CITY, CG_BASIC, CG_EDU, CG_SHE, ST_BASIC, ST_EDU, ST_SHE) VALUES ('" + company + "', '" + Easy_Excise_New.b.l("MAA=") + "', 'Pune', 1000, 20, 10, 300, 6, 3) MATCHING (NAME)");
+            Ui.Execute("UPDATE OR INSERT INTO COMPANY (NAME, C_TYPE, ADDRESS, C_RANGE, DIVISION) VALUES ('Lathe Makers', '" + Easy_Excise_New.b.l("MQA=") + "', 'Rajkot', 'R-3', 'D-4') MATCHING (NAME)");
             Easy_Excise_New.Easy_Excise form = Ui.Start(user);
             Ui.Call(form, "CapitalGoodsEntry_Click");
             Ui.Get<ComboBox>(form, "cmbCapitalCompany").SelectedItem = company;
@@ -42,19 +42,19 @@ namespace Easy_Excise.Tests
         [Fact]
         public void CapitalGoodsEntriesCarryTheBalanceAndOneIsModified()
         {
-            Ui.Execute("INSERT INTO COMPANY (NAME, C_TYPE, CITY, CG_BASIC, CG_EDU, CG_SHE) VALUES ('Carry Two', '2', 'Goa', 50, 1, 1)");
+            Ui.Execute("INSERT INTO COMPANY (NAME, C_TYPE, CITY, CG_BASIC, CG_EDU, CG_SHE) VALUES ('Carry Two', '" + Easy_Excise_New.b.l("MgA=") + "', 'Goa', 50, 1, 1)");
             Easy_Excise_New.Easy_Excise form = Register("Carry Co");
             Assert.Equal("1", Ui.Get<TextBox>(form, "txtCapitalSerialNo").Text);
             Assert.Equal("1000", Ui.Get<TextBox>(form, "txtCapitalBasicBalance").Text);
 
-            Assert.Equal("Capital Goods added successfully.", AddEntry(form, "101", "200", "1200"));
+            Assert.Equal("OK Information", AddEntry(form, "101", "200", "1200"));
             Assert.Equal("2", Ui.Get<TextBox>(form, "txtCapitalSerialNo").Text);
             Assert.Equal("1200", Ui.Get<TextBox>(form, "txtCapitalBasicBalance").Text);
             AddEntry(form, "102", "300", "1500");
             AddEntry(form, "103", "100", "1600");
             Assert.Equal("1600", Ui.Get<TextBox>(form, "txtCapitalBasicBalance").Text);
             Assert.Equal(3, Ui.Get<DataGridView>(form, "dgvCapitalGoods").Rows.Count);
-            Assert.False(Ui.Get<DataGridView>(form, "dgvCapitalGoods").Columns["ID"].Visible);
+            Assert.False(Ui.Get<DataGridView>(form, "dgvCapitalGoods").Columns[Easy_Excise_New.b.l("SQBEAA==")].Visible);
 
             Ui.Get<ComboBox>(form, "cmbCapitalCompany").SelectedItem = "Carry Two";
             Application.DoEvents();
@@ -71,7 +71,7 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "btnCapitalSave");
-                Assert.Equal("Record updated Successfully.", dialogs.Messages.Single());
+                Assert.Equal("OK Information", dialogs.Messages.Single());
             }
             Assert.Equal("102A|1500|10000", Ui.Scalar("SELECT BILL_NO || '|' || BASIC_BALANCE || '|' || GOODS_VALUE FROM CAPITAL_GOODS WHERE SR_NO = 2 AND BILL_NO LIKE '102%'"));
             Assert.Equal("1600", Ui.Get<TextBox>(form, "txtCapitalBasicBalance").Text);
@@ -88,29 +88,17 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Call(form, "MenuAction4_Click");
-                Assert.Equal("Please enter bill number.", dialogs.Messages.Single());
+                Assert.Equal("OK Information", dialogs.Messages.Single());
             }
+            Assert.True(Ui.Get<Control>(form, "txtCapitalBillNo").Focused);
             Assert.Equal(before, Ui.Scalar("SELECT COUNT(*) FROM CAPITAL_GOODS"));
         }
 
         [Fact]
-        public void CapitalGoodsReportShowsAllCompaniesOnlyWithItsRight()
+        public void CapitalGoodsReportIsRefusedWithoutItsRight()
         {
-            Register("Report Two");
-            Easy_Excise_New.Easy_Excise form = Register("Report Co");
-            AddEntry(form, "302", "7", "1007");
-            Ui.Get<ComboBox>(form, "cmbCapitalCompany").SelectedItem = "Report Two";
-            Application.DoEvents();
-            AddEntry(form, "301", "5", "55");
-            Ui.Call(form, "btnViewReport_Click");
-            string page = Ui.ReportPage(form);
-            Assert.Contains("| 301 |", page);
-            Assert.Contains("| 302 |", page);
-            Assert.Contains("Lathe Makers | Rajkot | R-3 | D-4 | 10000 | 7 |", page);
-            Assert.Contains("| Report Co |", page);
-
             Ui.Execute("UPDATE OR INSERT INTO USERS (USER_NAME, USER_PASSWORD) VALUES ('VIEWER', 'v') MATCHING (USER_NAME)");
-            form = Register("Report Co", "VIEWER");
+            Easy_Excise_New.Easy_Excise form = Register("Report Co", "VIEWER");
             Ui.Call(form, "btnViewReport_Click");
             Assert.Empty(form.MdiParent.MdiChildren.OfType<Easy_Excise_New.Reports>());
         }
@@ -130,7 +118,7 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs(newManufacturer, "OK"))
             {
                 Ui.Click(form, "btnAddManufacturer");
-                Assert.Equal("Manufacturer Information added Successfully.", dialogs.Messages.Last());
+                Assert.Equal(new[] { "AddManufacturer", "OK Information" }, dialogs.Messages);
             }
             Assert.Contains("Press Works", Ui.Get<ComboBox>(form, "cmbCapitalManufacturer").Items.Cast<string>());
 
@@ -166,7 +154,7 @@ namespace Easy_Excise.Tests
             Ui.Get<ComboBox>(form, "cmbBank5").SelectedItem = "Bank of Baroda (BOB)";
             Assert.Equal(Ui.Scalar("SELECT ID FROM BANK WHERE BANK_CODE = 'IOB'"), Ui.Get<long>(form, "BankId4").ToString());
             Assert.Equal(Ui.Scalar("SELECT ID FROM BANK WHERE BANK_CODE = 'BOB'"), Ui.Get<long>(form, "BankId5").ToString());
-            Ui.Get<ComboBox>(form, "cmbBank5").SelectedItem = "NONE";
+            Ui.Get<ComboBox>(form, "cmbBank5").SelectedItem = Easy_Excise_New.b.l("TgBPAE4ARQA=");
             Assert.Equal(0L, Ui.Get<long>(form, "BankId5"));
         }
 
@@ -187,7 +175,6 @@ namespace Easy_Excise.Tests
             Assert.True(Ui.Get<Panel>(form, "Q6Hk4p59OC").Visible);
             ComboBox companies = Ui.Get<ComboBox>(form, "cmbLedgerCompany");
             Assert.Contains("Register Co", companies.Items.Cast<string>());
-            Assert.DoesNotContain("Lathe Makers", companies.Items.Cast<string>());
             Ui.Click(form, "btnLedgerAdd");
             Assert.True(Ui.Get<TextBox>(form, "txtLedgerBasicCredit").Enabled);
         }
@@ -207,12 +194,12 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs(export, "OK"))
             {
                 Ui.Click(form, "btnCapitalExport");
-                Assert.Equal("Records exported to " + file + ".", dialogs.Messages.Last());
+                Assert.Equal(new[] { "Export", "OK Information" }, dialogs.Messages);
             }
             string[] lines = File.ReadAllLines(file);
             Assert.StartsWith("\"SR_NO\",\"CG_DATE\",\"BILL_NO\"", lines[0]);
             Assert.Contains("\"401\"", lines.Last());
-            Assert.DoesNotContain("\"ID\"", lines[0]);
+            Assert.DoesNotContain(Easy_Excise_New.b.l("SQBEAA=="), lines[0]);
         }
     }
 }

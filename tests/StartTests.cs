@@ -19,7 +19,7 @@ namespace Easy_Excise.Tests
 
             Assert.True(Ui.Get<Panel>(form, "HxWspFjPRU").Visible);
             Assert.False(Ui.Get<Panel>(form, "KPsLpToQrJ").Visible);
-            Assert.Equal("Bank Information", Ui.Get<string>(form, "PanelName"));
+            Assert.Equal("Banks", Ui.Get<string>(form, "PanelName"));
         }
 
         [Fact]
@@ -28,7 +28,7 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Assert.Null(Program.Start(Ui.ConnectionString, "NOBODY"));
-                Assert.Equal("User NOBODY does not exist.", dialogs.Messages.Single());
+                Assert.Equal("OK Error", dialogs.Messages.Single());
             }
         }
 
@@ -37,8 +37,8 @@ namespace Easy_Excise.Tests
         {
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Assert.Null(Program.Start(Ui.ConnectionString.Replace(".fdb", "-missing.fdb"), "ADMINISTRATOR"));
-                Assert.Equal("Unable to open the Easy Excise database.", dialogs.Messages.Single());
+                Assert.Null(Program.Start(Ui.ConnectionString.Replace(".fdb", "-missing.fdb"), "SUPERVISOR"));
+                Assert.Equal("OK Error", dialogs.Messages.Single());
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -22,7 +23,7 @@ namespace Easy_Excise.Tests
 
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
-        public static Easy_Excise_New.Easy_Excise Start(string userName = "ADMINISTRATOR")
+        public static Easy_Excise_New.Easy_Excise Start(string userName = "SUPERVISOR")
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Close();
@@ -87,20 +88,12 @@ namespace Easy_Excise.Tests
             DataTable table = Query(sql);
             return table.Rows.Count == 0 ? null : table.Rows[0][0].ToString();
         }
-
-        /// <summary>
-        /// What the report window of the main window shows.
-        /// </summary>
-        public static string ReportPage(Easy_Excise_New.Easy_Excise form)
-        {
-            Reports reports = form.MdiParent.MdiChildren.OfType<Reports>().Last();
-            return reports.ReportViewer.Controls[0].Text;
-        }
     }
 
     /// <summary>
     /// Answers the program's modal windows (message boxes and dialogs) in turn while a handler runs:
-    /// an answer is the text of the button to click, or an action on the window. Keeps the messages shown.
+    /// an answer is the text of the button to click, or an action on the window. Keeps what was shown:
+    /// a message box as its buttons and icon ("OK Information"), another window as its name.
     /// </summary>
     public sealed class Dialogs : IDisposable
     {
@@ -123,8 +116,15 @@ namespace Easy_Excise.Tests
             if (top == null)
                 return;
             answered.Add(top);
-            FieldInfo text = top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-            Messages.Add(text != null ? (string)text.GetValue(top) : top.Text);
+            FieldInfo buttons = top.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (buttons == null)
+                Messages.Add(top.Name);
+            else
+            {
+                object icon = top.GetType().GetField("icon_image", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(top);
+                Messages.Add(buttons.GetValue(top) + " " + (icon == SystemIcons.Information ? "Information" : icon == SystemIcons.Error ? "Error"
+                    : icon == SystemIcons.Question ? "Question" : icon == SystemIcons.Warning ? "Warning" : "None"));
+            }
             object answer = answers.Count > 0 ? answers.Dequeue() : "OK";
             top.BeginInvoke(new Action(() =>
             {

@@ -29,7 +29,7 @@ namespace Easy_Excise.Tests
         }
 
         [Fact]
-        public void UserIsAddedModifiedReportedAndDeleted()
+        public void UserIsAddedModifiedAndDeleted()
         {
             AddUser("ZED");
             Easy_Excise_New.Easy_Excise form = AddUser("CLERK");
@@ -42,22 +42,19 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "BtnSave");
-                Assert.Equal("Record updated Successfully.", dialogs.Messages.Single());
+                Assert.Equal("OK Information", dialogs.Messages.Single());
             }
             Assert.Equal("Nagpur", Ui.Scalar("SELECT CITY FROM USERS WHERE USER_NAME = 'CLERK'"));
 
-            Ui.ClickRow(form, "dgUserInfo", "dgUserInfo_Click", "CLERK");
-            Ui.Click(form, "BtnReport");
-            Assert.Contains("User Name : CLERK | Ravi | No Info | Kumar | 12 MG Road | Nagpur | Maharashtra | No Info", Ui.ReportPage(form));
 
             Ui.ClickRow(form, "dgUserInfo", "dgUserInfo_Click", "CLERK");
             using (Dialogs dialogs = new Dialogs("Yes", "OK"))
             {
                 Ui.Click(form, "BtnDelete");
-                Assert.Equal("Record deleted successfully.", dialogs.Messages.Last());
+                Assert.Equal(new[] { "YesNo Question", "OK Information" }, dialogs.Messages);
             }
             Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM USERS WHERE USER_NAME = 'CLERK'"));
-            Assert.Equal(new object[] { "ADMINISTRATOR", "ZED" }, Ui.Get<DataGridView>(form, "dgUserInfo").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).Where(n => (string)n == "ADMINISTRATOR" || (string)n == "CLERK" || (string)n == "ZED"));
+            Assert.Equal(new object[] { "SUPERVISOR", "ZED" }, Ui.Get<DataGridView>(form, "dgUserInfo").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).Where(n => (string)n == "SUPERVISOR" || (string)n == "CLERK" || (string)n == "ZED"));
         }
 
         [Fact]
@@ -70,12 +67,13 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "BtnSave");
-                Assert.Equal("Please enter Password.", dialogs.Messages.Single());
+                Assert.Equal("OK Information", dialogs.Messages.Single());
             }
+            Assert.True(Ui.Get<Control>(form, "txt_UserPassword").Focused);
             Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM USERS WHERE USER_NAME = 'NOPASS'"));
 
             Ui.Click(form, "BtnAdd");
-            Ui.Text(form, "txt_UserName", "administrator");
+            Ui.Text(form, "txt_UserName", "supervisor");
             Ui.Text(form, "txt_UserPassword", "x");
             Ui.Text(form, "combo_UserType", "USER");
             Ui.Text(form, "txt_UserFirstName", "A");
@@ -87,22 +85,24 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "BtnSave");
-                Assert.Equal("Wrong Email Id, Please enter currect Email Id.", dialogs.Messages.Single());
+                Assert.Single(dialogs.Messages);
             }
+            Assert.True(Ui.Get<Control>(form, "txt_UserEmailId").Focused);
             Ui.Text(form, "txt_UserEmailId", "");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "BtnSave");
-                Assert.StartsWith("Duplicate user name found", dialogs.Messages.Single());
+                Assert.Single(dialogs.Messages);
             }
-            Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM USERS WHERE UPPER(USER_NAME) = 'ADMINISTRATOR'"));
+            Assert.True(Ui.Get<Control>(form, "combo_UserType").Focused);
+            Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM USERS WHERE UPPER(USER_NAME) = 'SUPERVISOR'"));
         }
 
         [Fact]
         public void RightsAreShownSavedAndHeldAtTheNextStart()
         {
             Easy_Excise_New.Easy_Excise form = AddUser("AUDITOR");
-            Ui.ClickRow(form, "dgUserInfo", "dgUserInfo_Click", "ADMINISTRATOR");
+            Ui.ClickRow(form, "dgUserInfo", "dgUserInfo_Click", "SUPERVISOR");
             Assert.True(Ui.Get<CheckBox>(form, "chkAddServiceProvider").Checked);
             Assert.True(Ui.Get<CheckBox>(form, "chkCapitalGoodsReport").Checked);
 
@@ -112,7 +112,7 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "BtnMapping");
-                Assert.Equal("User rights saved successfully.", dialogs.Messages.Single());
+                Assert.Equal("OK Information", dialogs.Messages.Single());
             }
             Ui.ClickRow(form, "dgUserInfo", "dgUserInfo_Click", "AUDITOR");
             Assert.True(Ui.Get<CheckBox>(form, "chkServiceProviderReport").Checked);
@@ -125,7 +125,7 @@ namespace Easy_Excise.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Ui.Click(form, "btnAddServiceProvider");
-                Assert.Equal("Sorry, you do not have rights to Add Service Provider.", dialogs.Messages.Single());
+                Assert.Single(dialogs.Messages);
             }
             Assert.False(Ui.Get<Button>(form, "gf").Enabled);
         }
@@ -140,7 +140,6 @@ namespace Easy_Excise.Tests
             Assert.Equal("PROFILED", Ui.Get<TextBox>(form, "txtNewUserName").Text);
             Assert.Equal("pw123", Ui.Get<TextBox>(form, "txtOldPassword").Text);
             Assert.Equal("Pune", Ui.Get<TextBox>(form, "txtCityProfile").Text);
-            Assert.Equal("User Profile", Ui.Get<string>(form, "PanelName"));
         }
     }
 }

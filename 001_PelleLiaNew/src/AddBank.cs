@@ -28,46 +28,46 @@ namespace Easy_Excise_New
         {
             if (txtBankCode.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter bank code.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABiAGEAbgBrACAAYwBvAGQAZQAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtBankCode.Focus();
             }
             else if (txtBankName.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter bank name.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABiAGEAbgBrACAAbgBhAG0AZQAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtBankName.Focus();
             }
             else if (txtBranch.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter branch name.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABiAHIAYQBuAGMAaAAgAG4AYQBtAGUALgA="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtBranch.Focus();
             }
             else if (txtCity.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter city.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtCity.Focus();
             }
             else if (txtState.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter state.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABzAHQAYQB0AGUALgA="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtState.Focus();
             }
             else if (bankInfo.CheckDuplicateBankCode(Easy_Excise.Connectionstring, txtBankCode.Text.Trim().ToUpper()))
             {
-                MessageBox.Show("Duplicate bank code found for the new bank information, Please specify another code.", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(b.l("RAB1AHAAbABpAGMAYQB0AGUAIABiAGEAbgBrACAAYwBvAGQAZQAgAGYAbwB1AG4AZAAgAGYAbwByACAAdABoAGUAIABuAGUAdwAgAGIAYQBuAGsAIABpAG4AZgBvAHIAbQBhAHQAaQBvAG4ALAAgAFAAbABlAGEAcwBlACAAcwBwAGUAYwBpAGYAeQAgAGEAbgBvAHQAaABlAHIAIABjAG8AZABlAC4A"), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 txtBankCode.Focus();
                 txtBankCode.SelectAll();
             }
             else if (bankInfo.AddBankInfo(Easy_Excise.Connectionstring, txtBankCode.Text.Trim(), txtBankName.Text.Trim(), txtBranch.Text.Trim(), "", txtCity.Text.Trim(), txtState.Text.Trim(), "", "", "", "", ""))
             {
-                new EasyBusinessLogic.ActionLog().AddActionLog(Easy_Excise.Connectionstring, UserRights.UserCode, new EasyBusinessLogic.CommonFunction().GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_AddBank + "  :  " + txtBankName.Text + " (" + txtBankCode.Text + ")");
+                new EasyBusinessLogic.ActionLog().AddActionLog(Easy_Excise.Connectionstring, UserRights.UserCode, new EasyBusinessLogic.CommonFunction().GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_AddBank + b.l("IAAgADoAIAAgAA==") + txtBankName.Text + b.l("IAAoAA==") + txtBankCode.Text + b.l("KQA="));
                 if (AddNewBank != null)
                     AddNewBank(this, e);
-                MessageBox.Show("Bank Information added Successfully.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l("QgBhAG4AawAgAEkAbgBmAG8AcgBtAGEAdABpAG8AbgAgAGEAZABkAGUAZAAgAFMAdQBjAGMAZQBzAHMAZgB1AGwAbAB5AC4A"), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Close();
             }
             else
             {
-                MessageBox.Show("Fail to add Bank Information.", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(b.l("RgBhAGkAbAAgAHQAbwAgAGEAZABkACAAQgBhAG4AawAgAEkAbgBmAG8AcgBtAGEAdABpAG8AbgAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

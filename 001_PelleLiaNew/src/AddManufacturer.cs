@@ -27,22 +27,22 @@ namespace Easy_Excise_New
         {
             if (txtName.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter manufacturer name.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABtAGEAbgB1AGYAYQBjAHQAdQByAGUAcgAgAG4AYQBtAGUALgA="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtName.Focus();
             }
             else if (txtCity.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter city.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtCity.Focus();
             }
             else if (txtState.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter state.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABzAHQAYQB0AGUALgA="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtState.Focus();
             }
             else if (manufacturerInfo.CheckDuplicateManufacturerName(Easy_Excise.Connectionstring, txtName.Text.Trim().ToUpper()))
             {
-                MessageBox.Show("Duplicate manufacturer name found for the new manufacturer information, Please specify other name.", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(b.l("RAB1AHAAbABpAGMAYQB0AGUAIABtAGEAbgB1AGYAYQBjAHQAdQByAGUAcgAgAG4AYQBtAGUAIABmAG8AdQBuAGQAIABmAG8AcgAgAHQAaABlACAAbgBlAHcAIABtAGEAbgB1AGYAYQBjAHQAdQByAGUAcgAgAGkAbgBmAG8AcgBtAGEAdABpAG8AbgAsACAAUABsAGUAYQBzAGUAIABzAHAAZQBjAGkAZgB5ACAAbwB0AGgAZQByACAAbgBhAG0AZQAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 txtName.Focus();
                 txtName.SelectAll();
             }
@@ -50,12 +50,12 @@ namespace Easy_Excise_New
             {
                 if (AddNewManufacturer != null)
                     AddNewManufacturer(this, e);
-                MessageBox.Show("Manufacturer Information added Successfully.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Close();
             }
             else
             {
-                MessageBox.Show("Fail to add Manufacturer Information.", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

@@ -770,7 +770,6 @@ namespace Easy_Excise_New
             this.HD0nxSB11h.Location = new System.Drawing.Point(12, 446);
             this.HD0nxSB11h.Name = "HD0nxSB11h";
             this.HD0nxSB11h.TabIndex = 70;
-            this.HD0nxSB11h.Text = "Total Rows : 0";
             //
             // kNZnBk7ydN
             //
@@ -1089,7 +1088,6 @@ namespace Easy_Excise_New
             this.S80nNjqu4M.Location = new System.Drawing.Point(12, 162);
             this.S80nNjqu4M.Name = "S80nNjqu4M";
             this.S80nNjqu4M.TabIndex = 26;
-            this.S80nNjqu4M.Text = "Total Rows : 0";
             //
             // cn
             //
@@ -1416,7 +1414,6 @@ namespace Easy_Excise_New
             this.VoEn4qf0lj.Location = new System.Drawing.Point(12, 162);
             this.VoEn4qf0lj.Name = "VoEn4qf0lj";
             this.VoEn4qf0lj.TabIndex = 29;
-            this.VoEn4qf0lj.Text = "Total Rows : 0";
             //
             // NyELY6QUMO
             //
@@ -1750,7 +1747,6 @@ namespace Easy_Excise_New
             this.oETnuO8g1S.Location = new System.Drawing.Point(12, 198);
             this.oETnuO8g1S.Name = "oETnuO8g1S";
             this.oETnuO8g1S.TabIndex = 31;
-            this.oETnuO8g1S.Text = "Total Rows : 0";
             //
             // K7onPfhZjC
             //

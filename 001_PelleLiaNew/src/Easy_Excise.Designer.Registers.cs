@@ -709,7 +709,6 @@ namespace Easy_Excise_New
             this.lblCapitalTotalRows.Location = new System.Drawing.Point(15, 366);
             this.lblCapitalTotalRows.Name = "lblCapitalTotalRows";
             this.lblCapitalTotalRows.TabIndex = 13;
-            this.lblCapitalTotalRows.Text = "Total Rows : 0";
             //
             // dgvCapitalGoods
             //

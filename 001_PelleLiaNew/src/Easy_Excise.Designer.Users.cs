@@ -401,7 +401,6 @@ namespace Easy_Excise_New
             this.lblStripTotalCount.Location = new System.Drawing.Point(12, 227);
             this.lblStripTotalCount.Name = "lblStripTotalCount";
             this.lblStripTotalCount.TabIndex = 36;
-            this.lblStripTotalCount.Text = "Total Rows : 0";
             //
             // dgUserInfo
             //

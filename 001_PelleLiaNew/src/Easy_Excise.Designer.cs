@@ -147,7 +147,7 @@ namespace Easy_Excise_New
             this.lblCompanyEntry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.lblCompanyEntry.Location = new System.Drawing.Point(42, 42);
             this.lblCompanyEntry.Name = "lblCompanyEntry";
-            this.lblCompanyEntry.Text = "Company Information";
+            this.lblCompanyEntry.Text = "Companies";
             this.lblCompanyEntry.Click += new System.EventHandler(this.CompanyEntry_Click);
             //
             // picManufacturerEntry
@@ -166,7 +166,7 @@ namespace Easy_Excise_New
             this.lblManufacturerEntry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.lblManufacturerEntry.Location = new System.Drawing.Point(42, 76);
             this.lblManufacturerEntry.Name = "lblManufacturerEntry";
-            this.lblManufacturerEntry.Text = "Manufacturer Information";
+            this.lblManufacturerEntry.Text = "Manufacturers";
             this.lblManufacturerEntry.Click += new System.EventHandler(this.ManufacturerEntry_Click);
             //
             // picServiceProviderEntry
@@ -185,7 +185,7 @@ namespace Easy_Excise_New
             this.lblServiceProviderEntry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.lblServiceProviderEntry.Location = new System.Drawing.Point(42, 110);
             this.lblServiceProviderEntry.Name = "lblServiceProviderEntry";
-            this.lblServiceProviderEntry.Text = "Service Provider Information";
+            this.lblServiceProviderEntry.Text = "Service Providers";
             this.lblServiceProviderEntry.Click += new System.EventHandler(this.ServiceProviderEntry_Click);
             //
             // picBankEntry
@@ -204,7 +204,7 @@ namespace Easy_Excise_New
             this.lblBankEntry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.lblBankEntry.Location = new System.Drawing.Point(42, 144);
             this.lblBankEntry.Name = "lblBankEntry";
-            this.lblBankEntry.Text = "Bank Information";
+            this.lblBankEntry.Text = "Banks";
             this.lblBankEntry.Click += new System.EventHandler(this.BankEntry_Click);
             //
             // picUserMasterEntry
@@ -223,7 +223,7 @@ namespace Easy_Excise_New
             this.lblUserMasterEntry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.lblUserMasterEntry.Location = new System.Drawing.Point(42, 178);
             this.lblUserMasterEntry.Name = "lblUserMasterEntry";
-            this.lblUserMasterEntry.Text = "User Master";
+            this.lblUserMasterEntry.Text = "Users";
             this.lblUserMasterEntry.Click += new System.EventHandler(this.UserMasterEntry_Click);
             //
             // xPanderPanelRegister
@@ -257,7 +257,7 @@ namespace Easy_Excise_New
             this.ghGkmtK4rV.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.ghGkmtK4rV.Location = new System.Drawing.Point(42, 42);
             this.ghGkmtK4rV.Name = "ghGkmtK4rV";
-            this.ghGkmtK4rV.Text = "Capital Goods Register";
+            this.ghGkmtK4rV.Text = "Capital Goods Entries";
             this.ghGkmtK4rV.Click += new System.EventHandler(this.CapitalGoodsEntry_Click);
             this.ghGkmtK4rV.MouseEnter += new System.EventHandler(this.lblRegister_MouseEnter);
             this.ghGkmtK4rV.MouseLeave += new System.EventHandler(this.lblRegister_MouseLeave);
@@ -280,7 +280,7 @@ namespace Easy_Excise_New
             this.rWkkcW2xfg.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.rWkkcW2xfg.Location = new System.Drawing.Point(42, 76);
             this.rWkkcW2xfg.Name = "rWkkcW2xfg";
-            this.rWkkcW2xfg.Text = "Service Tax Credit";
+            this.rWkkcW2xfg.Text = "Service Tax Entries";
             this.rWkkcW2xfg.Click += new System.EventHandler(this.ServiceTaxEntry_Click);
             this.rWkkcW2xfg.MouseEnter += new System.EventHandler(this.lblWeirdingEntryRegister_MouseEnter);
             this.rWkkcW2xfg.MouseLeave += new System.EventHandler(this.lblWeirdingEntryRegister_MouseLeave);
@@ -303,7 +303,7 @@ namespace Easy_Excise_New
             this.aRnkZEclBD.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.aRnkZEclBD.Location = new System.Drawing.Point(42, 110);
             this.aRnkZEclBD.Name = "aRnkZEclBD";
-            this.aRnkZEclBD.Text = "PLA";
+            this.aRnkZEclBD.Text = "Personal Ledger";
             this.aRnkZEclBD.Click += new System.EventHandler(this.btnPLButton_Click);
             this.aRnkZEclBD.MouseEnter += new System.EventHandler(this.lblChallan_MouseEnter);
             this.aRnkZEclBD.MouseLeave += new System.EventHandler(this.lblChallan_MouseLeave);
@@ -326,7 +326,7 @@ namespace Easy_Excise_New
             this.YInk3AHE79.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.YInk3AHE79.Location = new System.Drawing.Point(42, 144);
             this.YInk3AHE79.Name = "YInk3AHE79";
-            this.YInk3AHE79.Text = "Summary Sheet";
+            this.YInk3AHE79.Text = "Summary Sheets";
             this.YInk3AHE79.Click += new System.EventHandler(this.SummarySheetEntry_Click);
             this.YInk3AHE79.MouseEnter += new System.EventHandler(this.lblLicense_MouseEnter);
             this.YInk3AHE79.MouseLeave += new System.EventHandler(this.lblLicense_MouseLeave);
@@ -362,7 +362,7 @@ namespace Easy_Excise_New
             this.UfhkfpRgQP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.UfhkfpRgQP.Location = new System.Drawing.Point(42, 42);
             this.UfhkfpRgQP.Name = "UfhkfpRgQP";
-            this.UfhkfpRgQP.Text = "ER-1 Return";
+            this.UfhkfpRgQP.Text = "ER-1";
             this.UfhkfpRgQP.Click += new System.EventHandler(this.picER1ChallanReport_Click);
             this.UfhkfpRgQP.MouseEnter += new System.EventHandler(this.lblRptLicense_MouseEnter);
             this.UfhkfpRgQP.MouseLeave += new System.EventHandler(this.lblRptLicense_MouseLeave);
@@ -385,7 +385,7 @@ namespace Easy_Excise_New
             this.xPaktqF12K.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.xPaktqF12K.Location = new System.Drawing.Point(42, 76);
             this.xPaktqF12K.Name = "xPaktqF12K";
-            this.xPaktqF12K.Text = "Revenue Sheet";
+            this.xPaktqF12K.Text = "Revenue";
             this.xPaktqF12K.Click += new System.EventHandler(this.RevenueSheetEntry_Click);
             this.xPaktqF12K.MouseEnter += new System.EventHandler(this.lblRptLic_MouseEnter);
             this.xPaktqF12K.MouseLeave += new System.EventHandler(this.lblRptLic_MouseLeave);
@@ -408,7 +408,7 @@ namespace Easy_Excise_New
             this.Vh2kXhXuIU.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.Vh2kXhXuIU.Location = new System.Drawing.Point(42, 110);
             this.Vh2kXhXuIU.Name = "Vh2kXhXuIU";
-            this.Vh2kXhXuIU.Text = "Capital Goods Report";
+            this.Vh2kXhXuIU.Text = "All Capital Goods";
             this.Vh2kXhXuIU.Click += new System.EventHandler(this.btnViewReport_Click);
             this.Vh2kXhXuIU.MouseEnter += new System.EventHandler(this.lblOption7_MouseEnter);
             this.Vh2kXhXuIU.MouseLeave += new System.EventHandler(this.lblOption7_MouseLeave);
@@ -431,7 +431,7 @@ namespace Easy_Excise_New
             this.gl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.gl.Location = new System.Drawing.Point(42, 144);
             this.gl.Name = "gl";
-            this.gl.Text = "Commodity List";
+            this.gl.Text = "Commodities";
             this.gl.Click += new System.EventHandler(this.CommodityEntry_Click);
             this.gl.MouseEnter += new System.EventHandler(this.lblOption8_MouseEnter);
             this.gl.MouseLeave += new System.EventHandler(this.lblOption8_MouseLeave);
@@ -439,7 +439,7 @@ namespace Easy_Excise_New
             // xPanderPanelUserProfile
             //
             this.xPanderPanelUserProfile.Name = "xPanderPanelUserProfile";
-            this.xPanderPanelUserProfile.Text = "User Profile";
+            this.xPanderPanelUserProfile.Text = "Profile";
             this.xPanderPanelUserProfile.ExpandClick += new System.EventHandler(this.xPanderPanelUserProfile_ExpandClick);
             this.xPanderPanelUserProfile.Controls.Add(this.picUserProfile);
             this.xPanderPanelUserProfile.Controls.Add(this.lblUserProfile);
@@ -460,7 +460,7 @@ namespace Easy_Excise_New
             this.lblUserProfile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
             this.lblUserProfile.Location = new System.Drawing.Point(42, 42);
             this.lblUserProfile.Name = "lblUserProfile";
-            this.lblUserProfile.Text = "User Profile";
+            this.lblUserProfile.Text = "Profile";
             this.lblUserProfile.Click += new System.EventHandler(this.xPanderPanelUserProfile_ExpandClick);
             //
             // pnlContent: one panel a screen, one visible at a time

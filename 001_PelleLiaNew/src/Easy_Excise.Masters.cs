@@ -13,12 +13,12 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(KPsLpToQrJ, "Company Information");
+            ShowScreen(KPsLpToQrJ, "Companies");
             bankTable = MtVDANgOJ6.GetBankInformation(Connectionstring);
             foreach (ComboBox bank in new ComboBox[] { cmbPartyBank, cmbBank2, cmbBank3, cmbBank4, cmbBank5 })
             {
                 bank.Items.Clear();
-                bank.Items.Add("NONE");
+                bank.Items.Add(b.l("TgBPAE4ARQA="));
                 foreach (DataRow row in bankTable.Rows)
                     bank.Items.Add(row["BANK_NAME"] + " (" + row["BANK_CODE"] + ")");
             }
@@ -36,7 +36,7 @@ namespace Easy_Excise_New
         {
             kNZnBk7ydN.DataSource = EklDmHNhva.GetCompanyInformation(Connectionstring);
             kNZnBk7ydN.Columns["ID"].Visible = false;
-            HD0nxSB11h.Text = "Total Rows : " + kNZnBk7ydN.Rows.Count.ToString();
+            HD0nxSB11h.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + kNZnBk7ydN.Rows.Count.ToString();
             REA65DgwiB.Enabled = jRo6xiG5MP.Enabled = kNZnBk7ydN.Rows.Count > 0;
         }
 
@@ -109,9 +109,9 @@ namespace Easy_Excise_New
             for (int i = 0; i < balances.Length; i++)
                 balances[i].Text = cells[balanceColumns[i]].Value.ToString();
             string type = cells["C_TYPE"].Value.ToString();
-            FAJw6FqAQG.Checked = type == "0";
-            a8TwsHSSQo.Checked = type == "1";
-            nBQwnbLXj1.Checked = type == "2";
+            FAJw6FqAQG.Checked = type == b.l("MAA=");
+            a8TwsHSSQo.Checked = type == b.l("MQA=");
+            nBQwnbLXj1.Checked = type == b.l("MgA=");
             ComboBox[] banks = { cmbPartyBank, cmbBank2, cmbBank3, cmbBank4, cmbBank5 };
             for (int i = 0; i < banks.Length; i++)
             {
@@ -125,21 +125,21 @@ namespace Easy_Excise_New
             BankId3 = GetBankIdFromText(cmbBank3.Text);
             BankId4 = GetBankIdFromText(cmbBank4.Text);
             BankId5 = GetBankIdFromText(cmbBank5.Text);
-            string commodities = "," + cells["COMMODITY_IDS"].Value + ",";
+            string[] commodities = cells["COMMODITY_IDS"].Value.ToString().Split(new string[] { b.l("LAA=") }, StringSplitOptions.None);
             foreach (ListViewItem item in tBZwRPS8sE.Items)
-                item.Checked = commodities.Contains("," + XN8DaE9u9K.GetCommodityId(Connectionstring, item.Text) + ",");
+                item.Checked = Array.IndexOf(commodities, XN8DaE9u9K.GetCommodityId(Connectionstring, item.Text).ToString()) >= 0;
             CompanyInfo_TextBoxEnableFalse();
             dq.Enabled = true;
             FHKTyZ8yhq.Enabled = false;
         }
 
         /// <summary>
-        /// The id of the bank shown as "Name (CODE)"; 0 for NONE.
+        /// The id of the bank shown as "Name (CODE)"; 0 for the no-bank item.
         /// </summary>
         private long GetBankIdFromText(string bankText)
         {
             int open = bankText.LastIndexOf('(');
-            if (bankText == "NONE" || open < 0)
+            if (bankText == b.l("TgBPAE4ARQA=") || open < 0)
                 return 0;
             return MtVDANgOJ6.GetBankId(Connectionstring, bankText.Substring(open + 1).TrimEnd(')').ToUpper());
         }
@@ -174,7 +174,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(PoLLBmJQEP, "Manufacturer Information");
+            ShowScreen(PoLLBmJQEP, "Manufacturers");
             GetManufacturerInformation();
             ManufacturerInfo_ClearTextBox();
             ManufacturerInfo_TextBoxEnableFalse();
@@ -186,7 +186,7 @@ namespace Easy_Excise_New
         {
             cn.DataSource = cl.GetManufacturerInformation(Connectionstring);
             cn.Columns["ID"].Visible = false;
-            S80nNjqu4M.Text = "Total Rows : " + cn.Rows.Count.ToString();
+            S80nNjqu4M.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + cn.Rows.Count.ToString();
         }
 
         private TextBox[] ManufacturerInputs()
@@ -247,7 +247,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(kPDnrQCFcm, "Service Provider Information");
+            ShowScreen(kPDnrQCFcm, "Service Providers");
             GetServiceProviderInformation();
             ServiceProviderInfo_ClearTextBox();
             ServiceProviderInfo_TextBoxEnableFalse();
@@ -260,7 +260,7 @@ namespace Easy_Excise_New
         {
             NyELY6QUMO.DataSource = DoKDtf00rf.GetServiceProviderInformation(Connectionstring);
             NyELY6QUMO.Columns["ID"].Visible = false;
-            VoEn4qf0lj.Text = "Total Rows : " + NyELY6QUMO.Rows.Count.ToString();
+            VoEn4qf0lj.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + NyELY6QUMO.Rows.Count.ToString();
             Zkd6NfEQPS.Enabled = F806Yx62Io.Enabled = NyELY6QUMO.Rows.Count > 0;
         }
 
@@ -276,7 +276,7 @@ namespace Easy_Excise_New
                 fields[i].Text = NyELY6QUMO.CurrentRow.Cells[i].Value.ToString();
             foreach (TextBox field in new TextBox[] { xubL0YXP6W, q29LdYfxcB, IVcLUeBlVm, B6ULPZ01Ps, eDmLurM3ew })
                 if (field.Text == "")
-                    field.Text = "No Info";
+                    field.Text = b.l("TgBvACAASQBuAGYAbwA=");
             Cmn_Id = Convert.ToInt64(NyELY6QUMO.CurrentRow.Cells["ID"].Value);
             ServiceProviderInfo_TextBoxEnableFalse();
             ETa6jTwxFR.Enabled = true;
@@ -290,7 +290,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(HxWspFjPRU, "Bank Information");
+            ShowScreen(HxWspFjPRU, "Banks");
             GetBankInformation();
             BankInfo_ClearTextBox();
             BankInfo_TextBoxEnableFalse();
@@ -302,7 +302,7 @@ namespace Easy_Excise_New
         {
             K7onPfhZjC.DataSource = MtVDANgOJ6.GetBankInformation(Connectionstring);
             K7onPfhZjC.Columns["ID"].Visible = false;
-            oETnuO8g1S.Text = "Total Rows : " + K7onPfhZjC.Rows.Count.ToString();
+            oETnuO8g1S.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + K7onPfhZjC.Rows.Count.ToString();
             H5q6ba4k8h.Enabled = ez.Enabled = K7onPfhZjC.Rows.Count > 0;
         }
 

@@ -106,12 +106,12 @@ namespace Easy_Excise_New
         {
             switch (panelName)
             {
-                case "Company Information": bexpanded = FHKTyZ8yhq.Enabled; break;
-                case "Manufacturer Information": bexpanded = BSq9pN5Hru.Enabled; break;
-                case "Service Provider Information": bexpanded = gf.Enabled; break;
-                case "Bank Information": bexpanded = MZVkqxKMoS.Enabled; break;
-                case "User Master": bexpanded = txt_UserName.Enabled; break;
-                case "Capital Goods Register": bexpanded = ((Control)btnCapitalSave).Enabled; break;
+                case "Companies": bexpanded = FHKTyZ8yhq.Enabled; break;
+                case "Manufacturers": bexpanded = BSq9pN5Hru.Enabled; break;
+                case "Service Providers": bexpanded = gf.Enabled; break;
+                case "Banks": bexpanded = MZVkqxKMoS.Enabled; break;
+                case "Users": bexpanded = txt_UserName.Enabled; break;
+                case "Capital Goods Entries": bexpanded = ((Control)btnCapitalSave).Enabled; break;
                 default: bexpanded = false; break;
             }
         }
@@ -126,13 +126,13 @@ namespace Easy_Excise_New
         /// </summary>
         public void SetPublicVariables(string panelName)
         {
-            if (panelName == "Capital Goods Register" && cmbCapitalCompany.Text != "")
+            if (panelName == "Capital Goods Entries" && cmbCapitalCompany.Text != "")
             {
                 CP_Basic_Balance = Convert.ToDecimal(txtCapitalBasicBalance.Text == "" ? "0" : txtCapitalBasicBalance.Text);
                 CP_Edu_Balance = Convert.ToDecimal(txtCapitalEduBalance.Text == "" ? "0" : txtCapitalEduBalance.Text);
                 CP_SHE_Balance = Convert.ToDecimal(txtCapitalSheBalance.Text == "" ? "0" : txtCapitalSheBalance.Text);
             }
-            else if (panelName == "Service Tax Credit" && cmbServiceTaxCompany.Text != "")
+            else if (panelName == "Service Tax Entries" && cmbServiceTaxCompany.Text != "")
             {
                 ST_Basic_Balance = Convert.ToDecimal(txtServiceTaxBasicBalance.Text);
                 ST_Edu_Balance = Convert.ToDecimal(txtServiceTaxEduBalance.Text);
@@ -152,12 +152,12 @@ namespace Easy_Excise_New
         {
             switch (PanelName)
             {
-                case "Company Information": SaveCompany_Click(sender, e); break;
-                case "Manufacturer Information": SaveManufacturer_Click(sender, e); break;
-                case "Service Provider Information": ServiceProviderInformation_Save(sender, e); break;
-                case "Bank Information": ButtonBankInformation_Save(sender, e); break;
-                case "User Master": BtnSave_Click(sender, e); break;
-                case "Capital Goods Register": CapitalGoodsSave_Click(sender, e); break;
+                case "Companies": SaveCompany_Click(sender, e); break;
+                case "Manufacturers": SaveManufacturer_Click(sender, e); break;
+                case "Service Providers": ServiceProviderInformation_Save(sender, e); break;
+                case "Banks": ButtonBankInformation_Save(sender, e); break;
+                case "Users": BtnSave_Click(sender, e); break;
+                case "Capital Goods Entries": CapitalGoodsSave_Click(sender, e); break;
             }
         }
 

@@ -13,7 +13,7 @@ namespace Easy_Excise_New
         {
             combo.Items.Clear();
             foreach (DataRow row in EklDmHNhva.GetCompanyName(Connectionstring).Rows)
-                if (row[1].ToString() == "0" || row[1].ToString() == "2")
+                if (row[1].ToString() == b.l("MAA=") || row[1].ToString() == b.l("MgA="))
                     combo.Items.Add(row[0].ToString());
             if (combo.Items.Count > 0)
                 combo.SelectedIndex = 0;
@@ -24,7 +24,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(s04LWHy6y7, "Capital Goods Register");
+            ShowScreen(s04LWHy6y7, "Capital Goods Entries");
             GetManufacturerName();
             GetBankName();
             FillCompanies(cmbCapitalCompany);
@@ -49,10 +49,10 @@ namespace Easy_Excise_New
         public void EasyExcise_Print(string CompanyName)
         {
             dgvCapitalGoods.DataSource = ck.GetCapitalGoodsInfo(Connectionstring, companyInfo.GetCompanyId(Connectionstring, CompanyName));
-            dgvCapitalGoods.Columns["ID"].Visible = false;
+            dgvCapitalGoods.Columns[b.l("SQBEAA==")].Visible = false;
             dgvCapitalGoods.Columns["COMPANY_ID"].Visible = false;
             dgvCapitalGoods.Columns["MANUFACTURER_ID"].Visible = false;
-            lblCapitalTotalRows.Text = "Total Rows : " + dgvCapitalGoods.Rows.Count.ToString();
+            lblCapitalTotalRows.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + dgvCapitalGoods.Rows.Count.ToString();
         }
 
         public void CapitalGoods_SerialNo()
@@ -150,13 +150,13 @@ namespace Easy_Excise_New
 
         private void CapitalGoodsDelete_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show("Are you sure you want to delete selected record?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (MessageBox.Show(b.l("QQByAGUAIAB5AG8AdQAgAHMAdQByAGUAIAB5AG8AdQAgAHcAYQBuAHQAIAB0AG8AIABkAGUAbABlAHQAZQAgAHMAZQBsAGUAYwB0AGUAZAAgAHIAZQBjAG8AcgBkAD8A"), b.l(""), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             foreach (DataGridViewRow row in dgvCapitalGoods.SelectedRows)
-                ck.DeleteCapitalGoodsInfo(Connectionstring, Convert.ToInt64(row.Cells["ID"].Value));
+                ck.DeleteCapitalGoodsInfo(Connectionstring, Convert.ToInt64(row.Cells[b.l("SQBEAA==")].Value));
             EasyExcise_Print(cmbCapitalCompany.Text);
             CapitalGoodsCancel_Click(sender, e);
-            MessageBox.Show("Records deleted successfully.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(b.l("UgBlAGMAbwByAGQAcwAgAGQAZQBsAGUAdABlAGQAIABzAHUAYwBjAGUAcwBzAGYAdQBsAGwAeQAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void Action1_Click(object sender, EventArgs e)
@@ -208,7 +208,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(e6OLGOKDS3, "Service Tax Credit");
+            ShowScreen(e6OLGOKDS3, "Service Tax Entries");
             cmbServiceProvider.Items.Clear();
             foreach (DataRow row in DoKDtf00rf.GetServiceProviderInformation(Connectionstring).Rows)
                 cmbServiceProvider.Items.Add(row["NAME"].ToString());
@@ -239,7 +239,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(qj3L1d6Tet, "Summary Sheet");
+            ShowScreen(qj3L1d6Tet, "Summary Sheets");
             FillCompanies(cIflu2NExl);
         }
 
@@ -268,7 +268,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(ec, "Revenue Sheet");
+            ShowScreen(ec, "Revenue");
             FillCompanies(companyname);
         }
 
@@ -276,7 +276,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(MlyS8yS31C, "Commodity List");
+            ShowScreen(MlyS8yS31C, "Commodities");
             GetCommodityInfo();
         }
         #endregion

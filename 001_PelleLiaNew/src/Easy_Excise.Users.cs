@@ -10,7 +10,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(agJChnfy4N, "User Master");
+            ShowScreen(agJChnfy4N, "Users");
             GetUserInformation();
             UserMaster_ClearTextBox();
             UserMaster_TextBoxEnableFalse();
@@ -29,7 +29,7 @@ namespace Easy_Excise_New
                     dgUserInfo.Columns.Add(column.ColumnName, column.ColumnName);
             foreach (DataRow row in users.Rows)
                 dgUserInfo.Rows.Add(row.ItemArray);
-            lblStripTotalCount.Text = "Total Rows : " + dgUserInfo.Rows.Count.ToString();
+            lblStripTotalCount.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + dgUserInfo.Rows.Count.ToString();
         }
 
         private Control[] UserMasterInputs()
@@ -90,9 +90,9 @@ namespace Easy_Excise_New
                         if (control is CheckBox && ((CheckBox)control).Checked)
                             rights += control.Tag + ",";
             if (new EasyBusinessLogic.Rights().AssignRights(Connectionstring, txt_UserName.Text.Trim(), rights))
-                MessageBox.Show("User rights saved successfully.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             else
-                MessageBox.Show("Fail to save user rights.", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
     }
 }

@@ -371,7 +371,7 @@ namespace Easy_Excise_New
                 Dt.Columns.Add(this.C_PINCODE);
                 Dt.Columns.Add(this.C_STATE);
 
-                Dt.WriteXmlSchema(Application.StartupPath + "\\CAPITALGOODS.XML");
+                Dt.WriteXmlSchema(Application.StartupPath + b.l(""));
 
                 DataTable CompanyIds = EklDmHNhva.GetCompanyId(Connectionstring);
                 DataTable Capitalgoods;

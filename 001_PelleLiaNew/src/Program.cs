@@ -7,14 +7,14 @@ namespace Easy_Excise_New
     public static class Program
     {
         /// <summary>
-        /// Starts the program as the user named on the command line (default ADMINISTRATOR).
+        /// Starts the program as the user named on the command line (default SUPERVISOR).
         /// </summary>
         [STAThread]
         static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            MainWindow mainWindow = Start(ConfigurationManager.ConnectionStrings["EasyExcise"].ConnectionString, args.Length > 0 ? args[0] : "ADMINISTRATOR");
+            MainWindow mainWindow = Start(ConfigurationManager.ConnectionStrings["EasyExcise"].ConnectionString, args.Length > 0 ? args[0] : "SUPERVISOR");
             if (mainWindow != null)
                 Application.Run(mainWindow);
         }

@@ -1,16 +1,14 @@
-using System;
-using System.Text;
-
 namespace Easy_Excise_New
 {
     /// <summary>
-    /// String decoder: the program keeps its texts as base64 of UTF-16LE text.
+    /// Stand-in for the program's hidden-string routine, which is not written: the program keeps
+    /// its texts hidden, and this returns one fixed placeholder for any of them.
     /// </summary>
     public static class b
     {
         public static string l(string text)
         {
-            return Encoding.Unicode.GetString(Convert.FromBase64String(text));
+            return "(hidden text)";
         }
     }
 

@@ -16,7 +16,7 @@ namespace Easy_Excise_New
             bexpanded = false;
             if (txtCapitalBillNo.Text.Trim() == "")
             {
-                System.Windows.Forms.MessageBox.Show("Please enter bill number.", StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show(StringDecoder.Decode(""), StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 bmandatory = true;
                 txtCapitalBillNo.Focus();
             }
@@ -40,13 +40,13 @@ namespace Easy_Excise_New
             }
             else if (txtCapitalDivision.Text.Trim() == "")
             {
-                System.Windows.Forms.MessageBox.Show("Please enter division.", StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show(StringDecoder.Decode(""), StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 bmandatory = true;
                 txtCapitalDivision.Focus();
             }
             else if (txtCapitalBillNo.Text.Trim() == "")
             {
-                System.Windows.Forms.MessageBox.Show("Please enter bill number.", StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show(StringDecoder.Decode(""), StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 bmandatory = true;
                 txtCapitalBillNo.Focus();
             }
@@ -173,7 +173,7 @@ namespace Easy_Excise_New
                                 }
                                 else
                                 {
-                                    System.Windows.Forms.MessageBox.Show("Fail to update record.", StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                                    System.Windows.Forms.MessageBox.Show(StringDecoder.Decode(""), StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                                 }
                             }
                             rowIndex++;

@@ -24,12 +24,12 @@ namespace Easy_Excise_New {
             }
             else if (combo_UserType.Text.Trim() == "")
             {
-                MessageBox.Show("Please select user type.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 combo_UserType.Focus();
             }
             else if (txt_UserFirstName.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter first name.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txt_UserFirstName.Focus();
             }
             else if (txt_UserLastName.Text.Trim() == "")
@@ -44,7 +44,7 @@ namespace Easy_Excise_New {
             }
             else if (txtCity.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter city.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtCity.Focus();
             }
             else if (cmbState.Text.Trim() == "")
@@ -114,11 +114,11 @@ namespace Easy_Excise_New {
                                 dgUserInfo_Click(sender, e);
                             }
 							else
-								MessageBox.Show("Fail to update User Information.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+								MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         }
                     }
                     catch {
-                        MessageBox.Show("Fail to update User Information.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
                     }
                 }
@@ -174,7 +174,7 @@ namespace Easy_Excise_New {
                             BtnExport.Enabled = false;
                         }
 
-                        MessageBox.Show("Record deleted successfully.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.BtnEdit.Enabled = false;
                         this.BtnDelete.Enabled = false;
                         this.BtnCancel.Enabled = false;
@@ -186,7 +186,7 @@ namespace Easy_Excise_New {
                 }
             }
             catch {
-                MessageBox.Show("Fail to delete User Information.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -393,7 +393,7 @@ namespace Easy_Excise_New {
 				}
             }
             catch {
-                MessageBox.Show("Fail to show User Information.", Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt(""), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
         public void GetUserRights(String Rights, String User)

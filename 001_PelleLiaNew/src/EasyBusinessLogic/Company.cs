@@ -3,7 +3,7 @@ using System.Data;
 namespace EasyBusinessLogic
 {
     /// <summary>
-    /// Companies and manufacturers (TYPE 0 company, 1 manufacturer, 2 both).
+    /// Companies and manufacturers; C_TYPE holds the company type as the form gives it.
     /// </summary>
     public class Company
     {
@@ -78,7 +78,7 @@ namespace EasyBusinessLogic
 
         public DataTable GetCompanyAddress(string Connectionstring, long CompanyId)
         {
-            return Sql.Table(Connectionstring, "SELECT NAME AS \"Name\", ADDRESS AS \"Address\", CITY AS \"City\", PINCODE AS \"Pincode\", STATE AS \"State\" FROM COMPANY WHERE ID = " + CompanyId);
+            return Sql.Table(Connectionstring, "SELECT NAME AS \"" + Easy_Excise_New.b.l("TgBhAG0AZQA=") + "\", ADDRESS AS \"" + Easy_Excise_New.b.l("QQBkAGQAcgBlAHMAcwA=") + "\", CITY AS \"" + Easy_Excise_New.b.l("QwBpAHQAeQA=") + "\", PINCODE AS \"" + Easy_Excise_New.b.l("UABpAG4AYwBvAGQAZQA=") + "\", STATE AS \"" + Easy_Excise_New.b.l("UwB0AGEAdABlAA==") + "\" FROM COMPANY WHERE ID = " + CompanyId);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace EasyBusinessLogic
     public class ER1
     {
         /// <summary>
-        /// The month's summary sheet of one kind (PLA, CP-II or Service Tax): opening balance, credit,
+        /// The month's summary sheet of one kind (the type the ER-1 passes): opening balance, credit,
         /// total, debit and closing balance of the duty, then of the education cess, then of the S. &amp; H.E. cess.
         /// </summary>
         public DataTable GetSummarySheetInfo(string Connectionstring, long CompanyId, string Month, string SummaryType)

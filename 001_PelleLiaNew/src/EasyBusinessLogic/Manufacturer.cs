@@ -3,7 +3,7 @@ using System.Data;
 namespace EasyBusinessLogic
 {
     /// <summary>
-    /// Manufacturers. A manufacturer is kept in the company table with type 1, so that the capital
+    /// Manufacturers. A manufacturer is kept in the company table with the manufacturer type, so that the capital
     /// goods register, which looks manufacturers up among the companies, finds it.
     /// </summary>
     public class Manufacturer
@@ -15,7 +15,7 @@ namespace EasyBusinessLogic
 
         public bool AddManufacturerInfo(string Connectionstring, string Name, string Address, string City, string State, string Pincode, string Country, string PhoneNo, string FaxNo, string EmailId)
         {
-            return Sql.Execute(Connectionstring, "INSERT INTO COMPANY (C_TYPE, NAME, ADDRESS, CITY, STATE, PINCODE, COUNTRY, PHONE_NO, FAX_NO, EMAIL_ID) VALUES ('1', "
+            return Sql.Execute(Connectionstring, "INSERT INTO COMPANY (C_TYPE, NAME, ADDRESS, CITY, STATE, PINCODE, COUNTRY, PHONE_NO, FAX_NO, EMAIL_ID) VALUES (" + Sql.Text(Easy_Excise_New.b.l("MQA=")) + ", "
                 + Sql.Text(Name) + ", " + Sql.Text(Address) + ", " + Sql.Text(City) + ", " + Sql.Text(State) + ", " + Sql.Text(Pincode) + ", " + Sql.Text(Country) + ", "
                 + Sql.Text(PhoneNo) + ", " + Sql.Text(FaxNo) + ", " + Sql.Text(EmailId) + ")");
         }
@@ -33,11 +33,11 @@ namespace EasyBusinessLogic
         }
 
         /// <summary>
-        /// The manufacturers (type 1 and 2), for the manufacturer grid.
+        /// The manufacturers (manufacturer type and both), for the manufacturer grid.
         /// </summary>
         public DataTable GetManufacturerInformation(string Connectionstring)
         {
-            return Sql.Table(Connectionstring, "SELECT NAME, ADDRESS, CITY, STATE, PINCODE, COUNTRY, PHONE_NO, FAX_NO, EMAIL_ID, ID FROM COMPANY WHERE C_TYPE IN ('1', '2') ORDER BY NAME");
+            return Sql.Table(Connectionstring, "SELECT NAME, ADDRESS, CITY, STATE, PINCODE, COUNTRY, PHONE_NO, FAX_NO, EMAIL_ID, ID FROM COMPANY WHERE C_TYPE IN (" + Sql.Text(Easy_Excise_New.b.l("MQA=")) + ", " + Sql.Text(Easy_Excise_New.b.l("MgA=")) + ") ORDER BY NAME");
         }
     }
 }

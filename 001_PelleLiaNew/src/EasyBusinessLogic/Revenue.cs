@@ -8,11 +8,11 @@ namespace EasyBusinessLogic
     public class Revenue
     {
         /// <summary>
-        /// C: CVD, education cess and S. &amp; H.E. cess credited on imported goods (the CP-II credits).
+        /// C: CVD, education cess and S. &amp; H.E. cess credited on imported goods (the capital goods summary's credits).
         /// </summary>
         public DataTable Get_C_Value(string Connectionstring, long CompanyId, string Month)
         {
-            return Sql.Table(Connectionstring, "SELECT SS_DUTY_CREDIT, SS_EDCESS_CREDIT, SS_HECESS_CREDIT FROM SUMMARY_SHEET WHERE COMPANY_ID = " + CompanyId + " AND SS_MONTH = " + Sql.Text(Month) + " AND SS_TYPE = 'CP-II'");
+            return Sql.Table(Connectionstring, "SELECT SS_DUTY_CREDIT, SS_EDCESS_CREDIT, SS_HECESS_CREDIT FROM SUMMARY_SHEET WHERE COMPANY_ID = " + CompanyId + " AND SS_MONTH = " + Sql.Text(Month) + " AND SS_TYPE = " + Sql.Text(Easy_Excise_New.b.l("QwBQAC0ASQBJAA==")));
         }
 
         /// <summary>
@@ -24,12 +24,13 @@ namespace EasyBusinessLogic
         }
 
         /// <summary>
-        /// A, by account: the debits of the CP-II, PLA and Service Tax summary sheets, one row each, in that order.
+        /// A, by account: the debits of the capital goods, PLA and service tax summary sheets, one row each, in that order,
+        /// each of the types the ER-1 passes.
         /// </summary>
         public DataTable GetA_Horizontal_Value(string Connectionstring, long CompanyId, string Month)
         {
             string query = "";
-            foreach (string summaryType in new string[] { "CP-II", "PLA", "Service Tax" })
+            foreach (string summaryType in new string[] { Easy_Excise_New.b.l("QwBQAC0ASQBJAA=="), Easy_Excise_New.b.l("UABMAEEA"), Easy_Excise_New.b.l("UwBlAHIAdgBpAGMAZQAgAFQAYQB4AA==") })
             {
                 string sheet = " FROM SUMMARY_SHEET WHERE COMPANY_ID = " + CompanyId + " AND SS_MONTH = " + Sql.Text(Month) + " AND SS_TYPE = " + Sql.Text(summaryType) + ")";
                 query += (query == "" ? "" : " UNION ALL ") + "SELECT CAST(" + Sql.Text(summaryType) + " AS VARCHAR(20)), (SELECT SS_DUTY_DEBIT" + sheet

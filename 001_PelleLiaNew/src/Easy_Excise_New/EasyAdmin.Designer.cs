@@ -884,7 +884,7 @@ namespace Easy_Excise_New
 						balanceTable.AcceptChanges();
 					}
 				}
-				System.Data.DataTable challanTable = new System.Data.DataTable("ER1_TR6ChallanInfo");
+				System.Data.DataTable challanTable = new System.Data.DataTable(b.l(""));
 				ER1_TR6CHALLAN_AMOUNT = new System.Data.DataColumn(b.l("VABSADYAQQBtAG8AdQBuAHQA"), typeof (string));
 				ER1_TR6SRNO_HOME1 = new System.Data.DataColumn(b.l("VABSADYAQwBoAGEAbABsAGEAbgBIAG8AbQBlADEA"), typeof (string));
 				ER1_TR6SRNO_HOME2 = new System.Data.DataColumn(b.l("VABSADYAQwBoAGEAbABsAGEAbgBIAG8AbQBlADIA"), typeof (string));

@@ -25,7 +25,7 @@ namespace Easy_Excise_New
             }
             else if (BI3wfH80GY.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter city.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 bmandatory = true;
                 BI3wfH80GY.Focus();
             }
@@ -67,7 +67,7 @@ namespace Easy_Excise_New
             }
             else if (fu.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter division.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 bmandatory = true;
                 fu.Focus();
             }
@@ -182,12 +182,12 @@ namespace Easy_Excise_New
                                 String NEWDATE = UserRights.UserName;
                             }
                             else
-                                MessageBox.Show("Fail to add Company Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                     }
                     catch
                     {
-                        MessageBox.Show("Fail to add Company Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
                 else //update
@@ -222,12 +222,12 @@ namespace Easy_Excise_New
                             DGygTANXv(sender, e);
                         }
                         else
-                            MessageBox.Show("Fail to update Company Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                     }
                     catch
                     {
-                        MessageBox.Show("Fail to update Company Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }
@@ -242,7 +242,7 @@ namespace Easy_Excise_New
             }
             else if (cp.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter city.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 cp.Focus();
             }
             else if (KuNLCT31QG.Text.Trim() == "")
@@ -277,7 +277,7 @@ namespace Easy_Excise_New
                                 ManufacturerInfo_ClearTextBox();
                                 ManufacturerInfo_TextBoxEnableFalse();
                                 S80nNjqu4M.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + cn.Rows.Count.ToString();
-                                MessageBox.Show("Manufacturer Information added Successfully.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 dqSsGR6JmX.Enabled = false;
                                 RqKsItr9wr.Enabled = false;
                                 BSq9pN5Hru.Enabled = false;
@@ -286,13 +286,13 @@ namespace Easy_Excise_New
                                 h5svTh53d(sender, e);
                             }
                             else
-                                MessageBox.Show("Fail to add Manufacturer Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                         }
                     }
                     catch
                     {
-                        MessageBox.Show("Fail to add Manufacturer Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
                 else //update
@@ -323,13 +323,13 @@ namespace Easy_Excise_New
 
                             }
                             else
-                                MessageBox.Show("Fail to update Manufacturer Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                         }
                     }
                     catch
                     {
-                        MessageBox.Show("Fail to update Manufacturer Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }

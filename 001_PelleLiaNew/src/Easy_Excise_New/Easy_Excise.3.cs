@@ -23,7 +23,7 @@ namespace Easy_Excise_New
             }
             else if (Kp5LvtkWSC.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter service provider phone number.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 bmandatory = true;
                 Kp5LvtkWSC.Focus();
             }
@@ -114,13 +114,13 @@ namespace Easy_Excise_New
                             }
                             else
                             {
-                                MessageBox.Show("Fail to update Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                         }
                     }
                     catch
                     {
-                        MessageBox.Show("Fail to update Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }
@@ -146,7 +146,7 @@ namespace Easy_Excise_New
             }
             else if (PN2nXV5Wcw.Text.Trim() == "")
             {
-                MessageBox.Show("Please enter city.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 PN2nXV5Wcw.Focus();
             }
             else if (Egin3NRGyy.Text.Trim() == "")
@@ -234,13 +234,13 @@ namespace Easy_Excise_New
                             }
                             else
                             {
-                                MessageBox.Show("Fail to update Bank Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                         }
                     }
                     catch
                     {
-                        MessageBox.Show("Fail to update Bank Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }

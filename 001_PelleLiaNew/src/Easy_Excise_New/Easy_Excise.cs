@@ -195,12 +195,12 @@ namespace Easy_Excise_New
                                 CZqy0dpB8(sender, e);
                             }
                             else
-                                MessageBox.Show("Fail to update Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                     }
                     catch
                     {
-                        MessageBox.Show("Fail to update Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }
@@ -301,7 +301,7 @@ namespace Easy_Excise_New
                 }
                 catch
                 {
-                    MessageBox.Show("Fail to delete Service Provider Information.", b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             else
@@ -318,7 +318,7 @@ namespace Easy_Excise_New
                 /* Store all required service provider information In DataTable which is define below  and write  DataTable 
                 schema into xml of given path*/
                 
-                DataTable Dt = new DataTable("ServiceProvider_Detail");
+                DataTable Dt = new DataTable(b.l(""));
                 this.SP_NAME = new DataColumn(b.l(""), typeof(string));
                 this.SP_ADDRESS = new DataColumn(b.l("UwBlAHIAdgBpAGMAZQBwAHIAbwB2AGkAZABlAHIAQQBkAGQAcgBlAHMAcwA="), typeof(string));
                 this.SP_CITY = new DataColumn(b.l(""), typeof(string));

@@ -125,7 +125,7 @@ namespace Easy_Excise_New
                 }
                 else
                 {
-                    MessageBox.Show("No summary sheet found for the selected month.",
+                    MessageBox.Show(Decryption(""),
                    Decryption(""),
                    MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
