@@ -256,6 +256,17 @@ namespace Easy_Excise.Tests
             Assert.Equal("Worli", Ui.Scalar("SELECT BRANCH FROM BANK WHERE BANK_CODE = 'AXIS'"));
             Assert.True(Ui.Get<Panel>(form, "kPDnrQCFcm").Visible);
 
+            Ui.Call(form, "BankEntry_Click");
+            Ui.ClickRow(form, "K7onPfhZjC", "Z1DjLUdCyY", "AXIS");
+            Ui.Click(form, "ey");
+            Ui.Text(form, "YfMnvHNyTY", "Dadar");
+            using (Dialogs dialogs = new Dialogs("Yes", "OK"))
+            {
+                Ui.Call(form, "ServiceProviderEntry_Click");
+                Assert.Equal(new[] { "SaveChanges", "OK Information" }, dialogs.Messages);
+            }
+            Assert.Equal("Dadar|1", Ui.Scalar("SELECT MAX(BRANCH) || '|' || COUNT(*) FROM BANK WHERE BANK_CODE = 'AXIS'"));
+
             Ui.Call(form, "CompanyEntry_Click");
             Ui.Click(form, "btnCompanyAdd");
             Ui.Text(form, "AeQwcyyMON", "Left Unsaved");

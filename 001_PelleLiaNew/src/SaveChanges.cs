@@ -23,10 +23,20 @@ namespace Easy_Excise_New
             lblMessage.Text = "Do you want to save the changes made in " + PanelName + "?";
         }
 
+        /// <summary>
+        /// Shows the question; after Yes, saves once the dialog is closed, so that the screen being
+        /// left is enabled again when its save reads its buttons (mono disables it under a dialog).
+        /// </summary>
+        public new DialogResult ShowDialog()
+        {
+            base.ShowDialog();
+            if (dr == DialogResult.Yes && SaveOldChanges != null)
+                SaveOldChanges(this, EventArgs.Empty);
+            return dr;
+        }
+
         private void btnYes_Click(object sender, EventArgs e)
         {
-            if (SaveOldChanges != null)
-                SaveOldChanges(this, e);
             dr = DialogResult.Yes;
             Close();
         }
