@@ -47,8 +47,8 @@ namespace Easy_Excise.Tests
             EasyUtility.Database database = new EasyUtility.Database();
             Assert.True(database.VerifyDatabase(connection));
             Assert.False(database.VerifyDatabase(connection.Replace("Password=easyexcise", "Password=wrong")));
-            database.SetDatabaseInformation(connection, "INSERT INTO BANK (BANK_CODE, BANK_NAME) VALUES ('DBSET', 'Database Bank')");
-            database.SetDatabaseInformation(connection, "INSERT INTO NO_SUCH_TABLE VALUES (1)");
+            Assert.True(database.SetDatabaseInformation(connection, "INSERT INTO BANK (BANK_CODE, BANK_NAME) VALUES ('DBSET', 'Database Bank')"));
+            Assert.False(database.SetDatabaseInformation(connection, "INSERT INTO NO_SUCH_TABLE VALUES (1)"));
             Assert.Equal("Database Bank", Ui.Scalar("SELECT BANK_NAME FROM BANK WHERE BANK_CODE = 'DBSET'"));
         }
 

@@ -11,11 +11,11 @@ namespace Easy_Excise.Tests
     /// </summary>
     public class RegisterTests
     {
-        private static Easy_Excise_New.Easy_Excise Register(string company, string user = "SUPERVISOR")
+        private static Easy_Excise_New.Easy_Excise Register(string company, string user = "SUPERVISOR", string password = "supervisor")
         {
             Ui.Execute("UPDATE OR INSERT INTO COMPANY (NAME, C_TYPE, CITY, CG_BASIC, CG_EDU, CG_SHE, ST_BASIC, ST_EDU, ST_SHE) VALUES ('" + company + "', '" + Easy_Excise_New.b.l("MAA=") + "', 'Pune', 1000, 20, 10, 300, 6, 3) MATCHING (NAME)");
             Ui.Execute("UPDATE OR INSERT INTO COMPANY (NAME, C_TYPE, ADDRESS, C_RANGE, DIVISION) VALUES ('Lathe Makers', '" + Easy_Excise_New.b.l("MQA=") + "', 'Rajkot', 'R-3', 'D-4') MATCHING (NAME)");
-            Easy_Excise_New.Easy_Excise form = Ui.Start(user);
+            Easy_Excise_New.Easy_Excise form = Ui.Start(user, password);
             Ui.Call(form, "CapitalGoodsEntry_Click");
             Ui.Get<ComboBox>(form, "cmbCapitalCompany").SelectedItem = company;
             Application.DoEvents();
@@ -98,7 +98,7 @@ namespace Easy_Excise.Tests
         public void CapitalGoodsReportIsRefusedWithoutItsRight()
         {
             Ui.Execute("UPDATE OR INSERT INTO USERS (USER_NAME, USER_PASSWORD) VALUES ('VIEWER', 'v') MATCHING (USER_NAME)");
-            Easy_Excise_New.Easy_Excise form = Register("Report Co", "VIEWER");
+            Easy_Excise_New.Easy_Excise form = Register("Report Co", "VIEWER", "v");
             Ui.Call(form, "btnViewReport_Click");
             Assert.Empty(form.MdiParent.MdiChildren.OfType<Easy_Excise_New.Reports>());
         }

@@ -6,7 +6,7 @@ using Xunit;
 namespace Easy_Excise.Tests
 {
     /// <summary>
-    /// Summary sheet and commodity list, on a month put in with SQL.
+    /// Summary sheet, ER-1, revenue sheet and commodity list, on a month put in with SQL.
     /// </summary>
     public class ReturnTests
     {
@@ -65,6 +65,27 @@ namespace Easy_Excise.Tests
             Ui.Text(form, "plaForwardField", "");
             Ui.Call(form, "PLAforwardFieldleave");
             Assert.Equal(Easy_Excise_New.b.l("MAA="), Ui.Get<TextBox>(form, "plaForwardField").Text);
+        }
+
+        [Fact]
+        public void ER1AndRevenueSheetThatCannotBeBuiltAreToldAndNotShown()
+        {
+            Seed("Return Co");
+            Easy_Excise_New.Easy_Excise form = Ui.Start();
+            Ui.Call(form, "picER1ChallanReport_Click");
+            Ui.Get<ComboBox>(form, "cmbCompany").SelectedItem = "Return Co";
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Ui.Click(form, "btnER1Report");
+                Assert.Equal("OK Error", dialogs.Messages.Single());
+            }
+            Ui.Call(form, "RevenueSheetEntry_Click");
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Ui.Click(form, "PreviewButton");
+                Assert.Equal("OK Error", dialogs.Messages.Single());
+            }
+            Assert.Empty(form.MdiParent.MdiChildren.OfType<Easy_Excise_New.Reports>());
         }
 
         [Fact]

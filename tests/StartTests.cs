@@ -23,11 +23,16 @@ namespace Easy_Excise.Tests
         }
 
         [Fact]
-        public void AnUnknownUserIsToldAndTheProgramEnds()
+        public void AnUnknownUserOrAWrongPasswordIsToldAndTheProgramEnds()
         {
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Assert.Null(Program.Start(Ui.ConnectionString, "NOBODY"));
+                Assert.Null(Program.Start(Ui.ConnectionString, "NOBODY", ""));
+                Assert.Equal("OK Error", dialogs.Messages.Single());
+            }
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Assert.Null(Program.Start(Ui.ConnectionString, "SUPERVISOR", "wrong"));
                 Assert.Equal("OK Error", dialogs.Messages.Single());
             }
         }
@@ -37,7 +42,7 @@ namespace Easy_Excise.Tests
         {
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Assert.Null(Program.Start(Ui.ConnectionString.Replace(".fdb", "-missing.fdb"), "SUPERVISOR"));
+                Assert.Null(Program.Start(Ui.ConnectionString.Replace(".fdb", "-missing.fdb"), "SUPERVISOR", "supervisor"));
                 Assert.Equal("OK Error", dialogs.Messages.Single());
             }
         }

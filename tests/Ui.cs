@@ -23,11 +23,11 @@ namespace Easy_Excise.Tests
 
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
-        public static Easy_Excise_New.Easy_Excise Start(string userName = "SUPERVISOR")
+        public static Easy_Excise_New.Easy_Excise Start(string userName = "SUPERVISOR", string password = "supervisor")
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Close();
-            MainWindow mainWindow = Program.Start(ConnectionString, userName);
+            MainWindow mainWindow = Program.Start(ConnectionString, userName, password);
             mainWindow.Show();
             Application.DoEvents();
             return (Easy_Excise_New.Easy_Excise)mainWindow.MdiChildren[0];

@@ -118,7 +118,7 @@ namespace Easy_Excise.Tests
             Assert.True(Ui.Get<CheckBox>(form, "chkServiceProviderReport").Checked);
             Assert.False(Ui.Get<CheckBox>(form, "chkAddServiceProvider").Checked);
 
-            form = Ui.Start("auditor");
+            form = Ui.Start("auditor", "secret");
             Assert.True(Easy_Excise_New.UserRights.CONST_SHOWSERVICEPROVIDERREPORT);
             Assert.False(Easy_Excise_New.UserRights.CONST_ADDSERVICEPROVIDER);
             Ui.Call(form, "ServiceProviderEntry_Click");
@@ -134,7 +134,7 @@ namespace Easy_Excise.Tests
         public void ProfileShowsTheSignedInUser()
         {
             AddUser("PROFILED", "pw123");
-            Easy_Excise_New.Easy_Excise form = Ui.Start("PROFILED");
+            Easy_Excise_New.Easy_Excise form = Ui.Start("PROFILED", "pw123");
             Ui.Call(form, "xPanderPanelUserProfile_ExpandClick");
             Assert.True(Ui.Get<Panel>(form, "panelUserProfile").Visible);
             Assert.Equal("PROFILED", Ui.Get<TextBox>(form, "txtNewUserName").Text);

@@ -127,6 +127,10 @@ namespace Easy_Excise_New
                         {
                             sExCommodity = commodityLogic.GetCommodityname(Connectionstring, s);
                         }
+                        else
+                        {
+                            sExCommodity = "";
+                        }
                         sExCommotsh = commodityLogic.GetCommodityTSHNo(Connectionstring, sExCommodity);
 
                         DataRow drTempNew = dsCommodity.NewRow();
@@ -601,8 +605,9 @@ namespace Easy_Excise_New
                 }
 
             }
-            catch
+            catch (Exception error)
             {
+                MessageBox.Show(error.Message, "Easy Excise", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             finally
             {

@@ -165,6 +165,7 @@ namespace Easy_Excise_New
                 OpeningBalance openingBalance = new OpeningBalance(item.Text);
                 if (openingBalance.ShowDialog(this) == DialogResult.OK)
                     EklDmHNhva.AddCommodityOpeningBalance(Connectionstring, companyId, XN8DaE9u9K.GetCommodityId(Connectionstring, item.Text), Convert.ToInt64(openingBalance.Balance));
+                openingBalance.Dispose();
             }
         }
         #endregion

@@ -224,6 +224,12 @@ namespace Easy_Excise_New
                 txtServiceTaxEduBalance.Text = balances.Rows[0][1].ToString() == "" ? "0" : balances.Rows[0][1].ToString();
                 txtServiceTaxSheBalance.Text = balances.Rows[0][2].ToString() == "" ? "0" : balances.Rows[0][2].ToString();
             }
+            else
+            {
+                txtServiceTaxBasicBalance.Text = "0";
+                txtServiceTaxEduBalance.Text = "0";
+                txtServiceTaxSheBalance.Text = "0";
+            }
         }
 
         public void PersonalLedger_TextBoxEnableTrue()

@@ -32,6 +32,7 @@ namespace Easy_Excise_New
             saveFileDialog.FileName = txtFileName.Text;
             if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
                 txtFileName.Text = saveFileDialog.FileName;
+            saveFileDialog.Dispose();
         }
 
         private void btnExport_Click(object sender, EventArgs e)
@@ -50,6 +51,8 @@ namespace Easy_Excise_New
             text.AppendLine(string.Join(",", cells.ToArray()));
             foreach (DataGridViewRow row in grid.Rows)
             {
+                if (row.IsNewRow)
+                    continue;
                 cells.Clear();
                 foreach (DataGridViewColumn column in grid.Columns)
                     if (column.Visible)

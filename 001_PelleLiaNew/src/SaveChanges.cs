@@ -26,12 +26,14 @@ namespace Easy_Excise_New
         /// <summary>
         /// Shows the question; after Yes, saves once the dialog is closed, so that the screen being
         /// left is enabled again when its save reads its buttons (mono disables it under a dialog).
+        /// The dialog is disposed then; the answer stays in dr.
         /// </summary>
         public new DialogResult ShowDialog()
         {
             base.ShowDialog();
             if (dr == DialogResult.Yes && SaveOldChanges != null)
                 SaveOldChanges(this, EventArgs.Empty);
+            Dispose();
             return dr;
         }
 

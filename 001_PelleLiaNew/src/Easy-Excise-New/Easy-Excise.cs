@@ -528,7 +528,9 @@ namespace Easy_Excise_New {
                 }
                 #endregion
             }
-            catch { }
+            catch (System.Exception error) {
+                MessageBox.Show(error.Message, "Easy Excise", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
         }
         #endregion
     }

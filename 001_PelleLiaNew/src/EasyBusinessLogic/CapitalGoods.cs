@@ -15,13 +15,16 @@ namespace EasyBusinessLogic
                 + EduBalance + ", " + SheCredit1 + ", " + SheCredit2 + ", " + SheDebit1 + ", " + SheBalance + ", " + Interest + ", " + Sql.Text(Remarks) + ")");
         }
 
+        /// <summary>
+        /// The register enters no cess debits, so an edited entry keeps none, as an added one.
+        /// </summary>
         public bool UpdateCapitalGoodsInfo(string Connectionstring, string Date, string BillNo, string BillDate, string Description, long ManufacturerId, long GoodsValue, long BasicCredit1, long BasicCredit2, long BasicCredit3, long BasicDebit1, long BasicDebit2, long BasicBalance, long EduCredit1, long EduCredit2, long EduBalance, long SheCredit1, long SheCredit2, long SheBalance, long Interest, string Remarks, long Id)
         {
             return Sql.Execute(Connectionstring, "UPDATE CAPITAL_GOODS SET CG_DATE = " + Sql.Date(Date) + ", BILL_NO = " + Sql.Text(BillNo) + ", BILL_DATE = " + Sql.Date(BillDate)
                 + ", DESCRIPTION = " + Sql.Text(Description) + ", MANUFACTURER_ID = " + ManufacturerId + ", GOODS_VALUE = " + GoodsValue + ", BASIC_CREDIT1 = " + BasicCredit1
                 + ", BASIC_CREDIT2 = " + BasicCredit2 + ", BASIC_CREDIT3 = " + BasicCredit3 + ", BASIC_DEBIT1 = " + BasicDebit1 + ", BASIC_DEBIT2 = " + BasicDebit2 + ", BASIC_BALANCE = " + BasicBalance
-                + ", EDU_CREDIT1 = " + EduCredit1 + ", EDU_CREDIT2 = " + EduCredit2 + ", EDU_BALANCE = " + EduBalance + ", SHE_CREDIT1 = " + SheCredit1 + ", SHE_CREDIT2 = " + SheCredit2
-                + ", SHE_BALANCE = " + SheBalance + ", INTEREST = " + Interest + ", REMARKS = " + Sql.Text(Remarks) + " WHERE ID = " + Id);
+                + ", EDU_CREDIT1 = " + EduCredit1 + ", EDU_CREDIT2 = " + EduCredit2 + ", EDU_DEBIT1 = 0, EDU_BALANCE = " + EduBalance + ", SHE_CREDIT1 = " + SheCredit1 + ", SHE_CREDIT2 = " + SheCredit2
+                + ", SHE_DEBIT1 = 0, SHE_BALANCE = " + SheBalance + ", INTEREST = " + Interest + ", REMARKS = " + Sql.Text(Remarks) + " WHERE ID = " + Id);
         }
 
         public bool DeleteCapitalGoodsInfo(string Connectionstring, long Id)

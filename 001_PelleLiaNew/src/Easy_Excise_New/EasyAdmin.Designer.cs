@@ -325,6 +325,10 @@ namespace Easy_Excise_New
 						{
 							commodityName = commodityLogic.GetCommodityname(Connectionstring, commodityId);
 						}
+						else
+						{
+							continue;
+						}
 						tshNo = commodityLogic.GetCommodityTSHNo(Connectionstring, commodityName);
 						duty = commodityLogic.GetCommodityDuty(Connectionstring, commodityName);
 						System.Data.DataTable categoryTable = commodityLogic.GetCommodityCategory(Connectionstring, commodityName);
@@ -344,8 +348,8 @@ namespace Easy_Excise_New
 							{
 								commodityRow[5] = cenvatDetails.Rows[0][2].ToString();
 								basicDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(cenvatDetails.Rows[0][2].ToString()) * System.Convert.ToDecimal(duty) / 100));
-								edCessDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(basicDuty * 2 / 100)));
-								heCessDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(basicDuty / 100)));
+								edCessDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(basicDuty) * 2 / 100));
+								heCessDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(basicDuty) / 100));
 							}
 							if (cenvatDetails.Rows[0][3].ToString() != "")
 							{
@@ -404,6 +408,10 @@ namespace Easy_Excise_New
 						{
 							commodityName = commodityLogic.GetCommodityname(Connectionstring, commodityId);
 						}
+						else
+						{
+							continue;
+						}
 						tshNo = commodityLogic.GetCommodityTSHNo(Connectionstring, commodityName);
 						duty = commodityLogic.GetCommodityDuty(Connectionstring, commodityName);
 						System.Data.DataTable categoryTable = commodityLogic.GetCommodityCategory(Connectionstring, commodityName);
@@ -461,10 +469,6 @@ namespace Easy_Excise_New
 								commodityRow[5] = bondDetails.Rows[0][1].ToString();
 								skipRow = false;
 							}
-							else
-							{
-								skipRow = true;
-							}
 							if (!skipRow)
 							{
 								commodityTable.Rows.InsertAt(commodityRow, rowIndex);
@@ -478,6 +482,10 @@ namespace Easy_Excise_New
 						if (commodityId != "")
 						{
 							commodityName = commodityLogic.GetCommodityname(Connectionstring, commodityId);
+						}
+						else
+						{
+							continue;
 						}
 						tshNo = commodityLogic.GetCommodityTSHNo(Connectionstring, commodityName);
 						duty = commodityLogic.GetCommodityDuty(Connectionstring, commodityName);
@@ -537,14 +545,10 @@ namespace Easy_Excise_New
 							if (rebateDetails.Rows[0][1].ToString() != "" && System.Convert.ToInt64(rebateDetails.Rows[0][1].ToString()) != 0)
 							{
 								commodityRow[5] = rebateDetails.Rows[0][1].ToString();
-								basicDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(rebateDetails.Rows[0][1].ToString()) * 8 / 100));
-								edCessDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(basicDuty * 2 / 100)));
-								heCessDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(basicDuty / 100)));
+								basicDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(rebateDetails.Rows[0][1].ToString()) * (duty == "" ? 0 : System.Convert.ToDecimal(duty)) / 100));
+								edCessDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(basicDuty) * 2 / 100));
+								heCessDuty = System.Convert.ToInt64(System.Math.Round(System.Convert.ToDecimal(basicDuty) / 100));
 								skipRow = false;
-							}
-							else
-							{
-								skipRow = true;
 							}
 							if (duty == "")
 							{
@@ -566,8 +570,10 @@ namespace Easy_Excise_New
 					}
 				}
 			}
-			catch
+			catch (System.Exception error)
 			{
+				System.Windows.Forms.MessageBox.Show(error.Message, "Easy Excise", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+				return;
 			}
 			try
 			{
@@ -760,6 +766,11 @@ namespace Easy_Excise_New
 							balanceRow[14] = cenvatSummary.Rows[0][14].ToString();
 						}
 						System.Data.DataTable serviceTaxSummary = er1Logic.GetSummarySheetInfo(Connectionstring, companyId, dtpMonth.Text.Trim(), b.l("UwBlAHIAdgBpAGMAZQAgAFQAYQB4AA=="));
+						if (serviceTaxSummary == null || serviceTaxSummary.Rows.Count == 0)
+						{
+							serviceTaxSummary = cenvatSummary.Clone();
+							serviceTaxSummary.Rows.Add(serviceTaxSummary.NewRow());
+						}
 						if (serviceTaxSummary.Rows[0][0].ToString() == "")
 						{
 							balanceRow[15] = b.l("MAA=");
@@ -1019,14 +1030,32 @@ namespace Easy_Excise_New
 					report.Subreports[1].SetDataSource(balanceTable);
 					report.Subreports[2].SetDataSource(challanTable);
 					report.SetDataSource(companyTable);
+					CrystalDecisions.CrystalReports.Engine.TextObject dateText = (CrystalDecisions.CrystalReports.Engine.TextObject) report.Section4.ReportObjects[b.l("dAB4AHQARAB0AA==")];
+					dateText.Text = dtpDate.Value.ToShortDateString();
+					CrystalDecisions.CrystalReports.Engine.TextObject challanNoText = (CrystalDecisions.CrystalReports.Engine.TextObject) report.Section4.ReportObjects[b.l("dAB4AHQAQwBoAGEAbABsAGEAbgBOAG8A")];
+					challanNoText.Text = txtChallanNo.Text;
+					CrystalDecisions.CrystalReports.Engine.TextObject totalCenvatText = (CrystalDecisions.CrystalReports.Engine.TextObject) report.Section4.ReportObjects[b.l("dAB4AHQAVABvAHQAYQBsAEMAZQBuAHYAYQB0AA==")];
+					totalCenvatText.Text = totalCenvat.ToString();
+					CrystalDecisions.CrystalReports.Engine.TextObject totalEdCessText = (CrystalDecisions.CrystalReports.Engine.TextObject) report.Section4.ReportObjects[b.l("dAB4AHQAVABvAHQAYQBsAEUAZAA=")];
+					totalEdCessText.Text = totalEdCess.ToString();
+					CrystalDecisions.CrystalReports.Engine.TextObject totalHeCessText = (CrystalDecisions.CrystalReports.Engine.TextObject) report.Section4.ReportObjects[b.l("dAB4AHQAVABvAHQAYQBsAEgAZQA=")];
+					totalHeCessText.Text = totalHeCess.ToString();
+					CrystalDecisions.CrystalReports.Engine.TextObject totalText = (CrystalDecisions.CrystalReports.Engine.TextObject) report.Section4.ReportObjects[b.l("dAB4AHQAVABvAHQAYQBsAA==")];
+					totalText.Text = System.Convert.ToString(totalCenvat + totalEdCess + totalHeCess).ToString();
+					CrystalDecisions.CrystalReports.Engine.TextObject accountTotalText = (CrystalDecisions.CrystalReports.Engine.TextObject) report.Section4.ReportObjects[b.l("dAB4AHQAQQBjAFQAbwB0AGEAbAA=")];
+					accountTotalText.Text = plaDebitTotal.ToString();
+					CrystalDecisions.CrystalReports.Engine.TextObject creditTotalText = (CrystalDecisions.CrystalReports.Engine.TextObject) report.Section4.ReportObjects[b.l("dAB4AHQAQwByAFQAbwB0AGEAbAA=")];
+					creditTotalText.Text = System.Convert.ToString(cenvatDebit + edCessDebit + heCessDebit).ToString();
 					reportsForm.ReportViewer.ReportSource = report;
 					reportsForm.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAARQBSAC0AMQAgAEMAaABhAGwAbABhAG4A");
 					reportsForm.Focus();
 					Cursor = System.Windows.Forms.Cursors.Default;
 				}
 			}
-			catch
+			catch (System.Exception error)
 			{
+				Cursor = System.Windows.Forms.Cursors.Default;
+				System.Windows.Forms.MessageBox.Show(error.Message, "Easy Excise", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 			}
 		}
     }

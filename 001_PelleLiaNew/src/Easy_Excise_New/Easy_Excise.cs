@@ -270,7 +270,7 @@ namespace Easy_Excise_New
                                     long serviceProviderId = DoKDtf00rf.GetServiceProdiderId(Connectionstring, NyELY6QUMO[0, rowIndex].Value.ToString().ToUpper());
                                     if (DoKDtf00rf.DeleteServiceProviderInfo(Connectionstring, serviceProviderId))
                                     {
-                                        fDjDeP8QUu.AddActionLog(Connectionstring, UserRights.UserCode, jfmDvjc8jM.GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_DeleteServiceProvider + b.l("IAAgADoAIAAgAA==") + VfLLfkSSZS.Text.ToString());
+                                        fDjDeP8QUu.AddActionLog(Connectionstring, UserRights.UserCode, jfmDvjc8jM.GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_DeleteServiceProvider + b.l("IAAgADoAIAAgAA==") + NyELY6QUMO[0, rowIndex].Value.ToString());
                                         System.Windows.Forms.Application.DoEvents();
                                     }
                                 }

@@ -36,8 +36,9 @@ namespace EasyUtility
             return isDone;
 
         }//end of method VerifyDatabase()
-        public void SetDatabaseInformation(string Connectionstring, string Query)
+        public bool SetDatabaseInformation(string Connectionstring, string Query)
         {
+            bool isDone = false;
             FbConnection cnn = new FbConnection();
             try
             {
@@ -45,16 +46,17 @@ namespace EasyUtility
                 cnn.Open();
                 FbCommand cmd = new FbCommand(Query, cnn);
                 cmd.ExecuteNonQuery();
-
+                isDone = true;
             }
             catch
             {
+                isDone = false;
             }
             finally
             {
                 cnn.Close();
             }
-
+            return isDone;
         }
     }//end of class Databse
 }

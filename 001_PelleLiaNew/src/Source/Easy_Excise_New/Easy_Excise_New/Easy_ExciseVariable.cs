@@ -82,7 +82,10 @@ namespace Easy_Excise_New
                     DAskSDTQH2.SelectedIndex = 0;
                 }
             }
-            catch { }
+            catch (Exception error)
+            {
+                MessageBox.Show(error.Message, "Easy Excise", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
         }
 
         private void btnSaveCD_Click(object sender, EventArgs e)
@@ -219,7 +222,10 @@ namespace Easy_Excise_New
                     pwAkuq3aV8.SelectedIndex = 0;
                 }
             }
-            catch { }
+            catch (Exception error)
+            {
+                MessageBox.Show(error.Message, "Easy Excise", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
         }
 
     }
