@@ -23,15 +23,15 @@ namespace Easy_Excise.Tests
         private static void FillCompany(Easy_Excise_New.Easy_Excise form, string name, string city)
         {
             Ui.Click(form, "btnCompanyAdd");
-            Ui.Text(form, "AeQwcyyMON", name);
-            Ui.Text(form, "BI3wfH80GY", city);
-            Ui.Text(form, "vpkwvbMH8s", "Maharashtra");
-            Ui.Text(form, "KRwwr8V8au", "ST-1");
-            Ui.Text(form, "kxvwbxaTbb", "Range I");
-            Ui.Text(form, "MBTw4YS0KG", "ECC-1");
-            Ui.Text(form, "fu", "Division II");
+            Ui.Text(form, "txtCompanyName", name);
+            Ui.Text(form, "txtCompanyCity", city);
+            Ui.Text(form, "txtCompanyState", "Maharashtra");
+            Ui.Text(form, "txtCompanyServiceTaxNo", "ST-1");
+            Ui.Text(form, "txtCompanyRange", "Range I");
+            Ui.Text(form, "txtCompanyEccNo", "ECC-1");
+            Ui.Text(form, "txtCompanyDivision", "Division II");
             Ui.Get<ComboBox>(form, "cmbPartyBank").SelectedItem = "State Bank (SBI)";
-            foreach (string balance in new[] { "gW1TDThWkn", "rTuTJ7931a", "AiTTHuhP0D", "tDUT28TbYR", "fz", "kPBTpkw6xa", "B5rTMCdPN9", "NYTT1N15Ov", "vEQTh1HcFM" })
+            foreach (string balance in new[] { "txtCompanyCgBasic", "txtCompanyCgEdu", "txtCompanyCgShe", "txtCompanyStBasic", "txtCompanyStEdu", "txtCompanyStShe", "txtCompanyPlaBasic", "txtCompanyPlaEdu", "txtCompanyPlaShe" })
                 Ui.Text(form, balance, "0");
         }
 
@@ -40,8 +40,8 @@ namespace Easy_Excise.Tests
         {
             Easy_Excise_New.Easy_Excise form = CompanyScreen();
             FillCompany(form, "Acme Steels", "Pune");
-            Ui.Text(form, "gW1TDThWkn", "500");
-            foreach (ListViewItem item in Ui.Get<ListView>(form, "tBZwRPS8sE").Items)
+            Ui.Text(form, "txtCompanyCgBasic", "500");
+            foreach (ListViewItem item in Ui.Get<ListView>(form, "lvCommodities").Items)
                 item.Checked = item.Text == "STEEL" || item.Text == "WIRE";
             Action<Form> tickBank = window =>
             {
@@ -55,7 +55,7 @@ namespace Easy_Excise.Tests
             Action<Form> balance200 = window => { Dialogs.Find<TextBox>(window, t => true).Text = "200"; Dialogs.Press(window, "OK"); };
             using (Dialogs dialogs = new Dialogs("Yes", balance100, balance200, "OK"))
             {
-                Ui.Click(form, "FHKTyZ8yhq");
+                Ui.Click(form, "btnCompanySave");
                 Assert.Equal(new[] { "YesNo Question", "OpeningBalance", "OpeningBalance", "OK Information" }, dialogs.Messages);
             }
             string id = Ui.Scalar("SELECT ID FROM COMPANY WHERE NAME = 'Acme Steels'");
@@ -64,13 +64,13 @@ namespace Easy_Excise.Tests
             Assert.Equal(2, Ui.Query("SELECT * FROM COMMODITY_OPENING_BALANCE WHERE COMPANY_ID = " + id).Rows.Count);
             Assert.Equal("300", Ui.Scalar("SELECT SUM(OPENING_BALANCE) FROM COMMODITY_OPENING_BALANCE WHERE COMPANY_ID = " + id));
 
-            Ui.ClickRow(form, "kNZnBk7ydN", "DGygTANXv", "Acme Steels");
-            Assert.True(Ui.Get<Button>(form, "dq").Enabled);
-            Ui.Click(form, "dq");
-            Ui.Text(form, "BI3wfH80GY", "Nashik");
+            Ui.ClickRow(form, "dgvCompany", "dgvCompany_Click", "Acme Steels");
+            Assert.True(Ui.Get<Button>(form, "btnCompanyEdit").Enabled);
+            Ui.Click(form, "btnCompanyEdit");
+            Ui.Text(form, "txtCompanyCity", "Nashik");
             using (Dialogs dialogs = new Dialogs("No", "OK"))
             {
-                Ui.Click(form, "FHKTyZ8yhq");
+                Ui.Click(form, "btnCompanySave");
                 Assert.Equal(new[] { "YesNo Question", "OK Information" }, dialogs.Messages);
             }
             Assert.Equal("Nashik", Ui.Scalar("SELECT CITY FROM COMPANY WHERE ID = " + id));
@@ -84,15 +84,15 @@ namespace Easy_Excise.Tests
             FillCompany(form, "Beta Metals", "");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Ui.Click(form, "FHKTyZ8yhq");
+                Ui.Click(form, "btnCompanySave");
                 Assert.Equal("OK Information", dialogs.Messages.Single());
             }
-            Assert.True(Ui.Get<Control>(form, "BI3wfH80GY").Focused);
+            Assert.True(Ui.Get<Control>(form, "txtCompanyCity").Focused);
             Ui.Get<ComboBox>(form, "cmbPartyBank").SelectedIndex = 0;
-            Ui.Text(form, "BI3wfH80GY", "Thane");
+            Ui.Text(form, "txtCompanyCity", "Thane");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Ui.Click(form, "FHKTyZ8yhq");
+                Ui.Click(form, "btnCompanySave");
                 Assert.Equal("OK Information", dialogs.Messages.Single());
             }
             Assert.True(Ui.Get<Control>(form, "cmbPartyBank").Focused);
@@ -102,10 +102,10 @@ namespace Easy_Excise.Tests
             FillCompany(form, "GAMMA TUBES", "Thane");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Ui.Click(form, "FHKTyZ8yhq");
+                Ui.Click(form, "btnCompanySave");
                 Assert.Single(dialogs.Messages);
             }
-            Assert.True(Ui.Get<Control>(form, "AeQwcyyMON").Focused);
+            Assert.True(Ui.Get<Control>(form, "txtCompanyName").Focused);
             Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE UPPER(NAME) = 'GAMMA TUBES'"));
         }
 
@@ -115,30 +115,30 @@ namespace Easy_Excise.Tests
             Easy_Excise_New.Easy_Excise form = Ui.Start();
             Ui.Call(form, "ManufacturerEntry_Click");
             Ui.Click(form, "btnManufacturerAdd");
-            Ui.Text(form, "vSlLSdHR2u", "Delta Machines");
-            Ui.Text(form, "cp", "Surat");
-            Ui.Text(form, "KuNLCT31QG", "Gujarat");
+            Ui.Text(form, "txtManufacturerName", "Delta Machines");
+            Ui.Text(form, "txtManufacturerCity", "Surat");
+            Ui.Text(form, "txtManufacturerState", "Gujarat");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Ui.Click(form, "BSq9pN5Hru");
+                Ui.Click(form, "btnManufacturerSave");
                 Assert.Equal("OK Information", dialogs.Messages.Single());
             }
             Assert.Equal(Easy_Excise_New.b.l("MQA=") + "|Surat", Ui.Scalar("SELECT C_TYPE || '|' || CITY FROM COMPANY WHERE NAME = 'Delta Machines'"));
 
-            Ui.ClickRow(form, "cn", "h5svTh53d", "Delta Machines");
-            Ui.Click(form, "dqSsGR6JmX");
-            Ui.Text(form, "cp", "Vapi");
+            Ui.ClickRow(form, "dgvManufacturer", "dgvManufacturer_Click", "Delta Machines");
+            Ui.Click(form, "btnManufacturerEdit");
+            Ui.Text(form, "txtManufacturerCity", "Vapi");
             using (new Dialogs("OK"))
-                Ui.Click(form, "BSq9pN5Hru");
+                Ui.Click(form, "btnManufacturerSave");
             Assert.Equal("Vapi", Ui.Scalar("SELECT CITY FROM COMPANY WHERE NAME = 'Delta Machines'"));
 
             Ui.Click(form, "btnManufacturerAdd");
-            Ui.Text(form, "vSlLSdHR2u", "delta machines");
-            Ui.Text(form, "cp", "Surat");
-            Ui.Text(form, "KuNLCT31QG", "Gujarat");
+            Ui.Text(form, "txtManufacturerName", "delta machines");
+            Ui.Text(form, "txtManufacturerCity", "Surat");
+            Ui.Text(form, "txtManufacturerState", "Gujarat");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Ui.Click(form, "BSq9pN5Hru");
+                Ui.Click(form, "btnManufacturerSave");
                 Assert.Single(dialogs.Messages);
             }
             Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE UPPER(NAME) = 'DELTA MACHINES'"));
@@ -150,35 +150,35 @@ namespace Easy_Excise.Tests
             Easy_Excise_New.Easy_Excise form = Ui.Start();
             Ui.Call(form, "BankEntry_Click");
             Ui.Click(form, "btnBankAdd");
-            Ui.Text(form, "KaQnelpbUJ", "hdfc");
-            Ui.Text(form, "EvUn0FAU8i", "HDFC Bank");
-            Ui.Text(form, "YfMnvHNyTY", "Andheri");
-            Ui.Text(form, "PN2nXV5Wcw", "Mumbai");
-            Ui.Text(form, "Egin3NRGyy", "Maharashtra");
+            Ui.Text(form, "txtBankCode", "hdfc");
+            Ui.Text(form, "txtBankName", "HDFC Bank");
+            Ui.Text(form, "txtBankBranch", "Andheri");
+            Ui.Text(form, "txtBankCity", "Mumbai");
+            Ui.Text(form, "txtBankState", "Maharashtra");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Ui.Click(form, "MZVkqxKMoS");
+                Ui.Click(form, "btnBankSave");
                 Assert.Equal("OK Information", dialogs.Messages.Single());
             }
             Assert.Equal("HDFC Bank|Andheri", Ui.Scalar("SELECT BANK_NAME || '|' || BRANCH FROM BANK WHERE BANK_CODE = 'HDFC'"));
             Assert.Contains("Bank added", Ui.Scalar("SELECT LIST(ACTION_TEXT) FROM ACTION_LOG"));
 
-            Ui.ClickRow(form, "K7onPfhZjC", "Z1DjLUdCyY", "HDFC");
-            Ui.Click(form, "ey");
-            Ui.Text(form, "YfMnvHNyTY", "Bandra");
+            Ui.ClickRow(form, "dgvBank", "dgvBank_Click", "HDFC");
+            Ui.Click(form, "btnBankEdit");
+            Ui.Text(form, "txtBankBranch", "Bandra");
             using (new Dialogs("OK"))
-                Ui.Click(form, "MZVkqxKMoS");
+                Ui.Click(form, "btnBankSave");
             Assert.Equal("Bandra", Ui.Scalar("SELECT BRANCH FROM BANK WHERE BANK_CODE = 'HDFC'"));
 
             Ui.Click(form, "btnBankAdd");
-            Ui.Text(form, "KaQnelpbUJ", "HDFC");
-            Ui.Text(form, "EvUn0FAU8i", "Other");
-            Ui.Text(form, "YfMnvHNyTY", "Other");
-            Ui.Text(form, "PN2nXV5Wcw", "Other");
-            Ui.Text(form, "Egin3NRGyy", "Other");
+            Ui.Text(form, "txtBankCode", "HDFC");
+            Ui.Text(form, "txtBankName", "Other");
+            Ui.Text(form, "txtBankBranch", "Other");
+            Ui.Text(form, "txtBankCity", "Other");
+            Ui.Text(form, "txtBankState", "Other");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Ui.Click(form, "MZVkqxKMoS");
+                Ui.Click(form, "btnBankSave");
                 Assert.Single(dialogs.Messages);
             }
             Assert.Equal("1", Ui.Scalar("SELECT COUNT(*) FROM BANK WHERE BANK_CODE = 'HDFC'"));
@@ -187,11 +187,11 @@ namespace Easy_Excise.Tests
         private static void AddServiceProvider(Easy_Excise_New.Easy_Excise form, string name, string phone)
         {
             Ui.Click(form, "btnAddServiceProvider");
-            Ui.Text(form, "VfLLfkSSZS", name);
-            Ui.Text(form, "Kp5LvtkWSC", phone);
-            Ui.Text(form, "nTALrZtJJQ", "STX" + phone);
+            Ui.Text(form, "txtServiceProviderName", name);
+            Ui.Text(form, "txtServiceProviderPhoneNo", phone);
+            Ui.Text(form, "txtServiceProviderServiceTaxNo", "STX" + phone);
             using (new Dialogs("OK"))
-                Ui.Click(form, "gf");
+                Ui.Click(form, "btnSaveServiceProvider");
         }
 
         [Fact]
@@ -203,19 +203,19 @@ namespace Easy_Excise.Tests
             AddServiceProvider(form, "Secure Guards", "222");
             Assert.Equal("2", Ui.Scalar("SELECT COUNT(*) FROM SERVICE_PROVIDER WHERE NAME IN ('Cargo Movers', 'Secure Guards')"));
 
-            Ui.ClickRow(form, "NyELY6QUMO", "CZqy0dpB8", "Cargo Movers");
-            Assert.Equal(Easy_Excise_New.b.l("TgBvACAASQBuAGYAbwA="), Ui.Get<TextBox>(form, "q29LdYfxcB").Text);
-            Ui.Click(form, "ETa6jTwxFR");
-            Assert.Equal("", Ui.Get<TextBox>(form, "q29LdYfxcB").Text);
-            Ui.Text(form, "GDrLVAfPxx", "Chennai");
+            Ui.ClickRow(form, "dgvServiceProvider", "dgvServiceProvider_Click", "Cargo Movers");
+            Assert.Equal(Easy_Excise_New.b.l("TgBvACAASQBuAGYAbwA="), Ui.Get<TextBox>(form, "txtServiceProviderPinCode").Text);
+            Ui.Click(form, "btnEditServiceProvider");
+            Assert.Equal("", Ui.Get<TextBox>(form, "txtServiceProviderPinCode").Text);
+            Ui.Text(form, "txtServiceProviderCity", "Chennai");
             using (new Dialogs("OK"))
-                Ui.Click(form, "gf");
+                Ui.Click(form, "btnSaveServiceProvider");
             Assert.Equal("Chennai|", Ui.Scalar("SELECT CITY || '|' || COALESCE(PINCODE, '') FROM SERVICE_PROVIDER WHERE NAME = 'Cargo Movers'"));
 
-            Ui.ClickRow(form, "NyELY6QUMO", "CZqy0dpB8", "Secure Guards");
+            Ui.ClickRow(form, "dgvServiceProvider", "dgvServiceProvider_Click", "Secure Guards");
             using (Dialogs dialogs = new Dialogs("Yes", "OK"))
             {
-                Ui.Click(form, "TCI6qWmGNg");
+                Ui.Click(form, "btnDeleteServiceProvider");
                 Assert.Equal(new[] { "YesNo Question", "OK Information" }, dialogs.Messages);
             }
             Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM SERVICE_PROVIDER WHERE NAME = 'Secure Guards'"));
@@ -228,14 +228,14 @@ namespace Easy_Excise.Tests
             Easy_Excise_New.Easy_Excise form = Ui.Start();
             Ui.Call(form, "BankEntry_Click");
             Ui.Click(form, "btnBankAdd");
-            Ui.Text(form, "KaQnelpbUJ", "AXIS");
-            Ui.Text(form, "EvUn0FAU8i", "Axis Bank");
+            Ui.Text(form, "txtBankCode", "AXIS");
+            Ui.Text(form, "txtBankName", "Axis Bank");
             using (Dialogs dialogs = new Dialogs("Cancel"))
             {
                 Ui.Call(form, "ServiceProviderEntry_Click");
                 Assert.Equal("SaveChanges", dialogs.Messages.Single());
             }
-            Assert.True(Ui.Get<Panel>(form, "HxWspFjPRU").Visible);
+            Assert.True(Ui.Get<Panel>(form, "pnlBank").Visible);
 
             using (Dialogs dialogs = new Dialogs("Yes", "OK"))
             {
@@ -246,20 +246,20 @@ namespace Easy_Excise.Tests
 
             Ui.Call(form, "BankEntry_Click");
             Ui.Click(form, "btnBankAdd");
-            Ui.Text(form, "KaQnelpbUJ", "AXIS");
-            Ui.Text(form, "EvUn0FAU8i", "Axis Bank");
-            Ui.Text(form, "YfMnvHNyTY", "Worli");
-            Ui.Text(form, "PN2nXV5Wcw", "Mumbai");
-            Ui.Text(form, "Egin3NRGyy", "Maharashtra");
+            Ui.Text(form, "txtBankCode", "AXIS");
+            Ui.Text(form, "txtBankName", "Axis Bank");
+            Ui.Text(form, "txtBankBranch", "Worli");
+            Ui.Text(form, "txtBankCity", "Mumbai");
+            Ui.Text(form, "txtBankState", "Maharashtra");
             using (new Dialogs("Yes", "OK"))
                 Ui.Call(form, "ServiceProviderEntry_Click");
             Assert.Equal("Worli", Ui.Scalar("SELECT BRANCH FROM BANK WHERE BANK_CODE = 'AXIS'"));
-            Assert.True(Ui.Get<Panel>(form, "kPDnrQCFcm").Visible);
+            Assert.True(Ui.Get<Panel>(form, "pnlServiceProvider").Visible);
 
             Ui.Call(form, "BankEntry_Click");
-            Ui.ClickRow(form, "K7onPfhZjC", "Z1DjLUdCyY", "AXIS");
-            Ui.Click(form, "ey");
-            Ui.Text(form, "YfMnvHNyTY", "Dadar");
+            Ui.ClickRow(form, "dgvBank", "dgvBank_Click", "AXIS");
+            Ui.Click(form, "btnBankEdit");
+            Ui.Text(form, "txtBankBranch", "Dadar");
             using (Dialogs dialogs = new Dialogs("Yes", "OK"))
             {
                 Ui.Call(form, "ServiceProviderEntry_Click");
@@ -269,16 +269,16 @@ namespace Easy_Excise.Tests
 
             Ui.Call(form, "CompanyEntry_Click");
             Ui.Click(form, "btnCompanyAdd");
-            Ui.Text(form, "AeQwcyyMON", "Left Unsaved");
+            Ui.Text(form, "txtCompanyName", "Left Unsaved");
             using (Dialogs dialogs = new Dialogs("Yes", "OK"))
             {
                 Ui.Call(form, "BankEntry_Click");
                 Assert.Equal(new[] { "SaveChanges", "OK Information" }, dialogs.Messages);
             }
-            Assert.True(Ui.Get<Panel>(form, "KPsLpToQrJ").Visible);
+            Assert.True(Ui.Get<Panel>(form, "pnlCompanyInfo").Visible);
             using (new Dialogs("No"))
                 Ui.Call(form, "BankEntry_Click");
-            Assert.True(Ui.Get<Panel>(form, "HxWspFjPRU").Visible);
+            Assert.True(Ui.Get<Panel>(form, "pnlBank").Visible);
             Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM COMPANY WHERE NAME = 'Left Unsaved'"));
         }
     }

@@ -136,7 +136,7 @@ namespace Easy_Excise.Tests
             Assert.Contains("Punjab National Bank (PNB)", Ui.Get<ComboBox>(form, "cmbBank").Items.Cast<string>());
             using (new Dialogs("No"))
                 Ui.Call(form, "AddBankMenu_Click");
-            Assert.Contains("PNB", Ui.Get<DataGridView>(form, "K7onPfhZjC").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            Assert.Contains("PNB", Ui.Get<DataGridView>(form, "dgvBank").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
         }
 
         [Fact]
@@ -166,13 +166,13 @@ namespace Easy_Excise.Tests
             Ui.Call(form, "ServiceTaxEntry_Click");
             Ui.Get<ComboBox>(form, "cmbServiceTaxCompany").SelectedItem = "Register Co";
             Assert.Equal("300|6|3", Ui.Get<TextBox>(form, "txtServiceTaxBasicBalance").Text + "|" + Ui.Get<TextBox>(form, "txtServiceTaxEduBalance").Text + "|" + Ui.Get<TextBox>(form, "txtServiceTaxSheBalance").Text);
-            Assert.Equal(23, Ui.Get<DataGridView>(form, "rfZTGBRdWQ").Columns.Count);
+            Assert.Equal(23, Ui.Get<DataGridView>(form, "dgvServiceTax").Columns.Count);
             Ui.Click(form, "btnServiceTaxAdd");
             Assert.True(Ui.Get<ComboBox>(form, "cmbServiceProvider").Enabled);
             Assert.Equal(300m, Easy_Excise_New.Easy_Excise.ST_Basic_Balance);
 
             Ui.Call(form, "btnPLButton_Click");
-            Assert.True(Ui.Get<Panel>(form, "Q6Hk4p59OC").Visible);
+            Assert.True(Ui.Get<Panel>(form, "pnlPla").Visible);
             ComboBox companies = Ui.Get<ComboBox>(form, "cmbLedgerCompany");
             Assert.Contains("Register Co", companies.Items.Cast<string>());
             Ui.Click(form, "btnLedgerAdd");

@@ -30,12 +30,12 @@ namespace Easy_Excise.Tests
             string id = Seed("Summary Co");
             Easy_Excise_New.Easy_Excise form = Ui.Start();
             Ui.Call(form, "SummarySheetEntry_Click");
-            Ui.Get<ComboBox>(form, "cIflu2NExl").SelectedItem = "Summary Co";
-            Ui.Get<DateTimePicker>(form, "Rqdl0Pdv4I").Value = new DateTime(2026, 11, 1);
-            DataGridView commodities = Ui.Get<DataGridView>(form, "eD1lveZtiJ");
+            Ui.Get<ComboBox>(form, "cmbSummaryCompany").SelectedItem = "Summary Co";
+            Ui.Get<DateTimePicker>(form, "dtpSummaryMonth").Value = new DateTime(2026, 11, 1);
+            DataGridView commodities = Ui.Get<DataGridView>(form, "dgvCommoditySummary");
             Assert.Equal(2, commodities.Rows.Count);
-            Assert.Equal(2, Ui.Get<DataGridView>(form, "yDJlQfW0Lw").Rows.Count);
-            Assert.Contains(" : opening 1000, credit 500, debit 700, closing 800 (Ed. Cess 16, HE. Cess 8)", Ui.Get<TextBox>(form, "UuqlG9uv9p").Text);
+            Assert.Equal(2, Ui.Get<DataGridView>(form, "dgvStatementSummary").Rows.Count);
+            Assert.Contains(" : opening 1000, credit 500, debit 700, closing 800 (Ed. Cess 16, HE. Cess 8)", Ui.Get<TextBox>(form, "txtMainSummary").Text);
 
             using (Dialogs dialogs = new Dialogs("Yes"))
             {
@@ -94,7 +94,7 @@ namespace Easy_Excise.Tests
             Seed("Commodity Co");
             Easy_Excise_New.Easy_Excise form = Ui.Start();
             Ui.Call(form, "CommodityEntry_Click");
-            DataGridViewRow row = Ui.Get<DataGridView>(form, "i8lw1QUko6").Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "STEEL WIRE");
+            DataGridViewRow row = Ui.Get<DataGridView>(form, "dgvCommodity").Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "STEEL WIRE");
             Assert.Equal("7217|10", row.Cells[1].Value + "|" + row.Cells[2].Value);
         }
     }

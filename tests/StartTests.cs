@@ -17,8 +17,8 @@ namespace Easy_Excise.Tests
             Ui.Get<Label>(form, "lblBankEntry").GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                 .Invoke(Ui.Get<Label>(form, "lblBankEntry"), new object[] { System.EventArgs.Empty });
 
-            Assert.True(Ui.Get<Panel>(form, "HxWspFjPRU").Visible);
-            Assert.False(Ui.Get<Panel>(form, "KPsLpToQrJ").Visible);
+            Assert.True(Ui.Get<Panel>(form, "pnlBank").Visible);
+            Assert.False(Ui.Get<Panel>(form, "pnlCompanyInfo").Visible);
             Assert.Equal("Banks", Ui.Get<string>(form, "PanelName"));
         }
 

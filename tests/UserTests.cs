@@ -127,7 +127,7 @@ namespace Easy_Excise.Tests
                 Ui.Click(form, "btnAddServiceProvider");
                 Assert.Single(dialogs.Messages);
             }
-            Assert.False(Ui.Get<Button>(form, "gf").Enabled);
+            Assert.False(Ui.Get<Button>(form, "btnSaveServiceProvider").Enabled);
         }
 
         [Fact]

@@ -2,150 +2,132 @@ namespace Easy_Excise_New
 {
     partial class Easy_Excise
     {
-        private System.Windows.Forms.TextBox AeQwcyyMON;
-        private System.Windows.Forms.TextBox cw9wmmpIYy;
-        private System.Windows.Forms.TextBox BI3wfH80GY;
-        private System.Windows.Forms.TextBox vpkwvbMH8s;
-        private System.Windows.Forms.TextBox SJfwAnneJe;
-        private System.Windows.Forms.TextBox An2wVqusCv;
-        private System.Windows.Forms.TextBox U4Zw0FnVbx;
-        private System.Windows.Forms.TextBox xIvwdwt9YP;
-        private System.Windows.Forms.TextBox SlxwPF4jAQ;
-        private System.Windows.Forms.TextBox gp2koeDeZD;
-        private System.Windows.Forms.TextBox KRwwr8V8au;
-        private System.Windows.Forms.TextBox kxvwbxaTbb;
-        private System.Windows.Forms.TextBox MBTw4YS0KG;
-        private System.Windows.Forms.TextBox fu;
+        private System.Windows.Forms.TextBox txtCompanyAddress;
+        private System.Windows.Forms.TextBox txtCompanyCity;
+        private System.Windows.Forms.TextBox txtCompanyState;
+        private System.Windows.Forms.TextBox txtCompanyPinCode;
+        private System.Windows.Forms.TextBox txtCompanyCountry;
+        private System.Windows.Forms.TextBox txtCompanyPhoneNo;
+        private System.Windows.Forms.TextBox txtCompanyFaxNo;
+        private System.Windows.Forms.TextBox txtCompanyEmailId;
+        private System.Windows.Forms.TextBox txtCompanyCommissionerate;
+        private System.Windows.Forms.TextBox txtCompanyServiceTaxNo;
+        private System.Windows.Forms.TextBox txtCompanyRange;
+        private System.Windows.Forms.TextBox txtCompanyEccNo;
+        private System.Windows.Forms.TextBox txtCompanyDivision;
         private System.Windows.Forms.ComboBox cmbPartyBank;
-        private System.Windows.Forms.ComboBox UQnwKNYiKt;
         private System.Windows.Forms.ComboBox cmbBank2;
         private System.Windows.Forms.ComboBox cmbBank3;
         private System.Windows.Forms.ComboBox cmbBank4;
         private System.Windows.Forms.ComboBox cmbBank5;
         private System.Windows.Forms.LinkLabel lbtAttach;
         private System.Windows.Forms.GroupBox grpCompanyType;
-        private System.Windows.Forms.RadioButton FAJw6FqAQG;
-        private System.Windows.Forms.RadioButton a8TwsHSSQo;
-        private System.Windows.Forms.RadioButton nBQwnbLXj1;
-        private System.Windows.Forms.ListView tBZwRPS8sE;
+        private System.Windows.Forms.RadioButton rdbCompany;
+        private System.Windows.Forms.RadioButton rdbManufacturer;
+        private System.Windows.Forms.RadioButton rdbBoth;
+        private System.Windows.Forms.ListView lvCommodities;
         private System.Windows.Forms.GroupBox grpCompanyOpening;
-        private System.Windows.Forms.TextBox gW1TDThWkn;
-        private System.Windows.Forms.TextBox rTuTJ7931a;
-        private System.Windows.Forms.TextBox AiTTHuhP0D;
-        private System.Windows.Forms.TextBox tDUT28TbYR;
-        private System.Windows.Forms.TextBox fz;
-        private System.Windows.Forms.TextBox kPBTpkw6xa;
-        private System.Windows.Forms.TextBox B5rTMCdPN9;
-        private System.Windows.Forms.TextBox NYTT1N15Ov;
-        private System.Windows.Forms.TextBox vEQTh1HcFM;
+        private System.Windows.Forms.TextBox txtCompanyCgBasic;
+        private System.Windows.Forms.TextBox txtCompanyCgEdu;
+        private System.Windows.Forms.TextBox txtCompanyCgShe;
+        private System.Windows.Forms.TextBox txtCompanyStBasic;
+        private System.Windows.Forms.TextBox txtCompanyStEdu;
+        private System.Windows.Forms.TextBox txtCompanyStShe;
+        private System.Windows.Forms.TextBox txtCompanyPlaBasic;
+        private System.Windows.Forms.TextBox txtCompanyPlaEdu;
+        private System.Windows.Forms.TextBox txtCompanyPlaShe;
         private System.Windows.Forms.Button btnCompanyAdd;
-        private System.Windows.Forms.Button dq;
-        private System.Windows.Forms.Button dhVsX2poVg;
-        private System.Windows.Forms.Button FHKTyZ8yhq;
-        private System.Windows.Forms.Button vg4soffApx;
-        private System.Windows.Forms.Button GVosQnm7X7;
-        private System.Windows.Forms.Button REA65DgwiB;
-        private System.Windows.Forms.Button jRo6xiG5MP;
+        private System.Windows.Forms.Button btnCompanyEdit;
+        private System.Windows.Forms.Button btnCompanyDelete;
+        private System.Windows.Forms.Button btnCompanySave;
+        private System.Windows.Forms.Button btnCompanyCancel;
+        private System.Windows.Forms.Button btnCompanyReset;
+        private System.Windows.Forms.Button btnCompanyReport;
+        private System.Windows.Forms.Button btnCompanyExport;
         private System.Windows.Forms.LinkLabel lblBillAddressDetailDT;
-        private System.Windows.Forms.Label HD0nxSB11h;
-        private System.Windows.Forms.DataGridView kNZnBk7ydN;
-        private System.Windows.Forms.TextBox vSlLSdHR2u;
-        private System.Windows.Forms.TextBox dyML9Zkb3E;
-        private System.Windows.Forms.TextBox cp;
-        private System.Windows.Forms.TextBox KuNLCT31QG;
-        private System.Windows.Forms.TextBox co;
-        private System.Windows.Forms.TextBox x86LsF9PJQ;
-        private System.Windows.Forms.TextBox FcKLn2TQXy;
-        private System.Windows.Forms.TextBox Ds7LLD793A;
-        private System.Windows.Forms.TextBox xgaLDlUBbg;
+        private System.Windows.Forms.Label lblCompanyTotalRows;
+        private System.Windows.Forms.TextBox txtManufacturerName;
+        private System.Windows.Forms.TextBox txtManufacturerAddress;
+        private System.Windows.Forms.TextBox txtManufacturerCity;
+        private System.Windows.Forms.TextBox txtManufacturerState;
+        private System.Windows.Forms.TextBox txtManufacturerPinCode;
+        private System.Windows.Forms.TextBox txtManufacturerCountry;
+        private System.Windows.Forms.TextBox txtManufacturerPhoneNo;
+        private System.Windows.Forms.TextBox txtManufacturerFaxNo;
+        private System.Windows.Forms.TextBox txtManufacturerEmailId;
         private System.Windows.Forms.Button btnManufacturerAdd;
-        private System.Windows.Forms.Button dqSsGR6JmX;
-        private System.Windows.Forms.Button RqKsItr9wr;
-        private System.Windows.Forms.Button BSq9pN5Hru;
-        private System.Windows.Forms.Button u0GsETLeM0;
-        private System.Windows.Forms.Button LpHs8KxTiy;
+        private System.Windows.Forms.Button btnManufacturerEdit;
+        private System.Windows.Forms.Button btnManufacturerDelete;
+        private System.Windows.Forms.Button btnManufacturerSave;
+        private System.Windows.Forms.Button btnManufacturerCancel;
+        private System.Windows.Forms.Button btnManufacturerReset;
         private System.Windows.Forms.Button btnLicenseDT;
         private System.Windows.Forms.LinkLabel lblLicenseDT;
-        private System.Windows.Forms.Label S80nNjqu4M;
-        private System.Windows.Forms.DataGridView cn;
-        private System.Windows.Forms.DataGridView cv;
-        private System.Windows.Forms.TextBox VfLLfkSSZS;
-        private System.Windows.Forms.TextBox UqfLA2ujnU;
-        private System.Windows.Forms.TextBox Kp5LvtkWSC;
-        private System.Windows.Forms.TextBox GDrLVAfPxx;
-        private System.Windows.Forms.TextBox xubL0YXP6W;
-        private System.Windows.Forms.TextBox q29LdYfxcB;
-        private System.Windows.Forms.TextBox IVcLUeBlVm;
-        private System.Windows.Forms.TextBox B6ULPZ01Ps;
-        private System.Windows.Forms.TextBox eDmLurM3ew;
-        private System.Windows.Forms.TextBox nTALrZtJJQ;
+        private System.Windows.Forms.Label lblManufacturerTotalRows;
+        private System.Windows.Forms.TextBox txtServiceProviderAddress;
+        private System.Windows.Forms.TextBox txtServiceProviderPhoneNo;
+        private System.Windows.Forms.TextBox txtServiceProviderCity;
+        private System.Windows.Forms.TextBox txtServiceProviderState;
+        private System.Windows.Forms.TextBox txtServiceProviderPinCode;
+        private System.Windows.Forms.TextBox txtServiceProviderCountry;
+        private System.Windows.Forms.TextBox txtServiceProviderFaxNo;
+        private System.Windows.Forms.TextBox txtServiceProviderEmailId;
+        private System.Windows.Forms.TextBox txtServiceProviderServiceTaxNo;
         private System.Windows.Forms.Button btnAddServiceProvider;
-        private System.Windows.Forms.Button ETa6jTwxFR;
-        private System.Windows.Forms.Button TCI6qWmGNg;
-        private System.Windows.Forms.Button gf;
-        private System.Windows.Forms.Button dt;
-        private System.Windows.Forms.Button Fl86FbP2yx;
-        private System.Windows.Forms.Button Zkd6NfEQPS;
-        private System.Windows.Forms.Button F806Yx62Io;
+        private System.Windows.Forms.Button btnEditServiceProvider;
+        private System.Windows.Forms.Button btnDeleteServiceProvider;
+        private System.Windows.Forms.Button btnSaveServiceProvider;
+        private System.Windows.Forms.Button btnCancelServiceProvider;
+        private System.Windows.Forms.Button btnResetServiceProvider;
+        private System.Windows.Forms.Button btnReportServiceProvider;
+        private System.Windows.Forms.Button btnExportServiceProvider;
         private System.Windows.Forms.LinkLabel lblGenerateReport;
-        private System.Windows.Forms.Label VoEn4qf0lj;
-        private System.Windows.Forms.DataGridView NyELY6QUMO;
-        private System.Windows.Forms.TextBox KaQnelpbUJ;
-        private System.Windows.Forms.TextBox EvUn0FAU8i;
-        private System.Windows.Forms.TextBox YfMnvHNyTY;
-        private System.Windows.Forms.TextBox sW2ntPu87h;
-        private System.Windows.Forms.TextBox PN2nXV5Wcw;
-        private System.Windows.Forms.TextBox Egin3NRGyy;
-        private System.Windows.Forms.TextBox aa5naAbNKj;
-        private System.Windows.Forms.TextBox MEvnZbRFki;
-        private System.Windows.Forms.TextBox bj7ncI0kCN;
-        private System.Windows.Forms.TextBox gC7nm5gXXE;
-        private System.Windows.Forms.TextBox de;
+        private System.Windows.Forms.Label lblServiceProviderTotalRows;
+        private System.Windows.Forms.DataGridView dgvServiceProvider;
         private System.Windows.Forms.Button btnBankAdd;
-        private System.Windows.Forms.Button ey;
-        private System.Windows.Forms.Button EF79RoW961;
-        private System.Windows.Forms.Button MZVkqxKMoS;
-        private System.Windows.Forms.Button dsts3uFFq1;
-        private System.Windows.Forms.Button m4asZFvOp0;
-        private System.Windows.Forms.Button H5q6ba4k8h;
-        private System.Windows.Forms.Button ez;
+        private System.Windows.Forms.Button btnBankEdit;
+        private System.Windows.Forms.Button btnBankDelete;
+        private System.Windows.Forms.Button btnBankSave;
+        private System.Windows.Forms.Button btnBankCancel;
+        private System.Windows.Forms.Button btnBankReset;
+        private System.Windows.Forms.Button btnBankReport;
+        private System.Windows.Forms.Button btnBankExport;
         private System.Windows.Forms.LinkLabel lblCapitalGoods_DT;
-        private System.Windows.Forms.Label oETnuO8g1S;
-        private System.Windows.Forms.DataGridView K7onPfhZjC;
+        private System.Windows.Forms.Label lblBankTotalRows;
+        private System.Windows.Forms.DataGridView dgvBank;
 
         private void InitializeCompanyScreen()
         {
             System.Windows.Forms.Label captionCompanyName = new System.Windows.Forms.Label();
-            this.AeQwcyyMON = new System.Windows.Forms.TextBox();
+            this.txtCompanyName = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionAddress = new System.Windows.Forms.Label();
-            this.cw9wmmpIYy = new System.Windows.Forms.TextBox();
+            this.txtCompanyAddress = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCity = new System.Windows.Forms.Label();
-            this.BI3wfH80GY = new System.Windows.Forms.TextBox();
+            this.txtCompanyCity = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionState = new System.Windows.Forms.Label();
-            this.vpkwvbMH8s = new System.Windows.Forms.TextBox();
+            this.txtCompanyState = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionPinCode = new System.Windows.Forms.Label();
-            this.SJfwAnneJe = new System.Windows.Forms.TextBox();
+            this.txtCompanyPinCode = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCountry = new System.Windows.Forms.Label();
-            this.An2wVqusCv = new System.Windows.Forms.TextBox();
+            this.txtCompanyCountry = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionPhoneNo = new System.Windows.Forms.Label();
-            this.U4Zw0FnVbx = new System.Windows.Forms.TextBox();
+            this.txtCompanyPhoneNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionFaxNo = new System.Windows.Forms.Label();
-            this.xIvwdwt9YP = new System.Windows.Forms.TextBox();
+            this.txtCompanyFaxNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionEmailId = new System.Windows.Forms.Label();
-            this.SlxwPF4jAQ = new System.Windows.Forms.TextBox();
+            this.txtCompanyEmailId = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCommissionerate = new System.Windows.Forms.Label();
-            this.gp2koeDeZD = new System.Windows.Forms.TextBox();
+            this.txtCompanyCommissionerate = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionServiceTaxNo = new System.Windows.Forms.Label();
-            this.KRwwr8V8au = new System.Windows.Forms.TextBox();
+            this.txtCompanyServiceTaxNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionRange = new System.Windows.Forms.Label();
-            this.kxvwbxaTbb = new System.Windows.Forms.TextBox();
+            this.txtCompanyRange = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionECCNo = new System.Windows.Forms.Label();
-            this.MBTw4YS0KG = new System.Windows.Forms.TextBox();
+            this.txtCompanyEccNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionDivision = new System.Windows.Forms.Label();
-            this.fu = new System.Windows.Forms.TextBox();
+            this.txtCompanyDivision = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionBank1 = new System.Windows.Forms.Label();
             this.cmbPartyBank = new System.Windows.Forms.ComboBox();
-            this.UQnwKNYiKt = this.cmbPartyBank;
             System.Windows.Forms.Label captionBank2 = new System.Windows.Forms.Label();
             this.cmbBank2 = new System.Windows.Forms.ComboBox();
             System.Windows.Forms.Label captionBank3 = new System.Windows.Forms.Label();
@@ -156,40 +138,40 @@ namespace Easy_Excise_New
             this.cmbBank5 = new System.Windows.Forms.ComboBox();
             this.lbtAttach = new System.Windows.Forms.LinkLabel();
             this.grpCompanyType = new System.Windows.Forms.GroupBox();
-            this.FAJw6FqAQG = new System.Windows.Forms.RadioButton();
-            this.a8TwsHSSQo = new System.Windows.Forms.RadioButton();
-            this.nBQwnbLXj1 = new System.Windows.Forms.RadioButton();
+            this.rdbCompany = new System.Windows.Forms.RadioButton();
+            this.rdbManufacturer = new System.Windows.Forms.RadioButton();
+            this.rdbBoth = new System.Windows.Forms.RadioButton();
             System.Windows.Forms.Label captionCommodities = new System.Windows.Forms.Label();
-            this.tBZwRPS8sE = new System.Windows.Forms.ListView();
+            this.lvCommodities = new System.Windows.Forms.ListView();
             this.grpCompanyOpening = new System.Windows.Forms.GroupBox();
             System.Windows.Forms.Label captionOpeningCol1 = new System.Windows.Forms.Label();
             System.Windows.Forms.Label captionOpeningCol2 = new System.Windows.Forms.Label();
             System.Windows.Forms.Label captionOpeningCol3 = new System.Windows.Forms.Label();
             System.Windows.Forms.Label captionOpeningRow1 = new System.Windows.Forms.Label();
-            this.gW1TDThWkn = new System.Windows.Forms.TextBox();
-            this.rTuTJ7931a = new System.Windows.Forms.TextBox();
-            this.AiTTHuhP0D = new System.Windows.Forms.TextBox();
+            this.txtCompanyCgBasic = new System.Windows.Forms.TextBox();
+            this.txtCompanyCgEdu = new System.Windows.Forms.TextBox();
+            this.txtCompanyCgShe = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionOpeningRow2 = new System.Windows.Forms.Label();
-            this.tDUT28TbYR = new System.Windows.Forms.TextBox();
-            this.fz = new System.Windows.Forms.TextBox();
-            this.kPBTpkw6xa = new System.Windows.Forms.TextBox();
+            this.txtCompanyStBasic = new System.Windows.Forms.TextBox();
+            this.txtCompanyStEdu = new System.Windows.Forms.TextBox();
+            this.txtCompanyStShe = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionOpeningRow3 = new System.Windows.Forms.Label();
-            this.B5rTMCdPN9 = new System.Windows.Forms.TextBox();
-            this.NYTT1N15Ov = new System.Windows.Forms.TextBox();
-            this.vEQTh1HcFM = new System.Windows.Forms.TextBox();
+            this.txtCompanyPlaBasic = new System.Windows.Forms.TextBox();
+            this.txtCompanyPlaEdu = new System.Windows.Forms.TextBox();
+            this.txtCompanyPlaShe = new System.Windows.Forms.TextBox();
             this.btnCompanyAdd = new System.Windows.Forms.Button();
-            this.dq = new System.Windows.Forms.Button();
-            this.dhVsX2poVg = new System.Windows.Forms.Button();
-            this.FHKTyZ8yhq = new System.Windows.Forms.Button();
-            this.vg4soffApx = new System.Windows.Forms.Button();
-            this.GVosQnm7X7 = new System.Windows.Forms.Button();
-            this.REA65DgwiB = new System.Windows.Forms.Button();
-            this.jRo6xiG5MP = new System.Windows.Forms.Button();
+            this.btnCompanyEdit = new System.Windows.Forms.Button();
+            this.btnCompanyDelete = new System.Windows.Forms.Button();
+            this.btnCompanySave = new System.Windows.Forms.Button();
+            this.btnCompanyCancel = new System.Windows.Forms.Button();
+            this.btnCompanyReset = new System.Windows.Forms.Button();
+            this.btnCompanyReport = new System.Windows.Forms.Button();
+            this.btnCompanyExport = new System.Windows.Forms.Button();
             this.lblBillAddressDetailDT = new System.Windows.Forms.LinkLabel();
-            this.HD0nxSB11h = new System.Windows.Forms.Label();
-            this.kNZnBk7ydN = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.kNZnBk7ydN)).BeginInit();
-            this.KPsLpToQrJ.SuspendLayout();
+            this.lblCompanyTotalRows = new System.Windows.Forms.Label();
+            this.dgvCompany = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCompany)).BeginInit();
+            this.pnlCompanyInfo.SuspendLayout();
             this.grpCompanyType.SuspendLayout();
             this.grpCompanyOpening.SuspendLayout();
             //
@@ -199,13 +181,13 @@ namespace Easy_Excise_New
             captionCompanyName.Location = new System.Drawing.Point(12, 15);
             captionCompanyName.Text = "Company Name *";
             //
-            // AeQwcyyMON
+            // txtCompanyName
             //
-            this.AeQwcyyMON.Location = new System.Drawing.Point(150, 12);
-            this.AeQwcyyMON.Name = "AeQwcyyMON";
-            this.AeQwcyyMON.Size = new System.Drawing.Size(170, 20);
-            this.AeQwcyyMON.TabIndex = 1;
-            this.AeQwcyyMON.Enabled = false;
+            this.txtCompanyName.Location = new System.Drawing.Point(150, 12);
+            this.txtCompanyName.Name = "txtCompanyName";
+            this.txtCompanyName.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyName.TabIndex = 1;
+            this.txtCompanyName.Enabled = false;
             //
             // captionAddress
             //
@@ -213,14 +195,14 @@ namespace Easy_Excise_New
             captionAddress.Location = new System.Drawing.Point(12, 43);
             captionAddress.Text = "Address";
             //
-            // cw9wmmpIYy
+            // txtCompanyAddress
             //
-            this.cw9wmmpIYy.Location = new System.Drawing.Point(150, 40);
-            this.cw9wmmpIYy.Multiline = true;
-            this.cw9wmmpIYy.Name = "cw9wmmpIYy";
-            this.cw9wmmpIYy.Size = new System.Drawing.Size(170, 48);
-            this.cw9wmmpIYy.TabIndex = 3;
-            this.cw9wmmpIYy.Enabled = false;
+            this.txtCompanyAddress.Location = new System.Drawing.Point(150, 40);
+            this.txtCompanyAddress.Multiline = true;
+            this.txtCompanyAddress.Name = "txtCompanyAddress";
+            this.txtCompanyAddress.Size = new System.Drawing.Size(170, 48);
+            this.txtCompanyAddress.TabIndex = 3;
+            this.txtCompanyAddress.Enabled = false;
             //
             // captionCity
             //
@@ -228,13 +210,13 @@ namespace Easy_Excise_New
             captionCity.Location = new System.Drawing.Point(12, 99);
             captionCity.Text = "City *";
             //
-            // BI3wfH80GY
+            // txtCompanyCity
             //
-            this.BI3wfH80GY.Location = new System.Drawing.Point(150, 96);
-            this.BI3wfH80GY.Name = "BI3wfH80GY";
-            this.BI3wfH80GY.Size = new System.Drawing.Size(170, 20);
-            this.BI3wfH80GY.TabIndex = 5;
-            this.BI3wfH80GY.Enabled = false;
+            this.txtCompanyCity.Location = new System.Drawing.Point(150, 96);
+            this.txtCompanyCity.Name = "txtCompanyCity";
+            this.txtCompanyCity.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyCity.TabIndex = 5;
+            this.txtCompanyCity.Enabled = false;
             //
             // captionState
             //
@@ -242,13 +224,13 @@ namespace Easy_Excise_New
             captionState.Location = new System.Drawing.Point(12, 127);
             captionState.Text = "State *";
             //
-            // vpkwvbMH8s
+            // txtCompanyState
             //
-            this.vpkwvbMH8s.Location = new System.Drawing.Point(150, 124);
-            this.vpkwvbMH8s.Name = "vpkwvbMH8s";
-            this.vpkwvbMH8s.Size = new System.Drawing.Size(170, 20);
-            this.vpkwvbMH8s.TabIndex = 7;
-            this.vpkwvbMH8s.Enabled = false;
+            this.txtCompanyState.Location = new System.Drawing.Point(150, 124);
+            this.txtCompanyState.Name = "txtCompanyState";
+            this.txtCompanyState.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyState.TabIndex = 7;
+            this.txtCompanyState.Enabled = false;
             //
             // captionPinCode
             //
@@ -256,13 +238,13 @@ namespace Easy_Excise_New
             captionPinCode.Location = new System.Drawing.Point(12, 155);
             captionPinCode.Text = "Pin Code";
             //
-            // SJfwAnneJe
+            // txtCompanyPinCode
             //
-            this.SJfwAnneJe.Location = new System.Drawing.Point(150, 152);
-            this.SJfwAnneJe.Name = "SJfwAnneJe";
-            this.SJfwAnneJe.Size = new System.Drawing.Size(170, 20);
-            this.SJfwAnneJe.TabIndex = 9;
-            this.SJfwAnneJe.Enabled = false;
+            this.txtCompanyPinCode.Location = new System.Drawing.Point(150, 152);
+            this.txtCompanyPinCode.Name = "txtCompanyPinCode";
+            this.txtCompanyPinCode.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyPinCode.TabIndex = 9;
+            this.txtCompanyPinCode.Enabled = false;
             //
             // captionCountry
             //
@@ -270,13 +252,13 @@ namespace Easy_Excise_New
             captionCountry.Location = new System.Drawing.Point(12, 183);
             captionCountry.Text = "Country";
             //
-            // An2wVqusCv
+            // txtCompanyCountry
             //
-            this.An2wVqusCv.Location = new System.Drawing.Point(150, 180);
-            this.An2wVqusCv.Name = "An2wVqusCv";
-            this.An2wVqusCv.Size = new System.Drawing.Size(170, 20);
-            this.An2wVqusCv.TabIndex = 11;
-            this.An2wVqusCv.Enabled = false;
+            this.txtCompanyCountry.Location = new System.Drawing.Point(150, 180);
+            this.txtCompanyCountry.Name = "txtCompanyCountry";
+            this.txtCompanyCountry.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyCountry.TabIndex = 11;
+            this.txtCompanyCountry.Enabled = false;
             //
             // captionPhoneNo
             //
@@ -284,13 +266,13 @@ namespace Easy_Excise_New
             captionPhoneNo.Location = new System.Drawing.Point(12, 211);
             captionPhoneNo.Text = "Phone No.";
             //
-            // U4Zw0FnVbx
+            // txtCompanyPhoneNo
             //
-            this.U4Zw0FnVbx.Location = new System.Drawing.Point(150, 208);
-            this.U4Zw0FnVbx.Name = "U4Zw0FnVbx";
-            this.U4Zw0FnVbx.Size = new System.Drawing.Size(170, 20);
-            this.U4Zw0FnVbx.TabIndex = 13;
-            this.U4Zw0FnVbx.Enabled = false;
+            this.txtCompanyPhoneNo.Location = new System.Drawing.Point(150, 208);
+            this.txtCompanyPhoneNo.Name = "txtCompanyPhoneNo";
+            this.txtCompanyPhoneNo.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyPhoneNo.TabIndex = 13;
+            this.txtCompanyPhoneNo.Enabled = false;
             //
             // captionFaxNo
             //
@@ -298,13 +280,13 @@ namespace Easy_Excise_New
             captionFaxNo.Location = new System.Drawing.Point(12, 239);
             captionFaxNo.Text = "Fax No.";
             //
-            // xIvwdwt9YP
+            // txtCompanyFaxNo
             //
-            this.xIvwdwt9YP.Location = new System.Drawing.Point(150, 236);
-            this.xIvwdwt9YP.Name = "xIvwdwt9YP";
-            this.xIvwdwt9YP.Size = new System.Drawing.Size(170, 20);
-            this.xIvwdwt9YP.TabIndex = 15;
-            this.xIvwdwt9YP.Enabled = false;
+            this.txtCompanyFaxNo.Location = new System.Drawing.Point(150, 236);
+            this.txtCompanyFaxNo.Name = "txtCompanyFaxNo";
+            this.txtCompanyFaxNo.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyFaxNo.TabIndex = 15;
+            this.txtCompanyFaxNo.Enabled = false;
             //
             // captionEmailId
             //
@@ -312,13 +294,13 @@ namespace Easy_Excise_New
             captionEmailId.Location = new System.Drawing.Point(335, 15);
             captionEmailId.Text = "E-mail Id";
             //
-            // SlxwPF4jAQ
+            // txtCompanyEmailId
             //
-            this.SlxwPF4jAQ.Location = new System.Drawing.Point(465, 12);
-            this.SlxwPF4jAQ.Name = "SlxwPF4jAQ";
-            this.SlxwPF4jAQ.Size = new System.Drawing.Size(170, 20);
-            this.SlxwPF4jAQ.TabIndex = 17;
-            this.SlxwPF4jAQ.Enabled = false;
+            this.txtCompanyEmailId.Location = new System.Drawing.Point(465, 12);
+            this.txtCompanyEmailId.Name = "txtCompanyEmailId";
+            this.txtCompanyEmailId.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyEmailId.TabIndex = 17;
+            this.txtCompanyEmailId.Enabled = false;
             //
             // captionCommissionerate
             //
@@ -326,13 +308,13 @@ namespace Easy_Excise_New
             captionCommissionerate.Location = new System.Drawing.Point(335, 43);
             captionCommissionerate.Text = "Commissionerate";
             //
-            // gp2koeDeZD
+            // txtCompanyCommissionerate
             //
-            this.gp2koeDeZD.Location = new System.Drawing.Point(465, 40);
-            this.gp2koeDeZD.Name = "gp2koeDeZD";
-            this.gp2koeDeZD.Size = new System.Drawing.Size(170, 20);
-            this.gp2koeDeZD.TabIndex = 19;
-            this.gp2koeDeZD.Enabled = false;
+            this.txtCompanyCommissionerate.Location = new System.Drawing.Point(465, 40);
+            this.txtCompanyCommissionerate.Name = "txtCompanyCommissionerate";
+            this.txtCompanyCommissionerate.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyCommissionerate.TabIndex = 19;
+            this.txtCompanyCommissionerate.Enabled = false;
             //
             // captionServiceTaxNo
             //
@@ -340,13 +322,13 @@ namespace Easy_Excise_New
             captionServiceTaxNo.Location = new System.Drawing.Point(335, 71);
             captionServiceTaxNo.Text = "Service Tax No. *";
             //
-            // KRwwr8V8au
+            // txtCompanyServiceTaxNo
             //
-            this.KRwwr8V8au.Location = new System.Drawing.Point(465, 68);
-            this.KRwwr8V8au.Name = "KRwwr8V8au";
-            this.KRwwr8V8au.Size = new System.Drawing.Size(170, 20);
-            this.KRwwr8V8au.TabIndex = 21;
-            this.KRwwr8V8au.Enabled = false;
+            this.txtCompanyServiceTaxNo.Location = new System.Drawing.Point(465, 68);
+            this.txtCompanyServiceTaxNo.Name = "txtCompanyServiceTaxNo";
+            this.txtCompanyServiceTaxNo.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyServiceTaxNo.TabIndex = 21;
+            this.txtCompanyServiceTaxNo.Enabled = false;
             //
             // captionRange
             //
@@ -354,13 +336,13 @@ namespace Easy_Excise_New
             captionRange.Location = new System.Drawing.Point(335, 99);
             captionRange.Text = "Range *";
             //
-            // kxvwbxaTbb
+            // txtCompanyRange
             //
-            this.kxvwbxaTbb.Location = new System.Drawing.Point(465, 96);
-            this.kxvwbxaTbb.Name = "kxvwbxaTbb";
-            this.kxvwbxaTbb.Size = new System.Drawing.Size(170, 20);
-            this.kxvwbxaTbb.TabIndex = 23;
-            this.kxvwbxaTbb.Enabled = false;
+            this.txtCompanyRange.Location = new System.Drawing.Point(465, 96);
+            this.txtCompanyRange.Name = "txtCompanyRange";
+            this.txtCompanyRange.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyRange.TabIndex = 23;
+            this.txtCompanyRange.Enabled = false;
             //
             // captionECCNo
             //
@@ -368,13 +350,13 @@ namespace Easy_Excise_New
             captionECCNo.Location = new System.Drawing.Point(335, 127);
             captionECCNo.Text = "ECC No. *";
             //
-            // MBTw4YS0KG
+            // txtCompanyEccNo
             //
-            this.MBTw4YS0KG.Location = new System.Drawing.Point(465, 124);
-            this.MBTw4YS0KG.Name = "MBTw4YS0KG";
-            this.MBTw4YS0KG.Size = new System.Drawing.Size(170, 20);
-            this.MBTw4YS0KG.TabIndex = 25;
-            this.MBTw4YS0KG.Enabled = false;
+            this.txtCompanyEccNo.Location = new System.Drawing.Point(465, 124);
+            this.txtCompanyEccNo.Name = "txtCompanyEccNo";
+            this.txtCompanyEccNo.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyEccNo.TabIndex = 25;
+            this.txtCompanyEccNo.Enabled = false;
             //
             // captionDivision
             //
@@ -382,13 +364,13 @@ namespace Easy_Excise_New
             captionDivision.Location = new System.Drawing.Point(335, 155);
             captionDivision.Text = "Division *";
             //
-            // fu
+            // txtCompanyDivision
             //
-            this.fu.Location = new System.Drawing.Point(465, 152);
-            this.fu.Name = "fu";
-            this.fu.Size = new System.Drawing.Size(170, 20);
-            this.fu.TabIndex = 27;
-            this.fu.Enabled = false;
+            this.txtCompanyDivision.Location = new System.Drawing.Point(465, 152);
+            this.txtCompanyDivision.Name = "txtCompanyDivision";
+            this.txtCompanyDivision.Size = new System.Drawing.Size(170, 20);
+            this.txtCompanyDivision.TabIndex = 27;
+            this.txtCompanyDivision.Enabled = false;
             //
             // captionBank1
             //
@@ -482,9 +464,9 @@ namespace Easy_Excise_New
             //
             // grpCompanyType
             //
-            this.grpCompanyType.Controls.Add(this.FAJw6FqAQG);
-            this.grpCompanyType.Controls.Add(this.a8TwsHSSQo);
-            this.grpCompanyType.Controls.Add(this.nBQwnbLXj1);
+            this.grpCompanyType.Controls.Add(this.rdbCompany);
+            this.grpCompanyType.Controls.Add(this.rdbManufacturer);
+            this.grpCompanyType.Controls.Add(this.rdbBoth);
             this.grpCompanyType.Location = new System.Drawing.Point(650, 92);
             this.grpCompanyType.Name = "grpCompanyType";
             this.grpCompanyType.Size = new System.Drawing.Size(300, 46);
@@ -492,34 +474,34 @@ namespace Easy_Excise_New
             this.grpCompanyType.TabStop = false;
             this.grpCompanyType.Text = "Type";
             //
-            // FAJw6FqAQG
+            // rdbCompany
             //
-            this.FAJw6FqAQG.Size = new System.Drawing.Size(85, 20);
-            this.FAJw6FqAQG.Checked = true;
-            this.FAJw6FqAQG.Enabled = false;
-            this.FAJw6FqAQG.Location = new System.Drawing.Point(10, 18);
-            this.FAJw6FqAQG.Name = "FAJw6FqAQG";
-            this.FAJw6FqAQG.TabIndex = 40;
-            this.FAJw6FqAQG.TabStop = true;
-            this.FAJw6FqAQG.Text = "Company";
+            this.rdbCompany.Size = new System.Drawing.Size(85, 20);
+            this.rdbCompany.Checked = true;
+            this.rdbCompany.Enabled = false;
+            this.rdbCompany.Location = new System.Drawing.Point(10, 18);
+            this.rdbCompany.Name = "rdbCompany";
+            this.rdbCompany.TabIndex = 40;
+            this.rdbCompany.TabStop = true;
+            this.rdbCompany.Text = "Company";
             //
-            // a8TwsHSSQo
+            // rdbManufacturer
             //
-            this.a8TwsHSSQo.Size = new System.Drawing.Size(105, 20);
-            this.a8TwsHSSQo.Enabled = false;
-            this.a8TwsHSSQo.Location = new System.Drawing.Point(100, 18);
-            this.a8TwsHSSQo.Name = "a8TwsHSSQo";
-            this.a8TwsHSSQo.TabIndex = 41;
-            this.a8TwsHSSQo.Text = "Manufacturer";
+            this.rdbManufacturer.Size = new System.Drawing.Size(105, 20);
+            this.rdbManufacturer.Enabled = false;
+            this.rdbManufacturer.Location = new System.Drawing.Point(100, 18);
+            this.rdbManufacturer.Name = "rdbManufacturer";
+            this.rdbManufacturer.TabIndex = 41;
+            this.rdbManufacturer.Text = "Manufacturer";
             //
-            // nBQwnbLXj1
+            // rdbBoth
             //
-            this.nBQwnbLXj1.Size = new System.Drawing.Size(60, 20);
-            this.nBQwnbLXj1.Enabled = false;
-            this.nBQwnbLXj1.Location = new System.Drawing.Point(210, 18);
-            this.nBQwnbLXj1.Name = "nBQwnbLXj1";
-            this.nBQwnbLXj1.TabIndex = 42;
-            this.nBQwnbLXj1.Text = "Both";
+            this.rdbBoth.Size = new System.Drawing.Size(60, 20);
+            this.rdbBoth.Enabled = false;
+            this.rdbBoth.Location = new System.Drawing.Point(210, 18);
+            this.rdbBoth.Name = "rdbBoth";
+            this.rdbBoth.TabIndex = 42;
+            this.rdbBoth.Text = "Both";
             //
             // captionCommodities
             //
@@ -527,16 +509,16 @@ namespace Easy_Excise_New
             captionCommodities.Location = new System.Drawing.Point(650, 155);
             captionCommodities.Text = "Commodities";
             //
-            // tBZwRPS8sE
+            // lvCommodities
             //
-            this.tBZwRPS8sE.CheckBoxes = true;
-            this.tBZwRPS8sE.Enabled = false;
-            this.tBZwRPS8sE.Location = new System.Drawing.Point(780, 152);
-            this.tBZwRPS8sE.Name = "tBZwRPS8sE";
-            this.tBZwRPS8sE.Size = new System.Drawing.Size(200, 120);
-            this.tBZwRPS8sE.TabIndex = 44;
-            this.tBZwRPS8sE.UseCompatibleStateImageBehavior = false;
-            this.tBZwRPS8sE.View = System.Windows.Forms.View.List;
+            this.lvCommodities.CheckBoxes = true;
+            this.lvCommodities.Enabled = false;
+            this.lvCommodities.Location = new System.Drawing.Point(780, 152);
+            this.lvCommodities.Name = "lvCommodities";
+            this.lvCommodities.Size = new System.Drawing.Size(200, 120);
+            this.lvCommodities.TabIndex = 44;
+            this.lvCommodities.UseCompatibleStateImageBehavior = false;
+            this.lvCommodities.View = System.Windows.Forms.View.List;
             //
             // grpCompanyOpening
             //
@@ -544,17 +526,17 @@ namespace Easy_Excise_New
             this.grpCompanyOpening.Controls.Add(captionOpeningCol2);
             this.grpCompanyOpening.Controls.Add(captionOpeningCol3);
             this.grpCompanyOpening.Controls.Add(captionOpeningRow1);
-            this.grpCompanyOpening.Controls.Add(this.gW1TDThWkn);
-            this.grpCompanyOpening.Controls.Add(this.rTuTJ7931a);
-            this.grpCompanyOpening.Controls.Add(this.AiTTHuhP0D);
+            this.grpCompanyOpening.Controls.Add(this.txtCompanyCgBasic);
+            this.grpCompanyOpening.Controls.Add(this.txtCompanyCgEdu);
+            this.grpCompanyOpening.Controls.Add(this.txtCompanyCgShe);
             this.grpCompanyOpening.Controls.Add(captionOpeningRow2);
-            this.grpCompanyOpening.Controls.Add(this.tDUT28TbYR);
-            this.grpCompanyOpening.Controls.Add(this.fz);
-            this.grpCompanyOpening.Controls.Add(this.kPBTpkw6xa);
+            this.grpCompanyOpening.Controls.Add(this.txtCompanyStBasic);
+            this.grpCompanyOpening.Controls.Add(this.txtCompanyStEdu);
+            this.grpCompanyOpening.Controls.Add(this.txtCompanyStShe);
             this.grpCompanyOpening.Controls.Add(captionOpeningRow3);
-            this.grpCompanyOpening.Controls.Add(this.B5rTMCdPN9);
-            this.grpCompanyOpening.Controls.Add(this.NYTT1N15Ov);
-            this.grpCompanyOpening.Controls.Add(this.vEQTh1HcFM);
+            this.grpCompanyOpening.Controls.Add(this.txtCompanyPlaBasic);
+            this.grpCompanyOpening.Controls.Add(this.txtCompanyPlaEdu);
+            this.grpCompanyOpening.Controls.Add(this.txtCompanyPlaShe);
             this.grpCompanyOpening.Location = new System.Drawing.Point(12, 272);
             this.grpCompanyOpening.Name = "grpCompanyOpening";
             this.grpCompanyOpening.Size = new System.Drawing.Size(450, 128);
@@ -586,32 +568,32 @@ namespace Easy_Excise_New
             captionOpeningRow1.Location = new System.Drawing.Point(10, 41);
             captionOpeningRow1.Text = "Capital Goods";
             //
-            // gW1TDThWkn
+            // txtCompanyCgBasic
             //
-            this.gW1TDThWkn.Location = new System.Drawing.Point(110, 38);
-            this.gW1TDThWkn.Name = "gW1TDThWkn";
-            this.gW1TDThWkn.Size = new System.Drawing.Size(100, 20);
-            this.gW1TDThWkn.TabIndex = 50;
-            this.gW1TDThWkn.Enabled = false;
-            this.gW1TDThWkn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.txtCompanyCgBasic.Location = new System.Drawing.Point(110, 38);
+            this.txtCompanyCgBasic.Name = "txtCompanyCgBasic";
+            this.txtCompanyCgBasic.Size = new System.Drawing.Size(100, 20);
+            this.txtCompanyCgBasic.TabIndex = 50;
+            this.txtCompanyCgBasic.Enabled = false;
+            this.txtCompanyCgBasic.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
             //
-            // rTuTJ7931a
+            // txtCompanyCgEdu
             //
-            this.rTuTJ7931a.Location = new System.Drawing.Point(220, 38);
-            this.rTuTJ7931a.Name = "rTuTJ7931a";
-            this.rTuTJ7931a.Size = new System.Drawing.Size(100, 20);
-            this.rTuTJ7931a.TabIndex = 51;
-            this.rTuTJ7931a.Enabled = false;
-            this.rTuTJ7931a.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.txtCompanyCgEdu.Location = new System.Drawing.Point(220, 38);
+            this.txtCompanyCgEdu.Name = "txtCompanyCgEdu";
+            this.txtCompanyCgEdu.Size = new System.Drawing.Size(100, 20);
+            this.txtCompanyCgEdu.TabIndex = 51;
+            this.txtCompanyCgEdu.Enabled = false;
+            this.txtCompanyCgEdu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
             //
-            // AiTTHuhP0D
+            // txtCompanyCgShe
             //
-            this.AiTTHuhP0D.Location = new System.Drawing.Point(330, 38);
-            this.AiTTHuhP0D.Name = "AiTTHuhP0D";
-            this.AiTTHuhP0D.Size = new System.Drawing.Size(100, 20);
-            this.AiTTHuhP0D.TabIndex = 52;
-            this.AiTTHuhP0D.Enabled = false;
-            this.AiTTHuhP0D.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.txtCompanyCgShe.Location = new System.Drawing.Point(330, 38);
+            this.txtCompanyCgShe.Name = "txtCompanyCgShe";
+            this.txtCompanyCgShe.Size = new System.Drawing.Size(100, 20);
+            this.txtCompanyCgShe.TabIndex = 52;
+            this.txtCompanyCgShe.Enabled = false;
+            this.txtCompanyCgShe.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
             //
             // captionOpeningRow2
             //
@@ -619,32 +601,32 @@ namespace Easy_Excise_New
             captionOpeningRow2.Location = new System.Drawing.Point(10, 69);
             captionOpeningRow2.Text = "Service Tax";
             //
-            // tDUT28TbYR
+            // txtCompanyStBasic
             //
-            this.tDUT28TbYR.Location = new System.Drawing.Point(110, 66);
-            this.tDUT28TbYR.Name = "tDUT28TbYR";
-            this.tDUT28TbYR.Size = new System.Drawing.Size(100, 20);
-            this.tDUT28TbYR.TabIndex = 54;
-            this.tDUT28TbYR.Enabled = false;
-            this.tDUT28TbYR.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.txtCompanyStBasic.Location = new System.Drawing.Point(110, 66);
+            this.txtCompanyStBasic.Name = "txtCompanyStBasic";
+            this.txtCompanyStBasic.Size = new System.Drawing.Size(100, 20);
+            this.txtCompanyStBasic.TabIndex = 54;
+            this.txtCompanyStBasic.Enabled = false;
+            this.txtCompanyStBasic.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
             //
-            // fz
+            // txtCompanyStEdu
             //
-            this.fz.Location = new System.Drawing.Point(220, 66);
-            this.fz.Name = "fz";
-            this.fz.Size = new System.Drawing.Size(100, 20);
-            this.fz.TabIndex = 55;
-            this.fz.Enabled = false;
-            this.fz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.txtCompanyStEdu.Location = new System.Drawing.Point(220, 66);
+            this.txtCompanyStEdu.Name = "txtCompanyStEdu";
+            this.txtCompanyStEdu.Size = new System.Drawing.Size(100, 20);
+            this.txtCompanyStEdu.TabIndex = 55;
+            this.txtCompanyStEdu.Enabled = false;
+            this.txtCompanyStEdu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
             //
-            // kPBTpkw6xa
+            // txtCompanyStShe
             //
-            this.kPBTpkw6xa.Location = new System.Drawing.Point(330, 66);
-            this.kPBTpkw6xa.Name = "kPBTpkw6xa";
-            this.kPBTpkw6xa.Size = new System.Drawing.Size(100, 20);
-            this.kPBTpkw6xa.TabIndex = 56;
-            this.kPBTpkw6xa.Enabled = false;
-            this.kPBTpkw6xa.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.txtCompanyStShe.Location = new System.Drawing.Point(330, 66);
+            this.txtCompanyStShe.Name = "txtCompanyStShe";
+            this.txtCompanyStShe.Size = new System.Drawing.Size(100, 20);
+            this.txtCompanyStShe.TabIndex = 56;
+            this.txtCompanyStShe.Enabled = false;
+            this.txtCompanyStShe.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
             //
             // captionOpeningRow3
             //
@@ -652,32 +634,32 @@ namespace Easy_Excise_New
             captionOpeningRow3.Location = new System.Drawing.Point(10, 97);
             captionOpeningRow3.Text = "PLA";
             //
-            // B5rTMCdPN9
+            // txtCompanyPlaBasic
             //
-            this.B5rTMCdPN9.Location = new System.Drawing.Point(110, 94);
-            this.B5rTMCdPN9.Name = "B5rTMCdPN9";
-            this.B5rTMCdPN9.Size = new System.Drawing.Size(100, 20);
-            this.B5rTMCdPN9.TabIndex = 58;
-            this.B5rTMCdPN9.Enabled = false;
-            this.B5rTMCdPN9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.txtCompanyPlaBasic.Location = new System.Drawing.Point(110, 94);
+            this.txtCompanyPlaBasic.Name = "txtCompanyPlaBasic";
+            this.txtCompanyPlaBasic.Size = new System.Drawing.Size(100, 20);
+            this.txtCompanyPlaBasic.TabIndex = 58;
+            this.txtCompanyPlaBasic.Enabled = false;
+            this.txtCompanyPlaBasic.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
             //
-            // NYTT1N15Ov
+            // txtCompanyPlaEdu
             //
-            this.NYTT1N15Ov.Location = new System.Drawing.Point(220, 94);
-            this.NYTT1N15Ov.Name = "NYTT1N15Ov";
-            this.NYTT1N15Ov.Size = new System.Drawing.Size(100, 20);
-            this.NYTT1N15Ov.TabIndex = 59;
-            this.NYTT1N15Ov.Enabled = false;
-            this.NYTT1N15Ov.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.txtCompanyPlaEdu.Location = new System.Drawing.Point(220, 94);
+            this.txtCompanyPlaEdu.Name = "txtCompanyPlaEdu";
+            this.txtCompanyPlaEdu.Size = new System.Drawing.Size(100, 20);
+            this.txtCompanyPlaEdu.TabIndex = 59;
+            this.txtCompanyPlaEdu.Enabled = false;
+            this.txtCompanyPlaEdu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
             //
-            // vEQTh1HcFM
+            // txtCompanyPlaShe
             //
-            this.vEQTh1HcFM.Location = new System.Drawing.Point(330, 94);
-            this.vEQTh1HcFM.Name = "vEQTh1HcFM";
-            this.vEQTh1HcFM.Size = new System.Drawing.Size(100, 20);
-            this.vEQTh1HcFM.TabIndex = 60;
-            this.vEQTh1HcFM.Enabled = false;
-            this.vEQTh1HcFM.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.txtCompanyPlaShe.Location = new System.Drawing.Point(330, 94);
+            this.txtCompanyPlaShe.Name = "txtCompanyPlaShe";
+            this.txtCompanyPlaShe.Size = new System.Drawing.Size(100, 20);
+            this.txtCompanyPlaShe.TabIndex = 60;
+            this.txtCompanyPlaShe.Enabled = false;
+            this.txtCompanyPlaShe.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
             //
             // btnCompanyAdd
             //
@@ -688,71 +670,71 @@ namespace Easy_Excise_New
             this.btnCompanyAdd.Text = "Add";
             this.btnCompanyAdd.Click += new System.EventHandler(this.CompanyAdd_Click);
             //
-            // dq
+            // btnCompanyEdit
             //
-            this.dq.Location = new System.Drawing.Point(93, 412);
-            this.dq.Name = "dq";
-            this.dq.Size = new System.Drawing.Size(75, 23);
-            this.dq.TabIndex = 62;
-            this.dq.Text = "Edit";
-            this.dq.Enabled = false;
-            this.dq.Click += new System.EventHandler(this.CompanyEdit_Click);
+            this.btnCompanyEdit.Location = new System.Drawing.Point(93, 412);
+            this.btnCompanyEdit.Name = "btnCompanyEdit";
+            this.btnCompanyEdit.Size = new System.Drawing.Size(75, 23);
+            this.btnCompanyEdit.TabIndex = 62;
+            this.btnCompanyEdit.Text = "Edit";
+            this.btnCompanyEdit.Enabled = false;
+            this.btnCompanyEdit.Click += new System.EventHandler(this.CompanyEdit_Click);
             //
-            // dhVsX2poVg
+            // btnCompanyDelete
             //
-            this.dhVsX2poVg.Location = new System.Drawing.Point(174, 412);
-            this.dhVsX2poVg.Name = "dhVsX2poVg";
-            this.dhVsX2poVg.Size = new System.Drawing.Size(75, 23);
-            this.dhVsX2poVg.TabIndex = 63;
-            this.dhVsX2poVg.Text = "Delete";
-            this.dhVsX2poVg.Enabled = false;
+            this.btnCompanyDelete.Location = new System.Drawing.Point(174, 412);
+            this.btnCompanyDelete.Name = "btnCompanyDelete";
+            this.btnCompanyDelete.Size = new System.Drawing.Size(75, 23);
+            this.btnCompanyDelete.TabIndex = 63;
+            this.btnCompanyDelete.Text = "Delete";
+            this.btnCompanyDelete.Enabled = false;
             //
-            // FHKTyZ8yhq
+            // btnCompanySave
             //
-            this.FHKTyZ8yhq.Location = new System.Drawing.Point(255, 412);
-            this.FHKTyZ8yhq.Name = "FHKTyZ8yhq";
-            this.FHKTyZ8yhq.Size = new System.Drawing.Size(75, 23);
-            this.FHKTyZ8yhq.TabIndex = 64;
-            this.FHKTyZ8yhq.Text = "Save";
-            this.FHKTyZ8yhq.Enabled = false;
-            this.FHKTyZ8yhq.Click += new System.EventHandler(this.SaveCompany_Click);
+            this.btnCompanySave.Location = new System.Drawing.Point(255, 412);
+            this.btnCompanySave.Name = "btnCompanySave";
+            this.btnCompanySave.Size = new System.Drawing.Size(75, 23);
+            this.btnCompanySave.TabIndex = 64;
+            this.btnCompanySave.Text = "Save";
+            this.btnCompanySave.Enabled = false;
+            this.btnCompanySave.Click += new System.EventHandler(this.SaveCompany_Click);
             //
-            // vg4soffApx
+            // btnCompanyCancel
             //
-            this.vg4soffApx.Location = new System.Drawing.Point(336, 412);
-            this.vg4soffApx.Name = "vg4soffApx";
-            this.vg4soffApx.Size = new System.Drawing.Size(75, 23);
-            this.vg4soffApx.TabIndex = 65;
-            this.vg4soffApx.Text = "Cancel";
-            this.vg4soffApx.Enabled = false;
+            this.btnCompanyCancel.Location = new System.Drawing.Point(336, 412);
+            this.btnCompanyCancel.Name = "btnCompanyCancel";
+            this.btnCompanyCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCompanyCancel.TabIndex = 65;
+            this.btnCompanyCancel.Text = "Cancel";
+            this.btnCompanyCancel.Enabled = false;
             //
-            // GVosQnm7X7
+            // btnCompanyReset
             //
-            this.GVosQnm7X7.Location = new System.Drawing.Point(417, 412);
-            this.GVosQnm7X7.Name = "GVosQnm7X7";
-            this.GVosQnm7X7.Size = new System.Drawing.Size(75, 23);
-            this.GVosQnm7X7.TabIndex = 66;
-            this.GVosQnm7X7.Text = "Reset";
-            this.GVosQnm7X7.Enabled = false;
+            this.btnCompanyReset.Location = new System.Drawing.Point(417, 412);
+            this.btnCompanyReset.Name = "btnCompanyReset";
+            this.btnCompanyReset.Size = new System.Drawing.Size(75, 23);
+            this.btnCompanyReset.TabIndex = 66;
+            this.btnCompanyReset.Text = "Reset";
+            this.btnCompanyReset.Enabled = false;
             //
-            // REA65DgwiB
+            // btnCompanyReport
             //
-            this.REA65DgwiB.Location = new System.Drawing.Point(498, 412);
-            this.REA65DgwiB.Name = "REA65DgwiB";
-            this.REA65DgwiB.Size = new System.Drawing.Size(75, 23);
-            this.REA65DgwiB.TabIndex = 67;
-            this.REA65DgwiB.Text = "Report";
-            this.REA65DgwiB.Enabled = false;
+            this.btnCompanyReport.Location = new System.Drawing.Point(498, 412);
+            this.btnCompanyReport.Name = "btnCompanyReport";
+            this.btnCompanyReport.Size = new System.Drawing.Size(75, 23);
+            this.btnCompanyReport.TabIndex = 67;
+            this.btnCompanyReport.Text = "Report";
+            this.btnCompanyReport.Enabled = false;
             //
-            // jRo6xiG5MP
+            // btnCompanyExport
             //
-            this.jRo6xiG5MP.Location = new System.Drawing.Point(579, 412);
-            this.jRo6xiG5MP.Name = "jRo6xiG5MP";
-            this.jRo6xiG5MP.Size = new System.Drawing.Size(75, 23);
-            this.jRo6xiG5MP.TabIndex = 68;
-            this.jRo6xiG5MP.Text = "Export";
-            this.jRo6xiG5MP.Enabled = false;
-            this.jRo6xiG5MP.Click += new System.EventHandler(this.btnBillAddressDetailDT_Click);
+            this.btnCompanyExport.Location = new System.Drawing.Point(579, 412);
+            this.btnCompanyExport.Name = "btnCompanyExport";
+            this.btnCompanyExport.Size = new System.Drawing.Size(75, 23);
+            this.btnCompanyExport.TabIndex = 68;
+            this.btnCompanyExport.Text = "Export";
+            this.btnCompanyExport.Enabled = false;
+            this.btnCompanyExport.Click += new System.EventHandler(this.btnBillAddressDetailDT_Click);
             //
             // lblBillAddressDetailDT
             //
@@ -764,121 +746,120 @@ namespace Easy_Excise_New
             this.lblBillAddressDetailDT.Text = "Export to file";
             this.lblBillAddressDetailDT.Click += new System.EventHandler(this.lblBillAddressDetailDT_Click);
             //
-            // HD0nxSB11h
+            // lblCompanyTotalRows
             //
-            this.HD0nxSB11h.AutoSize = true;
-            this.HD0nxSB11h.Location = new System.Drawing.Point(12, 446);
-            this.HD0nxSB11h.Name = "HD0nxSB11h";
-            this.HD0nxSB11h.TabIndex = 70;
+            this.lblCompanyTotalRows.AutoSize = true;
+            this.lblCompanyTotalRows.Location = new System.Drawing.Point(12, 446);
+            this.lblCompanyTotalRows.Name = "lblCompanyTotalRows";
+            this.lblCompanyTotalRows.TabIndex = 70;
             //
-            // kNZnBk7ydN
+            // dgvCompany
             //
-            this.kNZnBk7ydN.AllowUserToAddRows = false;
-            this.kNZnBk7ydN.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
-            this.kNZnBk7ydN.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.kNZnBk7ydN.Location = new System.Drawing.Point(12, 464);
-            this.kNZnBk7ydN.Name = "kNZnBk7ydN";
-            this.kNZnBk7ydN.ReadOnly = true;
-            this.kNZnBk7ydN.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.kNZnBk7ydN.Size = new System.Drawing.Size(940, 300);
-            this.kNZnBk7ydN.TabIndex = 71;
-            this.kNZnBk7ydN.Click += new System.EventHandler(this.DGygTANXv);
-            this.KPsLpToQrJ.Controls.Add(captionCompanyName);
-            this.KPsLpToQrJ.Controls.Add(this.AeQwcyyMON);
-            this.KPsLpToQrJ.Controls.Add(captionAddress);
-            this.KPsLpToQrJ.Controls.Add(this.cw9wmmpIYy);
-            this.KPsLpToQrJ.Controls.Add(captionCity);
-            this.KPsLpToQrJ.Controls.Add(this.BI3wfH80GY);
-            this.KPsLpToQrJ.Controls.Add(captionState);
-            this.KPsLpToQrJ.Controls.Add(this.vpkwvbMH8s);
-            this.KPsLpToQrJ.Controls.Add(captionPinCode);
-            this.KPsLpToQrJ.Controls.Add(this.SJfwAnneJe);
-            this.KPsLpToQrJ.Controls.Add(captionCountry);
-            this.KPsLpToQrJ.Controls.Add(this.An2wVqusCv);
-            this.KPsLpToQrJ.Controls.Add(captionPhoneNo);
-            this.KPsLpToQrJ.Controls.Add(this.U4Zw0FnVbx);
-            this.KPsLpToQrJ.Controls.Add(captionFaxNo);
-            this.KPsLpToQrJ.Controls.Add(this.xIvwdwt9YP);
-            this.KPsLpToQrJ.Controls.Add(captionEmailId);
-            this.KPsLpToQrJ.Controls.Add(this.SlxwPF4jAQ);
-            this.KPsLpToQrJ.Controls.Add(captionCommissionerate);
-            this.KPsLpToQrJ.Controls.Add(this.gp2koeDeZD);
-            this.KPsLpToQrJ.Controls.Add(captionServiceTaxNo);
-            this.KPsLpToQrJ.Controls.Add(this.KRwwr8V8au);
-            this.KPsLpToQrJ.Controls.Add(captionRange);
-            this.KPsLpToQrJ.Controls.Add(this.kxvwbxaTbb);
-            this.KPsLpToQrJ.Controls.Add(captionECCNo);
-            this.KPsLpToQrJ.Controls.Add(this.MBTw4YS0KG);
-            this.KPsLpToQrJ.Controls.Add(captionDivision);
-            this.KPsLpToQrJ.Controls.Add(this.fu);
-            this.KPsLpToQrJ.Controls.Add(captionBank1);
-            this.KPsLpToQrJ.Controls.Add(this.cmbPartyBank);
-            this.KPsLpToQrJ.Controls.Add(captionBank2);
-            this.KPsLpToQrJ.Controls.Add(this.cmbBank2);
-            this.KPsLpToQrJ.Controls.Add(captionBank3);
-            this.KPsLpToQrJ.Controls.Add(this.cmbBank3);
-            this.KPsLpToQrJ.Controls.Add(captionBank4);
-            this.KPsLpToQrJ.Controls.Add(this.cmbBank4);
-            this.KPsLpToQrJ.Controls.Add(captionBank5);
-            this.KPsLpToQrJ.Controls.Add(this.cmbBank5);
-            this.KPsLpToQrJ.Controls.Add(this.lbtAttach);
-            this.KPsLpToQrJ.Controls.Add(this.grpCompanyType);
-            this.KPsLpToQrJ.Controls.Add(captionCommodities);
-            this.KPsLpToQrJ.Controls.Add(this.tBZwRPS8sE);
-            this.KPsLpToQrJ.Controls.Add(this.grpCompanyOpening);
-            this.KPsLpToQrJ.Controls.Add(this.btnCompanyAdd);
-            this.KPsLpToQrJ.Controls.Add(this.dq);
-            this.KPsLpToQrJ.Controls.Add(this.dhVsX2poVg);
-            this.KPsLpToQrJ.Controls.Add(this.FHKTyZ8yhq);
-            this.KPsLpToQrJ.Controls.Add(this.vg4soffApx);
-            this.KPsLpToQrJ.Controls.Add(this.GVosQnm7X7);
-            this.KPsLpToQrJ.Controls.Add(this.REA65DgwiB);
-            this.KPsLpToQrJ.Controls.Add(this.jRo6xiG5MP);
-            this.KPsLpToQrJ.Controls.Add(this.lblBillAddressDetailDT);
-            this.KPsLpToQrJ.Controls.Add(this.HD0nxSB11h);
-            this.KPsLpToQrJ.Controls.Add(this.kNZnBk7ydN);
-            ((System.ComponentModel.ISupportInitialize)(this.kNZnBk7ydN)).EndInit();
+            this.dgvCompany.AllowUserToAddRows = false;
+            this.dgvCompany.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+            this.dgvCompany.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvCompany.Location = new System.Drawing.Point(12, 464);
+            this.dgvCompany.Name = "dgvCompany";
+            this.dgvCompany.ReadOnly = true;
+            this.dgvCompany.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvCompany.Size = new System.Drawing.Size(940, 300);
+            this.dgvCompany.TabIndex = 71;
+            this.dgvCompany.Click += new System.EventHandler(this.dgvCompany_Click);
+            this.pnlCompanyInfo.Controls.Add(captionCompanyName);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyName);
+            this.pnlCompanyInfo.Controls.Add(captionAddress);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyAddress);
+            this.pnlCompanyInfo.Controls.Add(captionCity);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyCity);
+            this.pnlCompanyInfo.Controls.Add(captionState);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyState);
+            this.pnlCompanyInfo.Controls.Add(captionPinCode);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyPinCode);
+            this.pnlCompanyInfo.Controls.Add(captionCountry);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyCountry);
+            this.pnlCompanyInfo.Controls.Add(captionPhoneNo);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyPhoneNo);
+            this.pnlCompanyInfo.Controls.Add(captionFaxNo);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyFaxNo);
+            this.pnlCompanyInfo.Controls.Add(captionEmailId);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyEmailId);
+            this.pnlCompanyInfo.Controls.Add(captionCommissionerate);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyCommissionerate);
+            this.pnlCompanyInfo.Controls.Add(captionServiceTaxNo);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyServiceTaxNo);
+            this.pnlCompanyInfo.Controls.Add(captionRange);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyRange);
+            this.pnlCompanyInfo.Controls.Add(captionECCNo);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyEccNo);
+            this.pnlCompanyInfo.Controls.Add(captionDivision);
+            this.pnlCompanyInfo.Controls.Add(this.txtCompanyDivision);
+            this.pnlCompanyInfo.Controls.Add(captionBank1);
+            this.pnlCompanyInfo.Controls.Add(this.cmbPartyBank);
+            this.pnlCompanyInfo.Controls.Add(captionBank2);
+            this.pnlCompanyInfo.Controls.Add(this.cmbBank2);
+            this.pnlCompanyInfo.Controls.Add(captionBank3);
+            this.pnlCompanyInfo.Controls.Add(this.cmbBank3);
+            this.pnlCompanyInfo.Controls.Add(captionBank4);
+            this.pnlCompanyInfo.Controls.Add(this.cmbBank4);
+            this.pnlCompanyInfo.Controls.Add(captionBank5);
+            this.pnlCompanyInfo.Controls.Add(this.cmbBank5);
+            this.pnlCompanyInfo.Controls.Add(this.lbtAttach);
+            this.pnlCompanyInfo.Controls.Add(this.grpCompanyType);
+            this.pnlCompanyInfo.Controls.Add(captionCommodities);
+            this.pnlCompanyInfo.Controls.Add(this.lvCommodities);
+            this.pnlCompanyInfo.Controls.Add(this.grpCompanyOpening);
+            this.pnlCompanyInfo.Controls.Add(this.btnCompanyAdd);
+            this.pnlCompanyInfo.Controls.Add(this.btnCompanyEdit);
+            this.pnlCompanyInfo.Controls.Add(this.btnCompanyDelete);
+            this.pnlCompanyInfo.Controls.Add(this.btnCompanySave);
+            this.pnlCompanyInfo.Controls.Add(this.btnCompanyCancel);
+            this.pnlCompanyInfo.Controls.Add(this.btnCompanyReset);
+            this.pnlCompanyInfo.Controls.Add(this.btnCompanyReport);
+            this.pnlCompanyInfo.Controls.Add(this.btnCompanyExport);
+            this.pnlCompanyInfo.Controls.Add(this.lblBillAddressDetailDT);
+            this.pnlCompanyInfo.Controls.Add(this.lblCompanyTotalRows);
+            this.pnlCompanyInfo.Controls.Add(this.dgvCompany);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCompany)).EndInit();
             this.grpCompanyType.ResumeLayout(false);
             this.grpCompanyType.PerformLayout();
             this.grpCompanyOpening.ResumeLayout(false);
             this.grpCompanyOpening.PerformLayout();
-            this.KPsLpToQrJ.ResumeLayout(false);
-            this.KPsLpToQrJ.PerformLayout();
+            this.pnlCompanyInfo.ResumeLayout(false);
+            this.pnlCompanyInfo.PerformLayout();
         }
 
         private void InitializeManufacturerScreen()
         {
             System.Windows.Forms.Label captionManufacturerName = new System.Windows.Forms.Label();
-            this.vSlLSdHR2u = new System.Windows.Forms.TextBox();
+            this.txtManufacturerName = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionAddress = new System.Windows.Forms.Label();
-            this.dyML9Zkb3E = new System.Windows.Forms.TextBox();
+            this.txtManufacturerAddress = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCity = new System.Windows.Forms.Label();
-            this.cp = new System.Windows.Forms.TextBox();
+            this.txtManufacturerCity = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionState = new System.Windows.Forms.Label();
-            this.KuNLCT31QG = new System.Windows.Forms.TextBox();
+            this.txtManufacturerState = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionPinCode = new System.Windows.Forms.Label();
-            this.co = new System.Windows.Forms.TextBox();
+            this.txtManufacturerPinCode = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCountry = new System.Windows.Forms.Label();
-            this.x86LsF9PJQ = new System.Windows.Forms.TextBox();
+            this.txtManufacturerCountry = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionPhoneNo = new System.Windows.Forms.Label();
-            this.FcKLn2TQXy = new System.Windows.Forms.TextBox();
+            this.txtManufacturerPhoneNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionFaxNo = new System.Windows.Forms.Label();
-            this.Ds7LLD793A = new System.Windows.Forms.TextBox();
+            this.txtManufacturerFaxNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionEmailId = new System.Windows.Forms.Label();
-            this.xgaLDlUBbg = new System.Windows.Forms.TextBox();
+            this.txtManufacturerEmailId = new System.Windows.Forms.TextBox();
             this.btnManufacturerAdd = new System.Windows.Forms.Button();
-            this.dqSsGR6JmX = new System.Windows.Forms.Button();
-            this.RqKsItr9wr = new System.Windows.Forms.Button();
-            this.BSq9pN5Hru = new System.Windows.Forms.Button();
-            this.u0GsETLeM0 = new System.Windows.Forms.Button();
-            this.LpHs8KxTiy = new System.Windows.Forms.Button();
+            this.btnManufacturerEdit = new System.Windows.Forms.Button();
+            this.btnManufacturerDelete = new System.Windows.Forms.Button();
+            this.btnManufacturerSave = new System.Windows.Forms.Button();
+            this.btnManufacturerCancel = new System.Windows.Forms.Button();
+            this.btnManufacturerReset = new System.Windows.Forms.Button();
             this.btnLicenseDT = new System.Windows.Forms.Button();
             this.lblLicenseDT = new System.Windows.Forms.LinkLabel();
-            this.S80nNjqu4M = new System.Windows.Forms.Label();
-            this.cn = new System.Windows.Forms.DataGridView();
-            this.cv = this.cn;
-            ((System.ComponentModel.ISupportInitialize)(this.cn)).BeginInit();
-            this.PoLLBmJQEP.SuspendLayout();
+            this.lblManufacturerTotalRows = new System.Windows.Forms.Label();
+            this.dgvManufacturer = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvManufacturer)).BeginInit();
+            this.pnlManufacturer.SuspendLayout();
             //
             // captionManufacturerName
             //
@@ -886,13 +867,13 @@ namespace Easy_Excise_New
             captionManufacturerName.Location = new System.Drawing.Point(12, 15);
             captionManufacturerName.Text = "Manufacturer Name *";
             //
-            // vSlLSdHR2u
+            // txtManufacturerName
             //
-            this.vSlLSdHR2u.Location = new System.Drawing.Point(150, 12);
-            this.vSlLSdHR2u.Name = "vSlLSdHR2u";
-            this.vSlLSdHR2u.Size = new System.Drawing.Size(170, 20);
-            this.vSlLSdHR2u.TabIndex = 1;
-            this.vSlLSdHR2u.Enabled = false;
+            this.txtManufacturerName.Location = new System.Drawing.Point(150, 12);
+            this.txtManufacturerName.Name = "txtManufacturerName";
+            this.txtManufacturerName.Size = new System.Drawing.Size(170, 20);
+            this.txtManufacturerName.TabIndex = 1;
+            this.txtManufacturerName.Enabled = false;
             //
             // captionAddress
             //
@@ -900,14 +881,14 @@ namespace Easy_Excise_New
             captionAddress.Location = new System.Drawing.Point(12, 43);
             captionAddress.Text = "Address";
             //
-            // dyML9Zkb3E
+            // txtManufacturerAddress
             //
-            this.dyML9Zkb3E.Location = new System.Drawing.Point(150, 40);
-            this.dyML9Zkb3E.Multiline = true;
-            this.dyML9Zkb3E.Name = "dyML9Zkb3E";
-            this.dyML9Zkb3E.Size = new System.Drawing.Size(170, 48);
-            this.dyML9Zkb3E.TabIndex = 3;
-            this.dyML9Zkb3E.Enabled = false;
+            this.txtManufacturerAddress.Location = new System.Drawing.Point(150, 40);
+            this.txtManufacturerAddress.Multiline = true;
+            this.txtManufacturerAddress.Name = "txtManufacturerAddress";
+            this.txtManufacturerAddress.Size = new System.Drawing.Size(170, 48);
+            this.txtManufacturerAddress.TabIndex = 3;
+            this.txtManufacturerAddress.Enabled = false;
             //
             // captionCity
             //
@@ -915,13 +896,13 @@ namespace Easy_Excise_New
             captionCity.Location = new System.Drawing.Point(12, 99);
             captionCity.Text = "City *";
             //
-            // cp
+            // txtManufacturerCity
             //
-            this.cp.Location = new System.Drawing.Point(150, 96);
-            this.cp.Name = "cp";
-            this.cp.Size = new System.Drawing.Size(170, 20);
-            this.cp.TabIndex = 5;
-            this.cp.Enabled = false;
+            this.txtManufacturerCity.Location = new System.Drawing.Point(150, 96);
+            this.txtManufacturerCity.Name = "txtManufacturerCity";
+            this.txtManufacturerCity.Size = new System.Drawing.Size(170, 20);
+            this.txtManufacturerCity.TabIndex = 5;
+            this.txtManufacturerCity.Enabled = false;
             //
             // captionState
             //
@@ -929,13 +910,13 @@ namespace Easy_Excise_New
             captionState.Location = new System.Drawing.Point(335, 15);
             captionState.Text = "State *";
             //
-            // KuNLCT31QG
+            // txtManufacturerState
             //
-            this.KuNLCT31QG.Location = new System.Drawing.Point(465, 12);
-            this.KuNLCT31QG.Name = "KuNLCT31QG";
-            this.KuNLCT31QG.Size = new System.Drawing.Size(170, 20);
-            this.KuNLCT31QG.TabIndex = 7;
-            this.KuNLCT31QG.Enabled = false;
+            this.txtManufacturerState.Location = new System.Drawing.Point(465, 12);
+            this.txtManufacturerState.Name = "txtManufacturerState";
+            this.txtManufacturerState.Size = new System.Drawing.Size(170, 20);
+            this.txtManufacturerState.TabIndex = 7;
+            this.txtManufacturerState.Enabled = false;
             //
             // captionPinCode
             //
@@ -943,13 +924,13 @@ namespace Easy_Excise_New
             captionPinCode.Location = new System.Drawing.Point(335, 43);
             captionPinCode.Text = "Pin Code";
             //
-            // co
+            // txtManufacturerPinCode
             //
-            this.co.Location = new System.Drawing.Point(465, 40);
-            this.co.Name = "co";
-            this.co.Size = new System.Drawing.Size(170, 20);
-            this.co.TabIndex = 9;
-            this.co.Enabled = false;
+            this.txtManufacturerPinCode.Location = new System.Drawing.Point(465, 40);
+            this.txtManufacturerPinCode.Name = "txtManufacturerPinCode";
+            this.txtManufacturerPinCode.Size = new System.Drawing.Size(170, 20);
+            this.txtManufacturerPinCode.TabIndex = 9;
+            this.txtManufacturerPinCode.Enabled = false;
             //
             // captionCountry
             //
@@ -957,13 +938,13 @@ namespace Easy_Excise_New
             captionCountry.Location = new System.Drawing.Point(335, 71);
             captionCountry.Text = "Country";
             //
-            // x86LsF9PJQ
+            // txtManufacturerCountry
             //
-            this.x86LsF9PJQ.Location = new System.Drawing.Point(465, 68);
-            this.x86LsF9PJQ.Name = "x86LsF9PJQ";
-            this.x86LsF9PJQ.Size = new System.Drawing.Size(170, 20);
-            this.x86LsF9PJQ.TabIndex = 11;
-            this.x86LsF9PJQ.Enabled = false;
+            this.txtManufacturerCountry.Location = new System.Drawing.Point(465, 68);
+            this.txtManufacturerCountry.Name = "txtManufacturerCountry";
+            this.txtManufacturerCountry.Size = new System.Drawing.Size(170, 20);
+            this.txtManufacturerCountry.TabIndex = 11;
+            this.txtManufacturerCountry.Enabled = false;
             //
             // captionPhoneNo
             //
@@ -971,13 +952,13 @@ namespace Easy_Excise_New
             captionPhoneNo.Location = new System.Drawing.Point(650, 15);
             captionPhoneNo.Text = "Phone No.";
             //
-            // FcKLn2TQXy
+            // txtManufacturerPhoneNo
             //
-            this.FcKLn2TQXy.Location = new System.Drawing.Point(780, 12);
-            this.FcKLn2TQXy.Name = "FcKLn2TQXy";
-            this.FcKLn2TQXy.Size = new System.Drawing.Size(170, 20);
-            this.FcKLn2TQXy.TabIndex = 13;
-            this.FcKLn2TQXy.Enabled = false;
+            this.txtManufacturerPhoneNo.Location = new System.Drawing.Point(780, 12);
+            this.txtManufacturerPhoneNo.Name = "txtManufacturerPhoneNo";
+            this.txtManufacturerPhoneNo.Size = new System.Drawing.Size(170, 20);
+            this.txtManufacturerPhoneNo.TabIndex = 13;
+            this.txtManufacturerPhoneNo.Enabled = false;
             //
             // captionFaxNo
             //
@@ -985,13 +966,13 @@ namespace Easy_Excise_New
             captionFaxNo.Location = new System.Drawing.Point(650, 43);
             captionFaxNo.Text = "Fax No.";
             //
-            // Ds7LLD793A
+            // txtManufacturerFaxNo
             //
-            this.Ds7LLD793A.Location = new System.Drawing.Point(780, 40);
-            this.Ds7LLD793A.Name = "Ds7LLD793A";
-            this.Ds7LLD793A.Size = new System.Drawing.Size(170, 20);
-            this.Ds7LLD793A.TabIndex = 15;
-            this.Ds7LLD793A.Enabled = false;
+            this.txtManufacturerFaxNo.Location = new System.Drawing.Point(780, 40);
+            this.txtManufacturerFaxNo.Name = "txtManufacturerFaxNo";
+            this.txtManufacturerFaxNo.Size = new System.Drawing.Size(170, 20);
+            this.txtManufacturerFaxNo.TabIndex = 15;
+            this.txtManufacturerFaxNo.Enabled = false;
             //
             // captionEmailId
             //
@@ -999,13 +980,13 @@ namespace Easy_Excise_New
             captionEmailId.Location = new System.Drawing.Point(650, 71);
             captionEmailId.Text = "E-mail Id";
             //
-            // xgaLDlUBbg
+            // txtManufacturerEmailId
             //
-            this.xgaLDlUBbg.Location = new System.Drawing.Point(780, 68);
-            this.xgaLDlUBbg.Name = "xgaLDlUBbg";
-            this.xgaLDlUBbg.Size = new System.Drawing.Size(170, 20);
-            this.xgaLDlUBbg.TabIndex = 17;
-            this.xgaLDlUBbg.Enabled = false;
+            this.txtManufacturerEmailId.Location = new System.Drawing.Point(780, 68);
+            this.txtManufacturerEmailId.Name = "txtManufacturerEmailId";
+            this.txtManufacturerEmailId.Size = new System.Drawing.Size(170, 20);
+            this.txtManufacturerEmailId.TabIndex = 17;
+            this.txtManufacturerEmailId.Enabled = false;
             //
             // btnManufacturerAdd
             //
@@ -1016,52 +997,52 @@ namespace Easy_Excise_New
             this.btnManufacturerAdd.Text = "Add";
             this.btnManufacturerAdd.Click += new System.EventHandler(this.ManufacturerAdd_Click);
             //
-            // dqSsGR6JmX
+            // btnManufacturerEdit
             //
-            this.dqSsGR6JmX.Location = new System.Drawing.Point(93, 128);
-            this.dqSsGR6JmX.Name = "dqSsGR6JmX";
-            this.dqSsGR6JmX.Size = new System.Drawing.Size(75, 23);
-            this.dqSsGR6JmX.TabIndex = 19;
-            this.dqSsGR6JmX.Text = "Edit";
-            this.dqSsGR6JmX.Enabled = false;
-            this.dqSsGR6JmX.Click += new System.EventHandler(this.ManufacturerEdit_Click);
+            this.btnManufacturerEdit.Location = new System.Drawing.Point(93, 128);
+            this.btnManufacturerEdit.Name = "btnManufacturerEdit";
+            this.btnManufacturerEdit.Size = new System.Drawing.Size(75, 23);
+            this.btnManufacturerEdit.TabIndex = 19;
+            this.btnManufacturerEdit.Text = "Edit";
+            this.btnManufacturerEdit.Enabled = false;
+            this.btnManufacturerEdit.Click += new System.EventHandler(this.ManufacturerEdit_Click);
             //
-            // RqKsItr9wr
+            // btnManufacturerDelete
             //
-            this.RqKsItr9wr.Location = new System.Drawing.Point(174, 128);
-            this.RqKsItr9wr.Name = "RqKsItr9wr";
-            this.RqKsItr9wr.Size = new System.Drawing.Size(75, 23);
-            this.RqKsItr9wr.TabIndex = 20;
-            this.RqKsItr9wr.Text = "Delete";
-            this.RqKsItr9wr.Enabled = false;
+            this.btnManufacturerDelete.Location = new System.Drawing.Point(174, 128);
+            this.btnManufacturerDelete.Name = "btnManufacturerDelete";
+            this.btnManufacturerDelete.Size = new System.Drawing.Size(75, 23);
+            this.btnManufacturerDelete.TabIndex = 20;
+            this.btnManufacturerDelete.Text = "Delete";
+            this.btnManufacturerDelete.Enabled = false;
             //
-            // BSq9pN5Hru
+            // btnManufacturerSave
             //
-            this.BSq9pN5Hru.Location = new System.Drawing.Point(255, 128);
-            this.BSq9pN5Hru.Name = "BSq9pN5Hru";
-            this.BSq9pN5Hru.Size = new System.Drawing.Size(75, 23);
-            this.BSq9pN5Hru.TabIndex = 21;
-            this.BSq9pN5Hru.Text = "Save";
-            this.BSq9pN5Hru.Enabled = false;
-            this.BSq9pN5Hru.Click += new System.EventHandler(this.SaveManufacturer_Click);
+            this.btnManufacturerSave.Location = new System.Drawing.Point(255, 128);
+            this.btnManufacturerSave.Name = "btnManufacturerSave";
+            this.btnManufacturerSave.Size = new System.Drawing.Size(75, 23);
+            this.btnManufacturerSave.TabIndex = 21;
+            this.btnManufacturerSave.Text = "Save";
+            this.btnManufacturerSave.Enabled = false;
+            this.btnManufacturerSave.Click += new System.EventHandler(this.SaveManufacturer_Click);
             //
-            // u0GsETLeM0
+            // btnManufacturerCancel
             //
-            this.u0GsETLeM0.Location = new System.Drawing.Point(336, 128);
-            this.u0GsETLeM0.Name = "u0GsETLeM0";
-            this.u0GsETLeM0.Size = new System.Drawing.Size(75, 23);
-            this.u0GsETLeM0.TabIndex = 22;
-            this.u0GsETLeM0.Text = "Cancel";
-            this.u0GsETLeM0.Enabled = false;
+            this.btnManufacturerCancel.Location = new System.Drawing.Point(336, 128);
+            this.btnManufacturerCancel.Name = "btnManufacturerCancel";
+            this.btnManufacturerCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnManufacturerCancel.TabIndex = 22;
+            this.btnManufacturerCancel.Text = "Cancel";
+            this.btnManufacturerCancel.Enabled = false;
             //
-            // LpHs8KxTiy
+            // btnManufacturerReset
             //
-            this.LpHs8KxTiy.Location = new System.Drawing.Point(417, 128);
-            this.LpHs8KxTiy.Name = "LpHs8KxTiy";
-            this.LpHs8KxTiy.Size = new System.Drawing.Size(75, 23);
-            this.LpHs8KxTiy.TabIndex = 23;
-            this.LpHs8KxTiy.Text = "Reset";
-            this.LpHs8KxTiy.Enabled = false;
+            this.btnManufacturerReset.Location = new System.Drawing.Point(417, 128);
+            this.btnManufacturerReset.Name = "btnManufacturerReset";
+            this.btnManufacturerReset.Size = new System.Drawing.Size(75, 23);
+            this.btnManufacturerReset.TabIndex = 23;
+            this.btnManufacturerReset.Text = "Reset";
+            this.btnManufacturerReset.Enabled = false;
             //
             // btnLicenseDT
             //
@@ -1082,93 +1063,93 @@ namespace Easy_Excise_New
             this.lblLicenseDT.Text = "Export to file";
             this.lblLicenseDT.Click += new System.EventHandler(this.lblLicenseDT_Click);
             //
-            // S80nNjqu4M
+            // lblManufacturerTotalRows
             //
-            this.S80nNjqu4M.AutoSize = true;
-            this.S80nNjqu4M.Location = new System.Drawing.Point(12, 162);
-            this.S80nNjqu4M.Name = "S80nNjqu4M";
-            this.S80nNjqu4M.TabIndex = 26;
+            this.lblManufacturerTotalRows.AutoSize = true;
+            this.lblManufacturerTotalRows.Location = new System.Drawing.Point(12, 162);
+            this.lblManufacturerTotalRows.Name = "lblManufacturerTotalRows";
+            this.lblManufacturerTotalRows.TabIndex = 26;
             //
-            // cn
+            // dgvManufacturer
             //
-            this.cn.AllowUserToAddRows = false;
-            this.cn.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
-            this.cn.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.cn.Location = new System.Drawing.Point(12, 180);
-            this.cn.Name = "cn";
-            this.cn.ReadOnly = true;
-            this.cn.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.cn.Size = new System.Drawing.Size(940, 300);
-            this.cn.TabIndex = 27;
-            this.cn.Click += new System.EventHandler(this.h5svTh53d);
-            this.PoLLBmJQEP.Controls.Add(captionManufacturerName);
-            this.PoLLBmJQEP.Controls.Add(this.vSlLSdHR2u);
-            this.PoLLBmJQEP.Controls.Add(captionAddress);
-            this.PoLLBmJQEP.Controls.Add(this.dyML9Zkb3E);
-            this.PoLLBmJQEP.Controls.Add(captionCity);
-            this.PoLLBmJQEP.Controls.Add(this.cp);
-            this.PoLLBmJQEP.Controls.Add(captionState);
-            this.PoLLBmJQEP.Controls.Add(this.KuNLCT31QG);
-            this.PoLLBmJQEP.Controls.Add(captionPinCode);
-            this.PoLLBmJQEP.Controls.Add(this.co);
-            this.PoLLBmJQEP.Controls.Add(captionCountry);
-            this.PoLLBmJQEP.Controls.Add(this.x86LsF9PJQ);
-            this.PoLLBmJQEP.Controls.Add(captionPhoneNo);
-            this.PoLLBmJQEP.Controls.Add(this.FcKLn2TQXy);
-            this.PoLLBmJQEP.Controls.Add(captionFaxNo);
-            this.PoLLBmJQEP.Controls.Add(this.Ds7LLD793A);
-            this.PoLLBmJQEP.Controls.Add(captionEmailId);
-            this.PoLLBmJQEP.Controls.Add(this.xgaLDlUBbg);
-            this.PoLLBmJQEP.Controls.Add(this.btnManufacturerAdd);
-            this.PoLLBmJQEP.Controls.Add(this.dqSsGR6JmX);
-            this.PoLLBmJQEP.Controls.Add(this.RqKsItr9wr);
-            this.PoLLBmJQEP.Controls.Add(this.BSq9pN5Hru);
-            this.PoLLBmJQEP.Controls.Add(this.u0GsETLeM0);
-            this.PoLLBmJQEP.Controls.Add(this.LpHs8KxTiy);
-            this.PoLLBmJQEP.Controls.Add(this.btnLicenseDT);
-            this.PoLLBmJQEP.Controls.Add(this.lblLicenseDT);
-            this.PoLLBmJQEP.Controls.Add(this.S80nNjqu4M);
-            this.PoLLBmJQEP.Controls.Add(this.cn);
-            ((System.ComponentModel.ISupportInitialize)(this.cn)).EndInit();
-            this.PoLLBmJQEP.ResumeLayout(false);
-            this.PoLLBmJQEP.PerformLayout();
+            this.dgvManufacturer.AllowUserToAddRows = false;
+            this.dgvManufacturer.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+            this.dgvManufacturer.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvManufacturer.Location = new System.Drawing.Point(12, 180);
+            this.dgvManufacturer.Name = "dgvManufacturer";
+            this.dgvManufacturer.ReadOnly = true;
+            this.dgvManufacturer.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvManufacturer.Size = new System.Drawing.Size(940, 300);
+            this.dgvManufacturer.TabIndex = 27;
+            this.dgvManufacturer.Click += new System.EventHandler(this.dgvManufacturer_Click);
+            this.pnlManufacturer.Controls.Add(captionManufacturerName);
+            this.pnlManufacturer.Controls.Add(this.txtManufacturerName);
+            this.pnlManufacturer.Controls.Add(captionAddress);
+            this.pnlManufacturer.Controls.Add(this.txtManufacturerAddress);
+            this.pnlManufacturer.Controls.Add(captionCity);
+            this.pnlManufacturer.Controls.Add(this.txtManufacturerCity);
+            this.pnlManufacturer.Controls.Add(captionState);
+            this.pnlManufacturer.Controls.Add(this.txtManufacturerState);
+            this.pnlManufacturer.Controls.Add(captionPinCode);
+            this.pnlManufacturer.Controls.Add(this.txtManufacturerPinCode);
+            this.pnlManufacturer.Controls.Add(captionCountry);
+            this.pnlManufacturer.Controls.Add(this.txtManufacturerCountry);
+            this.pnlManufacturer.Controls.Add(captionPhoneNo);
+            this.pnlManufacturer.Controls.Add(this.txtManufacturerPhoneNo);
+            this.pnlManufacturer.Controls.Add(captionFaxNo);
+            this.pnlManufacturer.Controls.Add(this.txtManufacturerFaxNo);
+            this.pnlManufacturer.Controls.Add(captionEmailId);
+            this.pnlManufacturer.Controls.Add(this.txtManufacturerEmailId);
+            this.pnlManufacturer.Controls.Add(this.btnManufacturerAdd);
+            this.pnlManufacturer.Controls.Add(this.btnManufacturerEdit);
+            this.pnlManufacturer.Controls.Add(this.btnManufacturerDelete);
+            this.pnlManufacturer.Controls.Add(this.btnManufacturerSave);
+            this.pnlManufacturer.Controls.Add(this.btnManufacturerCancel);
+            this.pnlManufacturer.Controls.Add(this.btnManufacturerReset);
+            this.pnlManufacturer.Controls.Add(this.btnLicenseDT);
+            this.pnlManufacturer.Controls.Add(this.lblLicenseDT);
+            this.pnlManufacturer.Controls.Add(this.lblManufacturerTotalRows);
+            this.pnlManufacturer.Controls.Add(this.dgvManufacturer);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvManufacturer)).EndInit();
+            this.pnlManufacturer.ResumeLayout(false);
+            this.pnlManufacturer.PerformLayout();
         }
 
         private void InitializeServiceProviderScreen()
         {
             System.Windows.Forms.Label captionServiceProviderName = new System.Windows.Forms.Label();
-            this.VfLLfkSSZS = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderName = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionAddress = new System.Windows.Forms.Label();
-            this.UqfLA2ujnU = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderAddress = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionPhoneNo = new System.Windows.Forms.Label();
-            this.Kp5LvtkWSC = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderPhoneNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCity = new System.Windows.Forms.Label();
-            this.GDrLVAfPxx = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderCity = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionState = new System.Windows.Forms.Label();
-            this.xubL0YXP6W = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderState = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionPinCode = new System.Windows.Forms.Label();
-            this.q29LdYfxcB = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderPinCode = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCountry = new System.Windows.Forms.Label();
-            this.IVcLUeBlVm = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderCountry = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionFaxNo = new System.Windows.Forms.Label();
-            this.B6ULPZ01Ps = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderFaxNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionEmailId = new System.Windows.Forms.Label();
-            this.eDmLurM3ew = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderEmailId = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionServiceTaxNo = new System.Windows.Forms.Label();
-            this.nTALrZtJJQ = new System.Windows.Forms.TextBox();
+            this.txtServiceProviderServiceTaxNo = new System.Windows.Forms.TextBox();
             this.btnAddServiceProvider = new System.Windows.Forms.Button();
-            this.ETa6jTwxFR = new System.Windows.Forms.Button();
-            this.TCI6qWmGNg = new System.Windows.Forms.Button();
-            this.gf = new System.Windows.Forms.Button();
-            this.dt = new System.Windows.Forms.Button();
-            this.Fl86FbP2yx = new System.Windows.Forms.Button();
-            this.Zkd6NfEQPS = new System.Windows.Forms.Button();
-            this.F806Yx62Io = new System.Windows.Forms.Button();
+            this.btnEditServiceProvider = new System.Windows.Forms.Button();
+            this.btnDeleteServiceProvider = new System.Windows.Forms.Button();
+            this.btnSaveServiceProvider = new System.Windows.Forms.Button();
+            this.btnCancelServiceProvider = new System.Windows.Forms.Button();
+            this.btnResetServiceProvider = new System.Windows.Forms.Button();
+            this.btnReportServiceProvider = new System.Windows.Forms.Button();
+            this.btnExportServiceProvider = new System.Windows.Forms.Button();
             this.lblGenerateReport = new System.Windows.Forms.LinkLabel();
-            this.VoEn4qf0lj = new System.Windows.Forms.Label();
-            this.NyELY6QUMO = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.NyELY6QUMO)).BeginInit();
-            this.kPDnrQCFcm.SuspendLayout();
+            this.lblServiceProviderTotalRows = new System.Windows.Forms.Label();
+            this.dgvServiceProvider = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvServiceProvider)).BeginInit();
+            this.pnlServiceProvider.SuspendLayout();
             //
             // captionServiceProviderName
             //
@@ -1176,14 +1157,14 @@ namespace Easy_Excise_New
             captionServiceProviderName.Location = new System.Drawing.Point(12, 15);
             captionServiceProviderName.Text = "Service Provider Name *";
             //
-            // VfLLfkSSZS
+            // txtServiceProviderName
             //
-            this.VfLLfkSSZS.Location = new System.Drawing.Point(150, 12);
-            this.VfLLfkSSZS.Name = "VfLLfkSSZS";
-            this.VfLLfkSSZS.Size = new System.Drawing.Size(170, 20);
-            this.VfLLfkSSZS.TabIndex = 1;
-            this.VfLLfkSSZS.Enabled = false;
-            this.VfLLfkSSZS.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.HOKADuZOL);
+            this.txtServiceProviderName.Location = new System.Drawing.Point(150, 12);
+            this.txtServiceProviderName.Name = "txtServiceProviderName";
+            this.txtServiceProviderName.Size = new System.Drawing.Size(170, 20);
+            this.txtServiceProviderName.TabIndex = 1;
+            this.txtServiceProviderName.Enabled = false;
+            this.txtServiceProviderName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderName_KeyPress);
             //
             // captionAddress
             //
@@ -1191,15 +1172,15 @@ namespace Easy_Excise_New
             captionAddress.Location = new System.Drawing.Point(12, 43);
             captionAddress.Text = "Address";
             //
-            // UqfLA2ujnU
+            // txtServiceProviderAddress
             //
-            this.UqfLA2ujnU.Location = new System.Drawing.Point(150, 40);
-            this.UqfLA2ujnU.Multiline = true;
-            this.UqfLA2ujnU.Name = "UqfLA2ujnU";
-            this.UqfLA2ujnU.Size = new System.Drawing.Size(170, 48);
-            this.UqfLA2ujnU.TabIndex = 3;
-            this.UqfLA2ujnU.Enabled = false;
-            this.UqfLA2ujnU.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.he);
+            this.txtServiceProviderAddress.Location = new System.Drawing.Point(150, 40);
+            this.txtServiceProviderAddress.Multiline = true;
+            this.txtServiceProviderAddress.Name = "txtServiceProviderAddress";
+            this.txtServiceProviderAddress.Size = new System.Drawing.Size(170, 48);
+            this.txtServiceProviderAddress.TabIndex = 3;
+            this.txtServiceProviderAddress.Enabled = false;
+            this.txtServiceProviderAddress.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderAddress_KeyPress);
             //
             // captionPhoneNo
             //
@@ -1207,14 +1188,14 @@ namespace Easy_Excise_New
             captionPhoneNo.Location = new System.Drawing.Point(12, 99);
             captionPhoneNo.Text = "Phone No. *";
             //
-            // Kp5LvtkWSC
+            // txtServiceProviderPhoneNo
             //
-            this.Kp5LvtkWSC.Location = new System.Drawing.Point(150, 96);
-            this.Kp5LvtkWSC.Name = "Kp5LvtkWSC";
-            this.Kp5LvtkWSC.Size = new System.Drawing.Size(170, 20);
-            this.Kp5LvtkWSC.TabIndex = 5;
-            this.Kp5LvtkWSC.Enabled = false;
-            this.Kp5LvtkWSC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.gDuar7WrI);
+            this.txtServiceProviderPhoneNo.Location = new System.Drawing.Point(150, 96);
+            this.txtServiceProviderPhoneNo.Name = "txtServiceProviderPhoneNo";
+            this.txtServiceProviderPhoneNo.Size = new System.Drawing.Size(170, 20);
+            this.txtServiceProviderPhoneNo.TabIndex = 5;
+            this.txtServiceProviderPhoneNo.Enabled = false;
+            this.txtServiceProviderPhoneNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderPhoneNo_KeyPress);
             //
             // captionCity
             //
@@ -1222,14 +1203,14 @@ namespace Easy_Excise_New
             captionCity.Location = new System.Drawing.Point(335, 15);
             captionCity.Text = "City";
             //
-            // GDrLVAfPxx
+            // txtServiceProviderCity
             //
-            this.GDrLVAfPxx.Location = new System.Drawing.Point(465, 12);
-            this.GDrLVAfPxx.Name = "GDrLVAfPxx";
-            this.GDrLVAfPxx.Size = new System.Drawing.Size(170, 20);
-            this.GDrLVAfPxx.TabIndex = 7;
-            this.GDrLVAfPxx.Enabled = false;
-            this.GDrLVAfPxx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uZUmTiaXh);
+            this.txtServiceProviderCity.Location = new System.Drawing.Point(465, 12);
+            this.txtServiceProviderCity.Name = "txtServiceProviderCity";
+            this.txtServiceProviderCity.Size = new System.Drawing.Size(170, 20);
+            this.txtServiceProviderCity.TabIndex = 7;
+            this.txtServiceProviderCity.Enabled = false;
+            this.txtServiceProviderCity.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderCity_KeyPress);
             //
             // captionState
             //
@@ -1237,14 +1218,14 @@ namespace Easy_Excise_New
             captionState.Location = new System.Drawing.Point(335, 43);
             captionState.Text = "State";
             //
-            // xubL0YXP6W
+            // txtServiceProviderState
             //
-            this.xubL0YXP6W.Location = new System.Drawing.Point(465, 40);
-            this.xubL0YXP6W.Name = "xubL0YXP6W";
-            this.xubL0YXP6W.Size = new System.Drawing.Size(170, 20);
-            this.xubL0YXP6W.TabIndex = 9;
-            this.xubL0YXP6W.Enabled = false;
-            this.xubL0YXP6W.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.hf);
+            this.txtServiceProviderState.Location = new System.Drawing.Point(465, 40);
+            this.txtServiceProviderState.Name = "txtServiceProviderState";
+            this.txtServiceProviderState.Size = new System.Drawing.Size(170, 20);
+            this.txtServiceProviderState.TabIndex = 9;
+            this.txtServiceProviderState.Enabled = false;
+            this.txtServiceProviderState.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderState_KeyPress);
             //
             // captionPinCode
             //
@@ -1252,14 +1233,14 @@ namespace Easy_Excise_New
             captionPinCode.Location = new System.Drawing.Point(335, 71);
             captionPinCode.Text = "Pin Code";
             //
-            // q29LdYfxcB
+            // txtServiceProviderPinCode
             //
-            this.q29LdYfxcB.Location = new System.Drawing.Point(465, 68);
-            this.q29LdYfxcB.Name = "q29LdYfxcB";
-            this.q29LdYfxcB.Size = new System.Drawing.Size(170, 20);
-            this.q29LdYfxcB.TabIndex = 11;
-            this.q29LdYfxcB.Enabled = false;
-            this.q29LdYfxcB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.P8vZl9yZf);
+            this.txtServiceProviderPinCode.Location = new System.Drawing.Point(465, 68);
+            this.txtServiceProviderPinCode.Name = "txtServiceProviderPinCode";
+            this.txtServiceProviderPinCode.Size = new System.Drawing.Size(170, 20);
+            this.txtServiceProviderPinCode.TabIndex = 11;
+            this.txtServiceProviderPinCode.Enabled = false;
+            this.txtServiceProviderPinCode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderPinCode_KeyPress);
             //
             // captionCountry
             //
@@ -1267,14 +1248,14 @@ namespace Easy_Excise_New
             captionCountry.Location = new System.Drawing.Point(335, 99);
             captionCountry.Text = "Country";
             //
-            // IVcLUeBlVm
+            // txtServiceProviderCountry
             //
-            this.IVcLUeBlVm.Location = new System.Drawing.Point(465, 96);
-            this.IVcLUeBlVm.Name = "IVcLUeBlVm";
-            this.IVcLUeBlVm.Size = new System.Drawing.Size(170, 20);
-            this.IVcLUeBlVm.TabIndex = 13;
-            this.IVcLUeBlVm.Enabled = false;
-            this.IVcLUeBlVm.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.mOM355rgA);
+            this.txtServiceProviderCountry.Location = new System.Drawing.Point(465, 96);
+            this.txtServiceProviderCountry.Name = "txtServiceProviderCountry";
+            this.txtServiceProviderCountry.Size = new System.Drawing.Size(170, 20);
+            this.txtServiceProviderCountry.TabIndex = 13;
+            this.txtServiceProviderCountry.Enabled = false;
+            this.txtServiceProviderCountry.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderCountry_KeyPress);
             //
             // captionFaxNo
             //
@@ -1282,14 +1263,14 @@ namespace Easy_Excise_New
             captionFaxNo.Location = new System.Drawing.Point(650, 15);
             captionFaxNo.Text = "Fax No.";
             //
-            // B6ULPZ01Ps
+            // txtServiceProviderFaxNo
             //
-            this.B6ULPZ01Ps.Location = new System.Drawing.Point(780, 12);
-            this.B6ULPZ01Ps.Name = "B6ULPZ01Ps";
-            this.B6ULPZ01Ps.Size = new System.Drawing.Size(170, 20);
-            this.B6ULPZ01Ps.TabIndex = 15;
-            this.B6ULPZ01Ps.Enabled = false;
-            this.B6ULPZ01Ps.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ZyXXxtwMi);
+            this.txtServiceProviderFaxNo.Location = new System.Drawing.Point(780, 12);
+            this.txtServiceProviderFaxNo.Name = "txtServiceProviderFaxNo";
+            this.txtServiceProviderFaxNo.Size = new System.Drawing.Size(170, 20);
+            this.txtServiceProviderFaxNo.TabIndex = 15;
+            this.txtServiceProviderFaxNo.Enabled = false;
+            this.txtServiceProviderFaxNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderFaxNo_KeyPress);
             //
             // captionEmailId
             //
@@ -1297,14 +1278,14 @@ namespace Easy_Excise_New
             captionEmailId.Location = new System.Drawing.Point(650, 43);
             captionEmailId.Text = "E-mail Id";
             //
-            // eDmLurM3ew
+            // txtServiceProviderEmailId
             //
-            this.eDmLurM3ew.Location = new System.Drawing.Point(780, 40);
-            this.eDmLurM3ew.Name = "eDmLurM3ew";
-            this.eDmLurM3ew.Size = new System.Drawing.Size(170, 20);
-            this.eDmLurM3ew.TabIndex = 17;
-            this.eDmLurM3ew.Enabled = false;
-            this.eDmLurM3ew.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.UYEtv0gaG);
+            this.txtServiceProviderEmailId.Location = new System.Drawing.Point(780, 40);
+            this.txtServiceProviderEmailId.Name = "txtServiceProviderEmailId";
+            this.txtServiceProviderEmailId.Size = new System.Drawing.Size(170, 20);
+            this.txtServiceProviderEmailId.TabIndex = 17;
+            this.txtServiceProviderEmailId.Enabled = false;
+            this.txtServiceProviderEmailId.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderEmailId_KeyPress);
             //
             // captionServiceTaxNo
             //
@@ -1312,14 +1293,14 @@ namespace Easy_Excise_New
             captionServiceTaxNo.Location = new System.Drawing.Point(650, 71);
             captionServiceTaxNo.Text = "Service Tax No. *";
             //
-            // nTALrZtJJQ
+            // txtServiceProviderServiceTaxNo
             //
-            this.nTALrZtJJQ.Location = new System.Drawing.Point(780, 68);
-            this.nTALrZtJJQ.Name = "nTALrZtJJQ";
-            this.nTALrZtJJQ.Size = new System.Drawing.Size(170, 20);
-            this.nTALrZtJJQ.TabIndex = 19;
-            this.nTALrZtJJQ.Enabled = false;
-            this.nTALrZtJJQ.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.o70eL0uPC);
+            this.txtServiceProviderServiceTaxNo.Location = new System.Drawing.Point(780, 68);
+            this.txtServiceProviderServiceTaxNo.Name = "txtServiceProviderServiceTaxNo";
+            this.txtServiceProviderServiceTaxNo.Size = new System.Drawing.Size(170, 20);
+            this.txtServiceProviderServiceTaxNo.TabIndex = 19;
+            this.txtServiceProviderServiceTaxNo.Enabled = false;
+            this.txtServiceProviderServiceTaxNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServiceProviderServiceTaxNo_KeyPress);
             //
             // btnAddServiceProvider
             //
@@ -1328,75 +1309,75 @@ namespace Easy_Excise_New
             this.btnAddServiceProvider.Size = new System.Drawing.Size(75, 23);
             this.btnAddServiceProvider.TabIndex = 20;
             this.btnAddServiceProvider.Text = "Add";
-            this.btnAddServiceProvider.Click += new System.EventHandler(this.fIxQ5WFEP);
+            this.btnAddServiceProvider.Click += new System.EventHandler(this.ServiceProviderAdd_Click);
             //
-            // ETa6jTwxFR
+            // btnEditServiceProvider
             //
-            this.ETa6jTwxFR.Location = new System.Drawing.Point(93, 128);
-            this.ETa6jTwxFR.Name = "ETa6jTwxFR";
-            this.ETa6jTwxFR.Size = new System.Drawing.Size(75, 23);
-            this.ETa6jTwxFR.TabIndex = 21;
-            this.ETa6jTwxFR.Text = "Edit";
-            this.ETa6jTwxFR.Enabled = false;
-            this.ETa6jTwxFR.Click += new System.EventHandler(this.H5tWnjv2i);
+            this.btnEditServiceProvider.Location = new System.Drawing.Point(93, 128);
+            this.btnEditServiceProvider.Name = "btnEditServiceProvider";
+            this.btnEditServiceProvider.Size = new System.Drawing.Size(75, 23);
+            this.btnEditServiceProvider.TabIndex = 21;
+            this.btnEditServiceProvider.Text = "Edit";
+            this.btnEditServiceProvider.Enabled = false;
+            this.btnEditServiceProvider.Click += new System.EventHandler(this.ServiceProviderEdit_Click);
             //
-            // TCI6qWmGNg
+            // btnDeleteServiceProvider
             //
-            this.TCI6qWmGNg.Location = new System.Drawing.Point(174, 128);
-            this.TCI6qWmGNg.Name = "TCI6qWmGNg";
-            this.TCI6qWmGNg.Size = new System.Drawing.Size(75, 23);
-            this.TCI6qWmGNg.TabIndex = 22;
-            this.TCI6qWmGNg.Text = "Delete";
-            this.TCI6qWmGNg.Enabled = false;
-            this.TCI6qWmGNg.Click += new System.EventHandler(this.DdiIX7cky);
+            this.btnDeleteServiceProvider.Location = new System.Drawing.Point(174, 128);
+            this.btnDeleteServiceProvider.Name = "btnDeleteServiceProvider";
+            this.btnDeleteServiceProvider.Size = new System.Drawing.Size(75, 23);
+            this.btnDeleteServiceProvider.TabIndex = 22;
+            this.btnDeleteServiceProvider.Text = "Delete";
+            this.btnDeleteServiceProvider.Enabled = false;
+            this.btnDeleteServiceProvider.Click += new System.EventHandler(this.ServiceProviderDelete_Click);
             //
-            // gf
+            // btnSaveServiceProvider
             //
-            this.gf.Location = new System.Drawing.Point(255, 128);
-            this.gf.Name = "gf";
-            this.gf.Size = new System.Drawing.Size(75, 23);
-            this.gf.TabIndex = 23;
-            this.gf.Text = "Save";
-            this.gf.Enabled = false;
-            this.gf.Click += new System.EventHandler(this.ServiceProviderInformation_Save);
+            this.btnSaveServiceProvider.Location = new System.Drawing.Point(255, 128);
+            this.btnSaveServiceProvider.Name = "btnSaveServiceProvider";
+            this.btnSaveServiceProvider.Size = new System.Drawing.Size(75, 23);
+            this.btnSaveServiceProvider.TabIndex = 23;
+            this.btnSaveServiceProvider.Text = "Save";
+            this.btnSaveServiceProvider.Enabled = false;
+            this.btnSaveServiceProvider.Click += new System.EventHandler(this.ServiceProviderInformation_Save);
             //
-            // dt
+            // btnCancelServiceProvider
             //
-            this.dt.Location = new System.Drawing.Point(336, 128);
-            this.dt.Name = "dt";
-            this.dt.Size = new System.Drawing.Size(75, 23);
-            this.dt.TabIndex = 24;
-            this.dt.Text = "Cancel";
-            this.dt.Enabled = false;
+            this.btnCancelServiceProvider.Location = new System.Drawing.Point(336, 128);
+            this.btnCancelServiceProvider.Name = "btnCancelServiceProvider";
+            this.btnCancelServiceProvider.Size = new System.Drawing.Size(75, 23);
+            this.btnCancelServiceProvider.TabIndex = 24;
+            this.btnCancelServiceProvider.Text = "Cancel";
+            this.btnCancelServiceProvider.Enabled = false;
             //
-            // Fl86FbP2yx
+            // btnResetServiceProvider
             //
-            this.Fl86FbP2yx.Location = new System.Drawing.Point(417, 128);
-            this.Fl86FbP2yx.Name = "Fl86FbP2yx";
-            this.Fl86FbP2yx.Size = new System.Drawing.Size(75, 23);
-            this.Fl86FbP2yx.TabIndex = 25;
-            this.Fl86FbP2yx.Text = "Reset";
-            this.Fl86FbP2yx.Enabled = false;
+            this.btnResetServiceProvider.Location = new System.Drawing.Point(417, 128);
+            this.btnResetServiceProvider.Name = "btnResetServiceProvider";
+            this.btnResetServiceProvider.Size = new System.Drawing.Size(75, 23);
+            this.btnResetServiceProvider.TabIndex = 25;
+            this.btnResetServiceProvider.Text = "Reset";
+            this.btnResetServiceProvider.Enabled = false;
             //
-            // Zkd6NfEQPS
+            // btnReportServiceProvider
             //
-            this.Zkd6NfEQPS.Location = new System.Drawing.Point(498, 128);
-            this.Zkd6NfEQPS.Name = "Zkd6NfEQPS";
-            this.Zkd6NfEQPS.Size = new System.Drawing.Size(75, 23);
-            this.Zkd6NfEQPS.TabIndex = 26;
-            this.Zkd6NfEQPS.Text = "Report";
-            this.Zkd6NfEQPS.Enabled = false;
-            this.Zkd6NfEQPS.Click += new System.EventHandler(this.BlBGMHCQ4);
+            this.btnReportServiceProvider.Location = new System.Drawing.Point(498, 128);
+            this.btnReportServiceProvider.Name = "btnReportServiceProvider";
+            this.btnReportServiceProvider.Size = new System.Drawing.Size(75, 23);
+            this.btnReportServiceProvider.TabIndex = 26;
+            this.btnReportServiceProvider.Text = "Report";
+            this.btnReportServiceProvider.Enabled = false;
+            this.btnReportServiceProvider.Click += new System.EventHandler(this.ServiceProviderReport_Click);
             //
-            // F806Yx62Io
+            // btnExportServiceProvider
             //
-            this.F806Yx62Io.Location = new System.Drawing.Point(579, 128);
-            this.F806Yx62Io.Name = "F806Yx62Io";
-            this.F806Yx62Io.Size = new System.Drawing.Size(75, 23);
-            this.F806Yx62Io.TabIndex = 27;
-            this.F806Yx62Io.Text = "Export";
-            this.F806Yx62Io.Enabled = false;
-            this.F806Yx62Io.Click += new System.EventHandler(this.btnGenerateReport_Click);
+            this.btnExportServiceProvider.Location = new System.Drawing.Point(579, 128);
+            this.btnExportServiceProvider.Name = "btnExportServiceProvider";
+            this.btnExportServiceProvider.Size = new System.Drawing.Size(75, 23);
+            this.btnExportServiceProvider.TabIndex = 27;
+            this.btnExportServiceProvider.Text = "Export";
+            this.btnExportServiceProvider.Enabled = false;
+            this.btnExportServiceProvider.Click += new System.EventHandler(this.btnGenerateReport_Click);
             //
             // lblGenerateReport
             //
@@ -1408,98 +1389,98 @@ namespace Easy_Excise_New
             this.lblGenerateReport.Text = "Export to file";
             this.lblGenerateReport.Click += new System.EventHandler(this.lblGenerateReport_Click);
             //
-            // VoEn4qf0lj
+            // lblServiceProviderTotalRows
             //
-            this.VoEn4qf0lj.AutoSize = true;
-            this.VoEn4qf0lj.Location = new System.Drawing.Point(12, 162);
-            this.VoEn4qf0lj.Name = "VoEn4qf0lj";
-            this.VoEn4qf0lj.TabIndex = 29;
+            this.lblServiceProviderTotalRows.AutoSize = true;
+            this.lblServiceProviderTotalRows.Location = new System.Drawing.Point(12, 162);
+            this.lblServiceProviderTotalRows.Name = "lblServiceProviderTotalRows";
+            this.lblServiceProviderTotalRows.TabIndex = 29;
             //
-            // NyELY6QUMO
+            // dgvServiceProvider
             //
-            this.NyELY6QUMO.AllowUserToAddRows = false;
-            this.NyELY6QUMO.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
-            this.NyELY6QUMO.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.NyELY6QUMO.Location = new System.Drawing.Point(12, 180);
-            this.NyELY6QUMO.Name = "NyELY6QUMO";
-            this.NyELY6QUMO.ReadOnly = true;
-            this.NyELY6QUMO.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.NyELY6QUMO.Size = new System.Drawing.Size(940, 300);
-            this.NyELY6QUMO.TabIndex = 30;
-            this.NyELY6QUMO.Click += new System.EventHandler(this.CZqy0dpB8);
-            this.kPDnrQCFcm.Controls.Add(captionServiceProviderName);
-            this.kPDnrQCFcm.Controls.Add(this.VfLLfkSSZS);
-            this.kPDnrQCFcm.Controls.Add(captionAddress);
-            this.kPDnrQCFcm.Controls.Add(this.UqfLA2ujnU);
-            this.kPDnrQCFcm.Controls.Add(captionPhoneNo);
-            this.kPDnrQCFcm.Controls.Add(this.Kp5LvtkWSC);
-            this.kPDnrQCFcm.Controls.Add(captionCity);
-            this.kPDnrQCFcm.Controls.Add(this.GDrLVAfPxx);
-            this.kPDnrQCFcm.Controls.Add(captionState);
-            this.kPDnrQCFcm.Controls.Add(this.xubL0YXP6W);
-            this.kPDnrQCFcm.Controls.Add(captionPinCode);
-            this.kPDnrQCFcm.Controls.Add(this.q29LdYfxcB);
-            this.kPDnrQCFcm.Controls.Add(captionCountry);
-            this.kPDnrQCFcm.Controls.Add(this.IVcLUeBlVm);
-            this.kPDnrQCFcm.Controls.Add(captionFaxNo);
-            this.kPDnrQCFcm.Controls.Add(this.B6ULPZ01Ps);
-            this.kPDnrQCFcm.Controls.Add(captionEmailId);
-            this.kPDnrQCFcm.Controls.Add(this.eDmLurM3ew);
-            this.kPDnrQCFcm.Controls.Add(captionServiceTaxNo);
-            this.kPDnrQCFcm.Controls.Add(this.nTALrZtJJQ);
-            this.kPDnrQCFcm.Controls.Add(this.btnAddServiceProvider);
-            this.kPDnrQCFcm.Controls.Add(this.ETa6jTwxFR);
-            this.kPDnrQCFcm.Controls.Add(this.TCI6qWmGNg);
-            this.kPDnrQCFcm.Controls.Add(this.gf);
-            this.kPDnrQCFcm.Controls.Add(this.dt);
-            this.kPDnrQCFcm.Controls.Add(this.Fl86FbP2yx);
-            this.kPDnrQCFcm.Controls.Add(this.Zkd6NfEQPS);
-            this.kPDnrQCFcm.Controls.Add(this.F806Yx62Io);
-            this.kPDnrQCFcm.Controls.Add(this.lblGenerateReport);
-            this.kPDnrQCFcm.Controls.Add(this.VoEn4qf0lj);
-            this.kPDnrQCFcm.Controls.Add(this.NyELY6QUMO);
-            ((System.ComponentModel.ISupportInitialize)(this.NyELY6QUMO)).EndInit();
-            this.kPDnrQCFcm.ResumeLayout(false);
-            this.kPDnrQCFcm.PerformLayout();
+            this.dgvServiceProvider.AllowUserToAddRows = false;
+            this.dgvServiceProvider.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+            this.dgvServiceProvider.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvServiceProvider.Location = new System.Drawing.Point(12, 180);
+            this.dgvServiceProvider.Name = "dgvServiceProvider";
+            this.dgvServiceProvider.ReadOnly = true;
+            this.dgvServiceProvider.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvServiceProvider.Size = new System.Drawing.Size(940, 300);
+            this.dgvServiceProvider.TabIndex = 30;
+            this.dgvServiceProvider.Click += new System.EventHandler(this.dgvServiceProvider_Click);
+            this.pnlServiceProvider.Controls.Add(captionServiceProviderName);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderName);
+            this.pnlServiceProvider.Controls.Add(captionAddress);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderAddress);
+            this.pnlServiceProvider.Controls.Add(captionPhoneNo);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderPhoneNo);
+            this.pnlServiceProvider.Controls.Add(captionCity);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderCity);
+            this.pnlServiceProvider.Controls.Add(captionState);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderState);
+            this.pnlServiceProvider.Controls.Add(captionPinCode);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderPinCode);
+            this.pnlServiceProvider.Controls.Add(captionCountry);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderCountry);
+            this.pnlServiceProvider.Controls.Add(captionFaxNo);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderFaxNo);
+            this.pnlServiceProvider.Controls.Add(captionEmailId);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderEmailId);
+            this.pnlServiceProvider.Controls.Add(captionServiceTaxNo);
+            this.pnlServiceProvider.Controls.Add(this.txtServiceProviderServiceTaxNo);
+            this.pnlServiceProvider.Controls.Add(this.btnAddServiceProvider);
+            this.pnlServiceProvider.Controls.Add(this.btnEditServiceProvider);
+            this.pnlServiceProvider.Controls.Add(this.btnDeleteServiceProvider);
+            this.pnlServiceProvider.Controls.Add(this.btnSaveServiceProvider);
+            this.pnlServiceProvider.Controls.Add(this.btnCancelServiceProvider);
+            this.pnlServiceProvider.Controls.Add(this.btnResetServiceProvider);
+            this.pnlServiceProvider.Controls.Add(this.btnReportServiceProvider);
+            this.pnlServiceProvider.Controls.Add(this.btnExportServiceProvider);
+            this.pnlServiceProvider.Controls.Add(this.lblGenerateReport);
+            this.pnlServiceProvider.Controls.Add(this.lblServiceProviderTotalRows);
+            this.pnlServiceProvider.Controls.Add(this.dgvServiceProvider);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvServiceProvider)).EndInit();
+            this.pnlServiceProvider.ResumeLayout(false);
+            this.pnlServiceProvider.PerformLayout();
         }
 
         private void InitializeBankScreen()
         {
             System.Windows.Forms.Label captionBankCode = new System.Windows.Forms.Label();
-            this.KaQnelpbUJ = new System.Windows.Forms.TextBox();
+            this.txtBankCode = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionBankName = new System.Windows.Forms.Label();
-            this.EvUn0FAU8i = new System.Windows.Forms.TextBox();
+            this.txtBankName = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionBranch = new System.Windows.Forms.Label();
-            this.YfMnvHNyTY = new System.Windows.Forms.TextBox();
+            this.txtBankBranch = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionAddress = new System.Windows.Forms.Label();
-            this.sW2ntPu87h = new System.Windows.Forms.TextBox();
+            this.txtBankAddress = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCity = new System.Windows.Forms.Label();
-            this.PN2nXV5Wcw = new System.Windows.Forms.TextBox();
+            this.txtBankCity = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionState = new System.Windows.Forms.Label();
-            this.Egin3NRGyy = new System.Windows.Forms.TextBox();
+            this.txtBankState = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionPinCode = new System.Windows.Forms.Label();
-            this.aa5naAbNKj = new System.Windows.Forms.TextBox();
+            this.txtBankPinCode = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCountry = new System.Windows.Forms.Label();
-            this.MEvnZbRFki = new System.Windows.Forms.TextBox();
+            this.txtBankCountry = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionPhoneNo = new System.Windows.Forms.Label();
-            this.bj7ncI0kCN = new System.Windows.Forms.TextBox();
+            this.txtBankPhoneNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionFaxNo = new System.Windows.Forms.Label();
-            this.gC7nm5gXXE = new System.Windows.Forms.TextBox();
+            this.txtBankFax = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionEmailId = new System.Windows.Forms.Label();
-            this.de = new System.Windows.Forms.TextBox();
+            this.txtBankEmail = new System.Windows.Forms.TextBox();
             this.btnBankAdd = new System.Windows.Forms.Button();
-            this.ey = new System.Windows.Forms.Button();
-            this.EF79RoW961 = new System.Windows.Forms.Button();
-            this.MZVkqxKMoS = new System.Windows.Forms.Button();
-            this.dsts3uFFq1 = new System.Windows.Forms.Button();
-            this.m4asZFvOp0 = new System.Windows.Forms.Button();
-            this.H5q6ba4k8h = new System.Windows.Forms.Button();
-            this.ez = new System.Windows.Forms.Button();
+            this.btnBankEdit = new System.Windows.Forms.Button();
+            this.btnBankDelete = new System.Windows.Forms.Button();
+            this.btnBankSave = new System.Windows.Forms.Button();
+            this.btnBankCancel = new System.Windows.Forms.Button();
+            this.btnBankReset = new System.Windows.Forms.Button();
+            this.btnBankReport = new System.Windows.Forms.Button();
+            this.btnBankExport = new System.Windows.Forms.Button();
             this.lblCapitalGoods_DT = new System.Windows.Forms.LinkLabel();
-            this.oETnuO8g1S = new System.Windows.Forms.Label();
-            this.K7onPfhZjC = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.K7onPfhZjC)).BeginInit();
-            this.HxWspFjPRU.SuspendLayout();
+            this.lblBankTotalRows = new System.Windows.Forms.Label();
+            this.dgvBank = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBank)).BeginInit();
+            this.pnlBank.SuspendLayout();
             //
             // captionBankCode
             //
@@ -1507,13 +1488,13 @@ namespace Easy_Excise_New
             captionBankCode.Location = new System.Drawing.Point(12, 15);
             captionBankCode.Text = "Bank Code *";
             //
-            // KaQnelpbUJ
+            // txtBankCode
             //
-            this.KaQnelpbUJ.Location = new System.Drawing.Point(150, 12);
-            this.KaQnelpbUJ.Name = "KaQnelpbUJ";
-            this.KaQnelpbUJ.Size = new System.Drawing.Size(170, 20);
-            this.KaQnelpbUJ.TabIndex = 1;
-            this.KaQnelpbUJ.Enabled = false;
+            this.txtBankCode.Location = new System.Drawing.Point(150, 12);
+            this.txtBankCode.Name = "txtBankCode";
+            this.txtBankCode.Size = new System.Drawing.Size(170, 20);
+            this.txtBankCode.TabIndex = 1;
+            this.txtBankCode.Enabled = false;
             //
             // captionBankName
             //
@@ -1521,13 +1502,13 @@ namespace Easy_Excise_New
             captionBankName.Location = new System.Drawing.Point(12, 43);
             captionBankName.Text = "Bank Name *";
             //
-            // EvUn0FAU8i
+            // txtBankName
             //
-            this.EvUn0FAU8i.Location = new System.Drawing.Point(150, 40);
-            this.EvUn0FAU8i.Name = "EvUn0FAU8i";
-            this.EvUn0FAU8i.Size = new System.Drawing.Size(170, 20);
-            this.EvUn0FAU8i.TabIndex = 3;
-            this.EvUn0FAU8i.Enabled = false;
+            this.txtBankName.Location = new System.Drawing.Point(150, 40);
+            this.txtBankName.Name = "txtBankName";
+            this.txtBankName.Size = new System.Drawing.Size(170, 20);
+            this.txtBankName.TabIndex = 3;
+            this.txtBankName.Enabled = false;
             //
             // captionBranch
             //
@@ -1535,13 +1516,13 @@ namespace Easy_Excise_New
             captionBranch.Location = new System.Drawing.Point(12, 71);
             captionBranch.Text = "Branch *";
             //
-            // YfMnvHNyTY
+            // txtBankBranch
             //
-            this.YfMnvHNyTY.Location = new System.Drawing.Point(150, 68);
-            this.YfMnvHNyTY.Name = "YfMnvHNyTY";
-            this.YfMnvHNyTY.Size = new System.Drawing.Size(170, 20);
-            this.YfMnvHNyTY.TabIndex = 5;
-            this.YfMnvHNyTY.Enabled = false;
+            this.txtBankBranch.Location = new System.Drawing.Point(150, 68);
+            this.txtBankBranch.Name = "txtBankBranch";
+            this.txtBankBranch.Size = new System.Drawing.Size(170, 20);
+            this.txtBankBranch.TabIndex = 5;
+            this.txtBankBranch.Enabled = false;
             //
             // captionAddress
             //
@@ -1549,14 +1530,14 @@ namespace Easy_Excise_New
             captionAddress.Location = new System.Drawing.Point(12, 99);
             captionAddress.Text = "Address";
             //
-            // sW2ntPu87h
+            // txtBankAddress
             //
-            this.sW2ntPu87h.Location = new System.Drawing.Point(150, 96);
-            this.sW2ntPu87h.Multiline = true;
-            this.sW2ntPu87h.Name = "sW2ntPu87h";
-            this.sW2ntPu87h.Size = new System.Drawing.Size(170, 48);
-            this.sW2ntPu87h.TabIndex = 7;
-            this.sW2ntPu87h.Enabled = false;
+            this.txtBankAddress.Location = new System.Drawing.Point(150, 96);
+            this.txtBankAddress.Multiline = true;
+            this.txtBankAddress.Name = "txtBankAddress";
+            this.txtBankAddress.Size = new System.Drawing.Size(170, 48);
+            this.txtBankAddress.TabIndex = 7;
+            this.txtBankAddress.Enabled = false;
             //
             // captionCity
             //
@@ -1564,13 +1545,13 @@ namespace Easy_Excise_New
             captionCity.Location = new System.Drawing.Point(335, 15);
             captionCity.Text = "City *";
             //
-            // PN2nXV5Wcw
+            // txtBankCity
             //
-            this.PN2nXV5Wcw.Location = new System.Drawing.Point(465, 12);
-            this.PN2nXV5Wcw.Name = "PN2nXV5Wcw";
-            this.PN2nXV5Wcw.Size = new System.Drawing.Size(170, 20);
-            this.PN2nXV5Wcw.TabIndex = 9;
-            this.PN2nXV5Wcw.Enabled = false;
+            this.txtBankCity.Location = new System.Drawing.Point(465, 12);
+            this.txtBankCity.Name = "txtBankCity";
+            this.txtBankCity.Size = new System.Drawing.Size(170, 20);
+            this.txtBankCity.TabIndex = 9;
+            this.txtBankCity.Enabled = false;
             //
             // captionState
             //
@@ -1578,13 +1559,13 @@ namespace Easy_Excise_New
             captionState.Location = new System.Drawing.Point(335, 43);
             captionState.Text = "State *";
             //
-            // Egin3NRGyy
+            // txtBankState
             //
-            this.Egin3NRGyy.Location = new System.Drawing.Point(465, 40);
-            this.Egin3NRGyy.Name = "Egin3NRGyy";
-            this.Egin3NRGyy.Size = new System.Drawing.Size(170, 20);
-            this.Egin3NRGyy.TabIndex = 11;
-            this.Egin3NRGyy.Enabled = false;
+            this.txtBankState.Location = new System.Drawing.Point(465, 40);
+            this.txtBankState.Name = "txtBankState";
+            this.txtBankState.Size = new System.Drawing.Size(170, 20);
+            this.txtBankState.TabIndex = 11;
+            this.txtBankState.Enabled = false;
             //
             // captionPinCode
             //
@@ -1592,13 +1573,13 @@ namespace Easy_Excise_New
             captionPinCode.Location = new System.Drawing.Point(335, 71);
             captionPinCode.Text = "Pin Code";
             //
-            // aa5naAbNKj
+            // txtBankPinCode
             //
-            this.aa5naAbNKj.Location = new System.Drawing.Point(465, 68);
-            this.aa5naAbNKj.Name = "aa5naAbNKj";
-            this.aa5naAbNKj.Size = new System.Drawing.Size(170, 20);
-            this.aa5naAbNKj.TabIndex = 13;
-            this.aa5naAbNKj.Enabled = false;
+            this.txtBankPinCode.Location = new System.Drawing.Point(465, 68);
+            this.txtBankPinCode.Name = "txtBankPinCode";
+            this.txtBankPinCode.Size = new System.Drawing.Size(170, 20);
+            this.txtBankPinCode.TabIndex = 13;
+            this.txtBankPinCode.Enabled = false;
             //
             // captionCountry
             //
@@ -1606,13 +1587,13 @@ namespace Easy_Excise_New
             captionCountry.Location = new System.Drawing.Point(335, 99);
             captionCountry.Text = "Country";
             //
-            // MEvnZbRFki
+            // txtBankCountry
             //
-            this.MEvnZbRFki.Location = new System.Drawing.Point(465, 96);
-            this.MEvnZbRFki.Name = "MEvnZbRFki";
-            this.MEvnZbRFki.Size = new System.Drawing.Size(170, 20);
-            this.MEvnZbRFki.TabIndex = 15;
-            this.MEvnZbRFki.Enabled = false;
+            this.txtBankCountry.Location = new System.Drawing.Point(465, 96);
+            this.txtBankCountry.Name = "txtBankCountry";
+            this.txtBankCountry.Size = new System.Drawing.Size(170, 20);
+            this.txtBankCountry.TabIndex = 15;
+            this.txtBankCountry.Enabled = false;
             //
             // captionPhoneNo
             //
@@ -1620,13 +1601,13 @@ namespace Easy_Excise_New
             captionPhoneNo.Location = new System.Drawing.Point(650, 15);
             captionPhoneNo.Text = "Phone No.";
             //
-            // bj7ncI0kCN
+            // txtBankPhoneNo
             //
-            this.bj7ncI0kCN.Location = new System.Drawing.Point(780, 12);
-            this.bj7ncI0kCN.Name = "bj7ncI0kCN";
-            this.bj7ncI0kCN.Size = new System.Drawing.Size(170, 20);
-            this.bj7ncI0kCN.TabIndex = 17;
-            this.bj7ncI0kCN.Enabled = false;
+            this.txtBankPhoneNo.Location = new System.Drawing.Point(780, 12);
+            this.txtBankPhoneNo.Name = "txtBankPhoneNo";
+            this.txtBankPhoneNo.Size = new System.Drawing.Size(170, 20);
+            this.txtBankPhoneNo.TabIndex = 17;
+            this.txtBankPhoneNo.Enabled = false;
             //
             // captionFaxNo
             //
@@ -1634,13 +1615,13 @@ namespace Easy_Excise_New
             captionFaxNo.Location = new System.Drawing.Point(650, 43);
             captionFaxNo.Text = "Fax No.";
             //
-            // gC7nm5gXXE
+            // txtBankFax
             //
-            this.gC7nm5gXXE.Location = new System.Drawing.Point(780, 40);
-            this.gC7nm5gXXE.Name = "gC7nm5gXXE";
-            this.gC7nm5gXXE.Size = new System.Drawing.Size(170, 20);
-            this.gC7nm5gXXE.TabIndex = 19;
-            this.gC7nm5gXXE.Enabled = false;
+            this.txtBankFax.Location = new System.Drawing.Point(780, 40);
+            this.txtBankFax.Name = "txtBankFax";
+            this.txtBankFax.Size = new System.Drawing.Size(170, 20);
+            this.txtBankFax.TabIndex = 19;
+            this.txtBankFax.Enabled = false;
             //
             // captionEmailId
             //
@@ -1648,13 +1629,13 @@ namespace Easy_Excise_New
             captionEmailId.Location = new System.Drawing.Point(650, 71);
             captionEmailId.Text = "E-mail Id";
             //
-            // de
+            // txtBankEmail
             //
-            this.de.Location = new System.Drawing.Point(780, 68);
-            this.de.Name = "de";
-            this.de.Size = new System.Drawing.Size(170, 20);
-            this.de.TabIndex = 21;
-            this.de.Enabled = false;
+            this.txtBankEmail.Location = new System.Drawing.Point(780, 68);
+            this.txtBankEmail.Name = "txtBankEmail";
+            this.txtBankEmail.Size = new System.Drawing.Size(170, 20);
+            this.txtBankEmail.TabIndex = 21;
+            this.txtBankEmail.Enabled = false;
             //
             // btnBankAdd
             //
@@ -1665,71 +1646,71 @@ namespace Easy_Excise_New
             this.btnBankAdd.Text = "Add";
             this.btnBankAdd.Click += new System.EventHandler(this.BankAdd_Click);
             //
-            // ey
+            // btnBankEdit
             //
-            this.ey.Location = new System.Drawing.Point(93, 164);
-            this.ey.Name = "ey";
-            this.ey.Size = new System.Drawing.Size(75, 23);
-            this.ey.TabIndex = 23;
-            this.ey.Text = "Edit";
-            this.ey.Enabled = false;
-            this.ey.Click += new System.EventHandler(this.BankEdit_Click);
+            this.btnBankEdit.Location = new System.Drawing.Point(93, 164);
+            this.btnBankEdit.Name = "btnBankEdit";
+            this.btnBankEdit.Size = new System.Drawing.Size(75, 23);
+            this.btnBankEdit.TabIndex = 23;
+            this.btnBankEdit.Text = "Edit";
+            this.btnBankEdit.Enabled = false;
+            this.btnBankEdit.Click += new System.EventHandler(this.BankEdit_Click);
             //
-            // EF79RoW961
+            // btnBankDelete
             //
-            this.EF79RoW961.Location = new System.Drawing.Point(174, 164);
-            this.EF79RoW961.Name = "EF79RoW961";
-            this.EF79RoW961.Size = new System.Drawing.Size(75, 23);
-            this.EF79RoW961.TabIndex = 24;
-            this.EF79RoW961.Text = "Delete";
-            this.EF79RoW961.Enabled = false;
+            this.btnBankDelete.Location = new System.Drawing.Point(174, 164);
+            this.btnBankDelete.Name = "btnBankDelete";
+            this.btnBankDelete.Size = new System.Drawing.Size(75, 23);
+            this.btnBankDelete.TabIndex = 24;
+            this.btnBankDelete.Text = "Delete";
+            this.btnBankDelete.Enabled = false;
             //
-            // MZVkqxKMoS
+            // btnBankSave
             //
-            this.MZVkqxKMoS.Location = new System.Drawing.Point(255, 164);
-            this.MZVkqxKMoS.Name = "MZVkqxKMoS";
-            this.MZVkqxKMoS.Size = new System.Drawing.Size(75, 23);
-            this.MZVkqxKMoS.TabIndex = 25;
-            this.MZVkqxKMoS.Text = "Save";
-            this.MZVkqxKMoS.Enabled = false;
-            this.MZVkqxKMoS.Click += new System.EventHandler(this.ButtonBankInformation_Save);
+            this.btnBankSave.Location = new System.Drawing.Point(255, 164);
+            this.btnBankSave.Name = "btnBankSave";
+            this.btnBankSave.Size = new System.Drawing.Size(75, 23);
+            this.btnBankSave.TabIndex = 25;
+            this.btnBankSave.Text = "Save";
+            this.btnBankSave.Enabled = false;
+            this.btnBankSave.Click += new System.EventHandler(this.ButtonBankInformation_Save);
             //
-            // dsts3uFFq1
+            // btnBankCancel
             //
-            this.dsts3uFFq1.Location = new System.Drawing.Point(336, 164);
-            this.dsts3uFFq1.Name = "dsts3uFFq1";
-            this.dsts3uFFq1.Size = new System.Drawing.Size(75, 23);
-            this.dsts3uFFq1.TabIndex = 26;
-            this.dsts3uFFq1.Text = "Cancel";
-            this.dsts3uFFq1.Enabled = false;
+            this.btnBankCancel.Location = new System.Drawing.Point(336, 164);
+            this.btnBankCancel.Name = "btnBankCancel";
+            this.btnBankCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnBankCancel.TabIndex = 26;
+            this.btnBankCancel.Text = "Cancel";
+            this.btnBankCancel.Enabled = false;
             //
-            // m4asZFvOp0
+            // btnBankReset
             //
-            this.m4asZFvOp0.Location = new System.Drawing.Point(417, 164);
-            this.m4asZFvOp0.Name = "m4asZFvOp0";
-            this.m4asZFvOp0.Size = new System.Drawing.Size(75, 23);
-            this.m4asZFvOp0.TabIndex = 27;
-            this.m4asZFvOp0.Text = "Reset";
-            this.m4asZFvOp0.Enabled = false;
+            this.btnBankReset.Location = new System.Drawing.Point(417, 164);
+            this.btnBankReset.Name = "btnBankReset";
+            this.btnBankReset.Size = new System.Drawing.Size(75, 23);
+            this.btnBankReset.TabIndex = 27;
+            this.btnBankReset.Text = "Reset";
+            this.btnBankReset.Enabled = false;
             //
-            // H5q6ba4k8h
+            // btnBankReport
             //
-            this.H5q6ba4k8h.Location = new System.Drawing.Point(498, 164);
-            this.H5q6ba4k8h.Name = "H5q6ba4k8h";
-            this.H5q6ba4k8h.Size = new System.Drawing.Size(75, 23);
-            this.H5q6ba4k8h.TabIndex = 28;
-            this.H5q6ba4k8h.Text = "Report";
-            this.H5q6ba4k8h.Enabled = false;
+            this.btnBankReport.Location = new System.Drawing.Point(498, 164);
+            this.btnBankReport.Name = "btnBankReport";
+            this.btnBankReport.Size = new System.Drawing.Size(75, 23);
+            this.btnBankReport.TabIndex = 28;
+            this.btnBankReport.Text = "Report";
+            this.btnBankReport.Enabled = false;
             //
-            // ez
+            // btnBankExport
             //
-            this.ez.Location = new System.Drawing.Point(579, 164);
-            this.ez.Name = "ez";
-            this.ez.Size = new System.Drawing.Size(75, 23);
-            this.ez.TabIndex = 29;
-            this.ez.Text = "Export";
-            this.ez.Enabled = false;
-            this.ez.Click += new System.EventHandler(this.btnCapitalGoods_DT_Click);
+            this.btnBankExport.Location = new System.Drawing.Point(579, 164);
+            this.btnBankExport.Name = "btnBankExport";
+            this.btnBankExport.Size = new System.Drawing.Size(75, 23);
+            this.btnBankExport.TabIndex = 29;
+            this.btnBankExport.Text = "Export";
+            this.btnBankExport.Enabled = false;
+            this.btnBankExport.Click += new System.EventHandler(this.btnCapitalGoods_DT_Click);
             //
             // lblCapitalGoods_DT
             //
@@ -1741,61 +1722,61 @@ namespace Easy_Excise_New
             this.lblCapitalGoods_DT.Text = "Export to file";
             this.lblCapitalGoods_DT.Click += new System.EventHandler(this.lblCapitalGoods_DT_Click);
             //
-            // oETnuO8g1S
+            // lblBankTotalRows
             //
-            this.oETnuO8g1S.AutoSize = true;
-            this.oETnuO8g1S.Location = new System.Drawing.Point(12, 198);
-            this.oETnuO8g1S.Name = "oETnuO8g1S";
-            this.oETnuO8g1S.TabIndex = 31;
+            this.lblBankTotalRows.AutoSize = true;
+            this.lblBankTotalRows.Location = new System.Drawing.Point(12, 198);
+            this.lblBankTotalRows.Name = "lblBankTotalRows";
+            this.lblBankTotalRows.TabIndex = 31;
             //
-            // K7onPfhZjC
+            // dgvBank
             //
-            this.K7onPfhZjC.AllowUserToAddRows = false;
-            this.K7onPfhZjC.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
-            this.K7onPfhZjC.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.K7onPfhZjC.Location = new System.Drawing.Point(12, 216);
-            this.K7onPfhZjC.Name = "K7onPfhZjC";
-            this.K7onPfhZjC.ReadOnly = true;
-            this.K7onPfhZjC.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.K7onPfhZjC.Size = new System.Drawing.Size(940, 300);
-            this.K7onPfhZjC.TabIndex = 32;
-            this.K7onPfhZjC.Click += new System.EventHandler(this.Z1DjLUdCyY);
-            this.HxWspFjPRU.Controls.Add(captionBankCode);
-            this.HxWspFjPRU.Controls.Add(this.KaQnelpbUJ);
-            this.HxWspFjPRU.Controls.Add(captionBankName);
-            this.HxWspFjPRU.Controls.Add(this.EvUn0FAU8i);
-            this.HxWspFjPRU.Controls.Add(captionBranch);
-            this.HxWspFjPRU.Controls.Add(this.YfMnvHNyTY);
-            this.HxWspFjPRU.Controls.Add(captionAddress);
-            this.HxWspFjPRU.Controls.Add(this.sW2ntPu87h);
-            this.HxWspFjPRU.Controls.Add(captionCity);
-            this.HxWspFjPRU.Controls.Add(this.PN2nXV5Wcw);
-            this.HxWspFjPRU.Controls.Add(captionState);
-            this.HxWspFjPRU.Controls.Add(this.Egin3NRGyy);
-            this.HxWspFjPRU.Controls.Add(captionPinCode);
-            this.HxWspFjPRU.Controls.Add(this.aa5naAbNKj);
-            this.HxWspFjPRU.Controls.Add(captionCountry);
-            this.HxWspFjPRU.Controls.Add(this.MEvnZbRFki);
-            this.HxWspFjPRU.Controls.Add(captionPhoneNo);
-            this.HxWspFjPRU.Controls.Add(this.bj7ncI0kCN);
-            this.HxWspFjPRU.Controls.Add(captionFaxNo);
-            this.HxWspFjPRU.Controls.Add(this.gC7nm5gXXE);
-            this.HxWspFjPRU.Controls.Add(captionEmailId);
-            this.HxWspFjPRU.Controls.Add(this.de);
-            this.HxWspFjPRU.Controls.Add(this.btnBankAdd);
-            this.HxWspFjPRU.Controls.Add(this.ey);
-            this.HxWspFjPRU.Controls.Add(this.EF79RoW961);
-            this.HxWspFjPRU.Controls.Add(this.MZVkqxKMoS);
-            this.HxWspFjPRU.Controls.Add(this.dsts3uFFq1);
-            this.HxWspFjPRU.Controls.Add(this.m4asZFvOp0);
-            this.HxWspFjPRU.Controls.Add(this.H5q6ba4k8h);
-            this.HxWspFjPRU.Controls.Add(this.ez);
-            this.HxWspFjPRU.Controls.Add(this.lblCapitalGoods_DT);
-            this.HxWspFjPRU.Controls.Add(this.oETnuO8g1S);
-            this.HxWspFjPRU.Controls.Add(this.K7onPfhZjC);
-            ((System.ComponentModel.ISupportInitialize)(this.K7onPfhZjC)).EndInit();
-            this.HxWspFjPRU.ResumeLayout(false);
-            this.HxWspFjPRU.PerformLayout();
+            this.dgvBank.AllowUserToAddRows = false;
+            this.dgvBank.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+            this.dgvBank.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvBank.Location = new System.Drawing.Point(12, 216);
+            this.dgvBank.Name = "dgvBank";
+            this.dgvBank.ReadOnly = true;
+            this.dgvBank.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvBank.Size = new System.Drawing.Size(940, 300);
+            this.dgvBank.TabIndex = 32;
+            this.dgvBank.Click += new System.EventHandler(this.dgvBank_Click);
+            this.pnlBank.Controls.Add(captionBankCode);
+            this.pnlBank.Controls.Add(this.txtBankCode);
+            this.pnlBank.Controls.Add(captionBankName);
+            this.pnlBank.Controls.Add(this.txtBankName);
+            this.pnlBank.Controls.Add(captionBranch);
+            this.pnlBank.Controls.Add(this.txtBankBranch);
+            this.pnlBank.Controls.Add(captionAddress);
+            this.pnlBank.Controls.Add(this.txtBankAddress);
+            this.pnlBank.Controls.Add(captionCity);
+            this.pnlBank.Controls.Add(this.txtBankCity);
+            this.pnlBank.Controls.Add(captionState);
+            this.pnlBank.Controls.Add(this.txtBankState);
+            this.pnlBank.Controls.Add(captionPinCode);
+            this.pnlBank.Controls.Add(this.txtBankPinCode);
+            this.pnlBank.Controls.Add(captionCountry);
+            this.pnlBank.Controls.Add(this.txtBankCountry);
+            this.pnlBank.Controls.Add(captionPhoneNo);
+            this.pnlBank.Controls.Add(this.txtBankPhoneNo);
+            this.pnlBank.Controls.Add(captionFaxNo);
+            this.pnlBank.Controls.Add(this.txtBankFax);
+            this.pnlBank.Controls.Add(captionEmailId);
+            this.pnlBank.Controls.Add(this.txtBankEmail);
+            this.pnlBank.Controls.Add(this.btnBankAdd);
+            this.pnlBank.Controls.Add(this.btnBankEdit);
+            this.pnlBank.Controls.Add(this.btnBankDelete);
+            this.pnlBank.Controls.Add(this.btnBankSave);
+            this.pnlBank.Controls.Add(this.btnBankCancel);
+            this.pnlBank.Controls.Add(this.btnBankReset);
+            this.pnlBank.Controls.Add(this.btnBankReport);
+            this.pnlBank.Controls.Add(this.btnBankExport);
+            this.pnlBank.Controls.Add(this.lblCapitalGoods_DT);
+            this.pnlBank.Controls.Add(this.lblBankTotalRows);
+            this.pnlBank.Controls.Add(this.dgvBank);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBank)).EndInit();
+            this.pnlBank.ResumeLayout(false);
+            this.pnlBank.PerformLayout();
         }
     }
 }

@@ -2,12 +2,10 @@ namespace Easy_Excise_New
 {
     partial class Easy_Excise
     {
-        private System.Windows.Forms.ComboBox fa;
         private System.Windows.Forms.ComboBox cmbCapitalCompany;
         private System.Windows.Forms.Panel pnlCapitalHeader;
         private System.Windows.Forms.TextBox txtCapitalSerialNo;
         private System.Windows.Forms.DateTimePicker dtpCapitalDate;
-        private System.Windows.Forms.TextBox SG7lpTOOJP;
         private System.Windows.Forms.TextBox txtCapitalBillNo;
         private System.Windows.Forms.DateTimePicker dtpCapitalBillDate;
         private System.Windows.Forms.TextBox txtCapitalDescription;
@@ -43,7 +41,6 @@ namespace Easy_Excise_New
         private System.Windows.Forms.Button btnCapitalExport;
         private System.Windows.Forms.LinkLabel lblAddMoreRecords;
         private System.Windows.Forms.Label lblCapitalTotalRows;
-        private System.Windows.Forms.DataGridView ts0Ly5W4jO;
         private System.Windows.Forms.ContextMenuStrip cmsCapitalGoods;
         private System.Windows.Forms.ToolStripMenuItem mnuCapitalGoodsAdd;
         private System.Windows.Forms.ToolStripMenuItem mnuCapitalGoodsModify;
@@ -64,8 +61,6 @@ namespace Easy_Excise_New
         private Glass.GlassButton btnServiceTaxSave;
         private System.Windows.Forms.Button btnAttachRecords;
         private System.Windows.Forms.LinkLabel lblAttach;
-        private System.Windows.Forms.DataGridView rfZTGBRdWQ;
-        private System.Windows.Forms.ComboBox pwAkuq3aV8;
         private System.Windows.Forms.ComboBox cmbLedgerCompany;
         private System.Windows.Forms.DateTimePicker dtpLedgerDate;
         private System.Windows.Forms.TextBox txtLedgerBillNo;
@@ -77,15 +72,13 @@ namespace Easy_Excise_New
         private Glass.GlassButton btnLedgerSave;
         private System.Windows.Forms.Button btnChallanDT;
         private System.Windows.Forms.LinkLabel lblChallanDT;
-        private System.Windows.Forms.DataGridView dh;
-        private System.Windows.Forms.ComboBox DAskSDTQH2;
         private System.Windows.Forms.TextBox txtChallanNo;
         private System.Windows.Forms.Button btnER1Report;
         private System.Windows.Forms.ComboBox companyname;
         private System.Windows.Forms.DateTimePicker monthYearPicker;
         private System.Windows.Forms.Button PreviewButton;
-        private System.Windows.Forms.ComboBox cIflu2NExl;
-        private System.Windows.Forms.DateTimePicker Rqdl0Pdv4I;
+        private System.Windows.Forms.ComboBox cmbSummaryCompany;
+        private System.Windows.Forms.DateTimePicker dtpSummaryMonth;
         private System.Windows.Forms.Button btnSaveCD;
         private System.Windows.Forms.GroupBox grpBroughtForward;
         private System.Windows.Forms.TextBox basicForwardField;
@@ -102,24 +95,22 @@ namespace Easy_Excise_New
         private System.Windows.Forms.TextBox mvatForwardField;
         private System.Windows.Forms.TextBox capitalForwardField;
         private System.Windows.Forms.TextBox interestForwardField;
-        private System.Windows.Forms.DataGridView eD1lveZtiJ;
-        private System.Windows.Forms.DataGridView yDJlQfW0Lw;
-        private System.Windows.Forms.TextBox UuqlG9uv9p;
+        private System.Windows.Forms.DataGridView dgvCommoditySummary;
+        private System.Windows.Forms.DataGridView dgvStatementSummary;
+        private System.Windows.Forms.TextBox txtMainSummary;
 
         private void InitializeCapitalGoodsScreen()
         {
             this.balloonToolTip1 = new CustomTooltip.BalloonToolTip();
             System.Windows.Forms.Label captionCapitalCompany = new System.Windows.Forms.Label();
-            this.fa = new System.Windows.Forms.ComboBox();
-            this.cmbCapitalCompany = this.fa;
+            this.cmbCapitalCompany = new System.Windows.Forms.ComboBox();
             this.pnlCapitalHeader = new System.Windows.Forms.Panel();
             System.Windows.Forms.Label captionCapitalSerialNo = new System.Windows.Forms.Label();
             this.txtCapitalSerialNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCapitalDate = new System.Windows.Forms.Label();
             this.dtpCapitalDate = new System.Windows.Forms.DateTimePicker();
             System.Windows.Forms.Label captionCapitalBillNo = new System.Windows.Forms.Label();
-            this.SG7lpTOOJP = new System.Windows.Forms.TextBox();
-            this.txtCapitalBillNo = this.SG7lpTOOJP;
+            this.txtCapitalBillNo = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCapitalBillDate = new System.Windows.Forms.Label();
             this.dtpCapitalBillDate = new System.Windows.Forms.DateTimePicker();
             System.Windows.Forms.Label captionCapitalDescription = new System.Windows.Forms.Label();
@@ -176,7 +167,6 @@ namespace Easy_Excise_New
             this.lblAddMoreRecords = new System.Windows.Forms.LinkLabel();
             this.lblCapitalTotalRows = new System.Windows.Forms.Label();
             this.dgvCapitalGoods = new System.Windows.Forms.DataGridView();
-            this.ts0Ly5W4jO = this.dgvCapitalGoods;
             this.cmsCapitalGoods = new System.Windows.Forms.ContextMenuStrip();
             this.mnuCapitalGoodsAdd = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCapitalGoodsModify = new System.Windows.Forms.ToolStripMenuItem();
@@ -185,7 +175,7 @@ namespace Easy_Excise_New
             this.mnuCapitalGoodsCancel = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCapitalGoodsPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCapitalGoodsExport = new System.Windows.Forms.ToolStripMenuItem();
-            this.s04LWHy6y7.SuspendLayout();
+            this.pnlCapitalGoods.SuspendLayout();
             this.pnlCapitalHeader.SuspendLayout();
             this.pnlCapitalDuty.SuspendLayout();
             this.pnlCapitalBalance.SuspendLayout();
@@ -198,14 +188,14 @@ namespace Easy_Excise_New
             captionCapitalCompany.Location = new System.Drawing.Point(18, 15);
             captionCapitalCompany.Text = "Company *";
             //
-            // fa
+            // cmbCapitalCompany
             //
-            this.fa.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.fa.Location = new System.Drawing.Point(138, 12);
-            this.fa.Name = "fa";
-            this.fa.Size = new System.Drawing.Size(170, 21);
-            this.fa.TabIndex = 1;
-            this.fa.SelectedIndexChanged += new System.EventHandler(this.CapitalCompany_SelectedIndexChanged);
+            this.cmbCapitalCompany.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbCapitalCompany.Location = new System.Drawing.Point(138, 12);
+            this.cmbCapitalCompany.Name = "cmbCapitalCompany";
+            this.cmbCapitalCompany.Size = new System.Drawing.Size(170, 21);
+            this.cmbCapitalCompany.TabIndex = 1;
+            this.cmbCapitalCompany.SelectedIndexChanged += new System.EventHandler(this.CapitalCompany_SelectedIndexChanged);
             //
             // pnlCapitalHeader
             //
@@ -214,7 +204,7 @@ namespace Easy_Excise_New
             this.pnlCapitalHeader.Controls.Add(captionCapitalDate);
             this.pnlCapitalHeader.Controls.Add(this.dtpCapitalDate);
             this.pnlCapitalHeader.Controls.Add(captionCapitalBillNo);
-            this.pnlCapitalHeader.Controls.Add(this.SG7lpTOOJP);
+            this.pnlCapitalHeader.Controls.Add(this.txtCapitalBillNo);
             this.pnlCapitalHeader.Controls.Add(captionCapitalBillDate);
             this.pnlCapitalHeader.Controls.Add(this.dtpCapitalBillDate);
             this.pnlCapitalHeader.Controls.Add(captionCapitalDescription);
@@ -270,13 +260,13 @@ namespace Easy_Excise_New
             captionCapitalBillNo.Location = new System.Drawing.Point(626, 11);
             captionCapitalBillNo.Text = "Bill No. *";
             //
-            // SG7lpTOOJP
+            // txtCapitalBillNo
             //
-            this.SG7lpTOOJP.Location = new System.Drawing.Point(746, 8);
-            this.SG7lpTOOJP.Name = "SG7lpTOOJP";
-            this.SG7lpTOOJP.Size = new System.Drawing.Size(170, 20);
-            this.SG7lpTOOJP.TabIndex = 5;
-            this.SG7lpTOOJP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBillNo_KeyPress);
+            this.txtCapitalBillNo.Location = new System.Drawing.Point(746, 8);
+            this.txtCapitalBillNo.Name = "txtCapitalBillNo";
+            this.txtCapitalBillNo.Size = new System.Drawing.Size(170, 20);
+            this.txtCapitalBillNo.TabIndex = 5;
+            this.txtCapitalBillNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBillNo_KeyPress);
             //
             // captionCapitalBillDate
             //
@@ -787,23 +777,23 @@ namespace Easy_Excise_New
             this.mnuCapitalGoodsExport.Text = "Export";
             this.mnuCapitalGoodsExport.Click += new System.EventHandler(this.MenuAction7_Click);
             //
-            // s04LWHy6y7
+            // pnlCapitalGoods
             //
-            this.s04LWHy6y7.Controls.Add(captionCapitalCompany);
-            this.s04LWHy6y7.Controls.Add(this.fa);
-            this.s04LWHy6y7.Controls.Add(this.pnlCapitalHeader);
-            this.s04LWHy6y7.Controls.Add(this.pnlCapitalDuty);
-            this.s04LWHy6y7.Controls.Add(this.pnlCapitalBalance);
-            this.s04LWHy6y7.Controls.Add(this.btnCapitalAdd);
-            this.s04LWHy6y7.Controls.Add(this.btnCapitalModify);
-            this.s04LWHy6y7.Controls.Add(this.btnCapitalDelete);
-            this.s04LWHy6y7.Controls.Add(this.btnCapitalSave);
-            this.s04LWHy6y7.Controls.Add(this.btnCapitalCancel);
-            this.s04LWHy6y7.Controls.Add(this.btnCapitalPrint);
-            this.s04LWHy6y7.Controls.Add(this.btnCapitalExport);
-            this.s04LWHy6y7.Controls.Add(this.lblAddMoreRecords);
-            this.s04LWHy6y7.Controls.Add(this.lblCapitalTotalRows);
-            this.s04LWHy6y7.Controls.Add(this.dgvCapitalGoods);
+            this.pnlCapitalGoods.Controls.Add(captionCapitalCompany);
+            this.pnlCapitalGoods.Controls.Add(this.cmbCapitalCompany);
+            this.pnlCapitalGoods.Controls.Add(this.pnlCapitalHeader);
+            this.pnlCapitalGoods.Controls.Add(this.pnlCapitalDuty);
+            this.pnlCapitalGoods.Controls.Add(this.pnlCapitalBalance);
+            this.pnlCapitalGoods.Controls.Add(this.btnCapitalAdd);
+            this.pnlCapitalGoods.Controls.Add(this.btnCapitalModify);
+            this.pnlCapitalGoods.Controls.Add(this.btnCapitalDelete);
+            this.pnlCapitalGoods.Controls.Add(this.btnCapitalSave);
+            this.pnlCapitalGoods.Controls.Add(this.btnCapitalCancel);
+            this.pnlCapitalGoods.Controls.Add(this.btnCapitalPrint);
+            this.pnlCapitalGoods.Controls.Add(this.btnCapitalExport);
+            this.pnlCapitalGoods.Controls.Add(this.lblAddMoreRecords);
+            this.pnlCapitalGoods.Controls.Add(this.lblCapitalTotalRows);
+            this.pnlCapitalGoods.Controls.Add(this.dgvCapitalGoods);
             ((System.ComponentModel.ISupportInitialize)(this.dgvCapitalGoods)).EndInit();
             this.cmsCapitalGoods.ResumeLayout(false);
             this.pnlCapitalHeader.ResumeLayout(false);
@@ -812,8 +802,8 @@ namespace Easy_Excise_New
             this.pnlCapitalDuty.PerformLayout();
             this.pnlCapitalBalance.ResumeLayout(false);
             this.pnlCapitalBalance.PerformLayout();
-            this.s04LWHy6y7.ResumeLayout(false);
-            this.s04LWHy6y7.PerformLayout();
+            this.pnlCapitalGoods.ResumeLayout(false);
+            this.pnlCapitalGoods.PerformLayout();
         }
 
         private void InitializeServiceTaxScreen()
@@ -838,9 +828,9 @@ namespace Easy_Excise_New
             this.btnServiceTaxSave = new Glass.GlassButton();
             this.btnAttachRecords = new System.Windows.Forms.Button();
             this.lblAttach = new System.Windows.Forms.LinkLabel();
-            this.rfZTGBRdWQ = new System.Windows.Forms.DataGridView();
-            this.e6OLGOKDS3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.rfZTGBRdWQ)).BeginInit();
+            this.dgvServiceTax = new System.Windows.Forms.DataGridView();
+            this.pnlServiceTax.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvServiceTax)).BeginInit();
             //
             // captionServiceTaxCompany
             //
@@ -997,52 +987,51 @@ namespace Easy_Excise_New
             this.lblAttach.Text = "Export to file";
             this.lblAttach.Click += new System.EventHandler(this.lblAttach_Click);
             //
-            // rfZTGBRdWQ
+            // dgvServiceTax
             //
-            this.rfZTGBRdWQ.AllowUserToAddRows = false;
-            this.rfZTGBRdWQ.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.rfZTGBRdWQ.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
-            this.rfZTGBRdWQ.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.rfZTGBRdWQ.Location = new System.Drawing.Point(12, 136);
-            this.rfZTGBRdWQ.Name = "rfZTGBRdWQ";
-            this.rfZTGBRdWQ.ReadOnly = true;
-            this.rfZTGBRdWQ.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.rfZTGBRdWQ.Size = new System.Drawing.Size(900, 300);
-            this.rfZTGBRdWQ.TabIndex = 20;
+            this.dgvServiceTax.AllowUserToAddRows = false;
+            this.dgvServiceTax.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvServiceTax.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
+            this.dgvServiceTax.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvServiceTax.Location = new System.Drawing.Point(12, 136);
+            this.dgvServiceTax.Name = "dgvServiceTax";
+            this.dgvServiceTax.ReadOnly = true;
+            this.dgvServiceTax.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvServiceTax.Size = new System.Drawing.Size(900, 300);
+            this.dgvServiceTax.TabIndex = 20;
             //
-            // e6OLGOKDS3
+            // pnlServiceTax
             //
-            this.e6OLGOKDS3.Controls.Add(captionServiceTaxCompany);
-            this.e6OLGOKDS3.Controls.Add(this.cmbServiceTaxCompany);
-            this.e6OLGOKDS3.Controls.Add(captionServiceTaxDate);
-            this.e6OLGOKDS3.Controls.Add(this.dtpServiceTaxDate);
-            this.e6OLGOKDS3.Controls.Add(captionServiceTaxBillNo);
-            this.e6OLGOKDS3.Controls.Add(this.txtServiceTaxBillNo);
-            this.e6OLGOKDS3.Controls.Add(captionServiceTaxBillDate);
-            this.e6OLGOKDS3.Controls.Add(this.dtpServiceTaxBillDate);
-            this.e6OLGOKDS3.Controls.Add(captionServiceProvider);
-            this.e6OLGOKDS3.Controls.Add(this.cmbServiceProvider);
-            this.e6OLGOKDS3.Controls.Add(captionServiceTaxBasicBalance);
-            this.e6OLGOKDS3.Controls.Add(this.txtServiceTaxBasicBalance);
-            this.e6OLGOKDS3.Controls.Add(captionServiceTaxEduBalance);
-            this.e6OLGOKDS3.Controls.Add(this.txtServiceTaxEduBalance);
-            this.e6OLGOKDS3.Controls.Add(captionServiceTaxSheBalance);
-            this.e6OLGOKDS3.Controls.Add(this.txtServiceTaxSheBalance);
-            this.e6OLGOKDS3.Controls.Add(this.btnServiceTaxAdd);
-            this.e6OLGOKDS3.Controls.Add(this.btnServiceTaxSave);
-            this.e6OLGOKDS3.Controls.Add(this.btnAttachRecords);
-            this.e6OLGOKDS3.Controls.Add(this.lblAttach);
-            this.e6OLGOKDS3.Controls.Add(this.rfZTGBRdWQ);
-            ((System.ComponentModel.ISupportInitialize)(this.rfZTGBRdWQ)).EndInit();
-            this.e6OLGOKDS3.ResumeLayout(false);
-            this.e6OLGOKDS3.PerformLayout();
+            this.pnlServiceTax.Controls.Add(captionServiceTaxCompany);
+            this.pnlServiceTax.Controls.Add(this.cmbServiceTaxCompany);
+            this.pnlServiceTax.Controls.Add(captionServiceTaxDate);
+            this.pnlServiceTax.Controls.Add(this.dtpServiceTaxDate);
+            this.pnlServiceTax.Controls.Add(captionServiceTaxBillNo);
+            this.pnlServiceTax.Controls.Add(this.txtServiceTaxBillNo);
+            this.pnlServiceTax.Controls.Add(captionServiceTaxBillDate);
+            this.pnlServiceTax.Controls.Add(this.dtpServiceTaxBillDate);
+            this.pnlServiceTax.Controls.Add(captionServiceProvider);
+            this.pnlServiceTax.Controls.Add(this.cmbServiceProvider);
+            this.pnlServiceTax.Controls.Add(captionServiceTaxBasicBalance);
+            this.pnlServiceTax.Controls.Add(this.txtServiceTaxBasicBalance);
+            this.pnlServiceTax.Controls.Add(captionServiceTaxEduBalance);
+            this.pnlServiceTax.Controls.Add(this.txtServiceTaxEduBalance);
+            this.pnlServiceTax.Controls.Add(captionServiceTaxSheBalance);
+            this.pnlServiceTax.Controls.Add(this.txtServiceTaxSheBalance);
+            this.pnlServiceTax.Controls.Add(this.btnServiceTaxAdd);
+            this.pnlServiceTax.Controls.Add(this.btnServiceTaxSave);
+            this.pnlServiceTax.Controls.Add(this.btnAttachRecords);
+            this.pnlServiceTax.Controls.Add(this.lblAttach);
+            this.pnlServiceTax.Controls.Add(this.dgvServiceTax);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvServiceTax)).EndInit();
+            this.pnlServiceTax.ResumeLayout(false);
+            this.pnlServiceTax.PerformLayout();
         }
 
         private void InitializePlaScreen()
         {
             System.Windows.Forms.Label captionLedgerCompany = new System.Windows.Forms.Label();
-            this.pwAkuq3aV8 = new System.Windows.Forms.ComboBox();
-            this.cmbLedgerCompany = this.pwAkuq3aV8;
+            this.cmbLedgerCompany = new System.Windows.Forms.ComboBox();
             System.Windows.Forms.Label captionLedgerDate = new System.Windows.Forms.Label();
             this.dtpLedgerDate = new System.Windows.Forms.DateTimePicker();
             System.Windows.Forms.Label captionLedgerBillNo = new System.Windows.Forms.Label();
@@ -1059,9 +1048,9 @@ namespace Easy_Excise_New
             this.btnLedgerSave = new Glass.GlassButton();
             this.btnChallanDT = new System.Windows.Forms.Button();
             this.lblChallanDT = new System.Windows.Forms.LinkLabel();
-            this.dh = new System.Windows.Forms.DataGridView();
-            this.Q6Hk4p59OC.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dh)).BeginInit();
+            this.dgvPla = new System.Windows.Forms.DataGridView();
+            this.pnlPla.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPla)).BeginInit();
             //
             // captionLedgerCompany
             //
@@ -1069,13 +1058,13 @@ namespace Easy_Excise_New
             captionLedgerCompany.Location = new System.Drawing.Point(18, 15);
             captionLedgerCompany.Text = "Company *";
             //
-            // pwAkuq3aV8
+            // cmbLedgerCompany
             //
-            this.pwAkuq3aV8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.pwAkuq3aV8.Location = new System.Drawing.Point(138, 12);
-            this.pwAkuq3aV8.Name = "pwAkuq3aV8";
-            this.pwAkuq3aV8.Size = new System.Drawing.Size(170, 21);
-            this.pwAkuq3aV8.TabIndex = 1;
+            this.cmbLedgerCompany.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbLedgerCompany.Location = new System.Drawing.Point(138, 12);
+            this.cmbLedgerCompany.Name = "cmbLedgerCompany";
+            this.cmbLedgerCompany.Size = new System.Drawing.Size(170, 21);
+            this.cmbLedgerCompany.TabIndex = 1;
             //
             // captionLedgerDate
             //
@@ -1203,50 +1192,49 @@ namespace Easy_Excise_New
             this.lblChallanDT.Text = "Export to file";
             this.lblChallanDT.Click += new System.EventHandler(this.lblChallanDT_Click);
             //
-            // dh
+            // dgvPla
             //
-            this.dh.AllowUserToAddRows = false;
-            this.dh.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.dh.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dh.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dh.Location = new System.Drawing.Point(12, 136);
-            this.dh.Name = "dh";
-            this.dh.ReadOnly = true;
-            this.dh.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dh.Size = new System.Drawing.Size(900, 300);
-            this.dh.TabIndex = 18;
+            this.dgvPla.AllowUserToAddRows = false;
+            this.dgvPla.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvPla.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvPla.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvPla.Location = new System.Drawing.Point(12, 136);
+            this.dgvPla.Name = "dgvPla";
+            this.dgvPla.ReadOnly = true;
+            this.dgvPla.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvPla.Size = new System.Drawing.Size(900, 300);
+            this.dgvPla.TabIndex = 18;
             //
-            // Q6Hk4p59OC
+            // pnlPla
             //
-            this.Q6Hk4p59OC.Controls.Add(captionLedgerCompany);
-            this.Q6Hk4p59OC.Controls.Add(this.pwAkuq3aV8);
-            this.Q6Hk4p59OC.Controls.Add(captionLedgerDate);
-            this.Q6Hk4p59OC.Controls.Add(this.dtpLedgerDate);
-            this.Q6Hk4p59OC.Controls.Add(captionLedgerBillNo);
-            this.Q6Hk4p59OC.Controls.Add(this.txtLedgerBillNo);
-            this.Q6Hk4p59OC.Controls.Add(captionLedgerBillDate);
-            this.Q6Hk4p59OC.Controls.Add(this.dtpLedgerBillDate);
-            this.Q6Hk4p59OC.Controls.Add(captionLedgerBasicCredit);
-            this.Q6Hk4p59OC.Controls.Add(this.txtLedgerBasicCredit);
-            this.Q6Hk4p59OC.Controls.Add(captionLedgerEduCredit);
-            this.Q6Hk4p59OC.Controls.Add(this.txtLedgerEduCredit);
-            this.Q6Hk4p59OC.Controls.Add(captionLedgerSheCredit);
-            this.Q6Hk4p59OC.Controls.Add(this.txtLedgerSheCredit);
-            this.Q6Hk4p59OC.Controls.Add(this.btnLedgerAdd);
-            this.Q6Hk4p59OC.Controls.Add(this.btnLedgerSave);
-            this.Q6Hk4p59OC.Controls.Add(this.btnChallanDT);
-            this.Q6Hk4p59OC.Controls.Add(this.lblChallanDT);
-            this.Q6Hk4p59OC.Controls.Add(this.dh);
-            ((System.ComponentModel.ISupportInitialize)(this.dh)).EndInit();
-            this.Q6Hk4p59OC.ResumeLayout(false);
-            this.Q6Hk4p59OC.PerformLayout();
+            this.pnlPla.Controls.Add(captionLedgerCompany);
+            this.pnlPla.Controls.Add(this.cmbLedgerCompany);
+            this.pnlPla.Controls.Add(captionLedgerDate);
+            this.pnlPla.Controls.Add(this.dtpLedgerDate);
+            this.pnlPla.Controls.Add(captionLedgerBillNo);
+            this.pnlPla.Controls.Add(this.txtLedgerBillNo);
+            this.pnlPla.Controls.Add(captionLedgerBillDate);
+            this.pnlPla.Controls.Add(this.dtpLedgerBillDate);
+            this.pnlPla.Controls.Add(captionLedgerBasicCredit);
+            this.pnlPla.Controls.Add(this.txtLedgerBasicCredit);
+            this.pnlPla.Controls.Add(captionLedgerEduCredit);
+            this.pnlPla.Controls.Add(this.txtLedgerEduCredit);
+            this.pnlPla.Controls.Add(captionLedgerSheCredit);
+            this.pnlPla.Controls.Add(this.txtLedgerSheCredit);
+            this.pnlPla.Controls.Add(this.btnLedgerAdd);
+            this.pnlPla.Controls.Add(this.btnLedgerSave);
+            this.pnlPla.Controls.Add(this.btnChallanDT);
+            this.pnlPla.Controls.Add(this.lblChallanDT);
+            this.pnlPla.Controls.Add(this.dgvPla);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPla)).EndInit();
+            this.pnlPla.ResumeLayout(false);
+            this.pnlPla.PerformLayout();
         }
 
         private void InitializeEr1Screen()
         {
             System.Windows.Forms.Label captionEr1Company = new System.Windows.Forms.Label();
             this.cmbCompany = new System.Windows.Forms.ComboBox();
-            this.DAskSDTQH2 = this.cmbCompany;
             System.Windows.Forms.Label captionEr1Month = new System.Windows.Forms.Label();
             this.dtpMonth = new System.Windows.Forms.DateTimePicker();
             System.Windows.Forms.Label captionEr1Date = new System.Windows.Forms.Label();
@@ -1254,7 +1242,7 @@ namespace Easy_Excise_New
             System.Windows.Forms.Label captionEr1ChallanNo = new System.Windows.Forms.Label();
             this.txtChallanNo = new System.Windows.Forms.TextBox();
             this.btnER1Report = new System.Windows.Forms.Button();
-            this.CEcknbkhPP.SuspendLayout();
+            this.pnlER1.SuspendLayout();
             //
             // captionEr1Company
             //
@@ -1322,19 +1310,19 @@ namespace Easy_Excise_New
             this.btnER1Report.Text = "Show ER-1";
             this.btnER1Report.Click += new System.EventHandler(this.btnER1Report_Click);
             //
-            // CEcknbkhPP
+            // pnlER1
             //
-            this.CEcknbkhPP.Controls.Add(captionEr1Company);
-            this.CEcknbkhPP.Controls.Add(this.cmbCompany);
-            this.CEcknbkhPP.Controls.Add(captionEr1Month);
-            this.CEcknbkhPP.Controls.Add(this.dtpMonth);
-            this.CEcknbkhPP.Controls.Add(captionEr1Date);
-            this.CEcknbkhPP.Controls.Add(this.dtpDate);
-            this.CEcknbkhPP.Controls.Add(captionEr1ChallanNo);
-            this.CEcknbkhPP.Controls.Add(this.txtChallanNo);
-            this.CEcknbkhPP.Controls.Add(this.btnER1Report);
-            this.CEcknbkhPP.ResumeLayout(false);
-            this.CEcknbkhPP.PerformLayout();
+            this.pnlER1.Controls.Add(captionEr1Company);
+            this.pnlER1.Controls.Add(this.cmbCompany);
+            this.pnlER1.Controls.Add(captionEr1Month);
+            this.pnlER1.Controls.Add(this.dtpMonth);
+            this.pnlER1.Controls.Add(captionEr1Date);
+            this.pnlER1.Controls.Add(this.dtpDate);
+            this.pnlER1.Controls.Add(captionEr1ChallanNo);
+            this.pnlER1.Controls.Add(this.txtChallanNo);
+            this.pnlER1.Controls.Add(this.btnER1Report);
+            this.pnlER1.ResumeLayout(false);
+            this.pnlER1.PerformLayout();
         }
 
         private void InitializeRevenueScreen()
@@ -1344,7 +1332,7 @@ namespace Easy_Excise_New
             System.Windows.Forms.Label captionRevenueMonth = new System.Windows.Forms.Label();
             this.monthYearPicker = new System.Windows.Forms.DateTimePicker();
             this.PreviewButton = new System.Windows.Forms.Button();
-            this.ec.SuspendLayout();
+            this.pnlRevenueSheet.SuspendLayout();
             //
             // captionRevenueCompany
             //
@@ -1384,23 +1372,23 @@ namespace Easy_Excise_New
             this.PreviewButton.Text = "Preview";
             this.PreviewButton.Click += new System.EventHandler(this.PreviewButton_Click);
             //
-            // ec
+            // pnlRevenueSheet
             //
-            this.ec.Controls.Add(captionRevenueCompany);
-            this.ec.Controls.Add(this.companyname);
-            this.ec.Controls.Add(captionRevenueMonth);
-            this.ec.Controls.Add(this.monthYearPicker);
-            this.ec.Controls.Add(this.PreviewButton);
-            this.ec.ResumeLayout(false);
-            this.ec.PerformLayout();
+            this.pnlRevenueSheet.Controls.Add(captionRevenueCompany);
+            this.pnlRevenueSheet.Controls.Add(this.companyname);
+            this.pnlRevenueSheet.Controls.Add(captionRevenueMonth);
+            this.pnlRevenueSheet.Controls.Add(this.monthYearPicker);
+            this.pnlRevenueSheet.Controls.Add(this.PreviewButton);
+            this.pnlRevenueSheet.ResumeLayout(false);
+            this.pnlRevenueSheet.PerformLayout();
         }
 
         private void InitializeSummaryScreen()
         {
             System.Windows.Forms.Label captionSummaryCompany = new System.Windows.Forms.Label();
-            this.cIflu2NExl = new System.Windows.Forms.ComboBox();
+            this.cmbSummaryCompany = new System.Windows.Forms.ComboBox();
             System.Windows.Forms.Label captionSummaryMonth = new System.Windows.Forms.Label();
-            this.Rqdl0Pdv4I = new System.Windows.Forms.DateTimePicker();
+            this.dtpSummaryMonth = new System.Windows.Forms.DateTimePicker();
             this.btnSaveCD = new System.Windows.Forms.Button();
             this.grpBroughtForward = new System.Windows.Forms.GroupBox();
             System.Windows.Forms.Label captionBasicForwardField = new System.Windows.Forms.Label();
@@ -1432,15 +1420,15 @@ namespace Easy_Excise_New
             System.Windows.Forms.Label captionInterestForwardField = new System.Windows.Forms.Label();
             this.interestForwardField = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionCommoditySummary = new System.Windows.Forms.Label();
-            this.eD1lveZtiJ = new System.Windows.Forms.DataGridView();
+            this.dgvCommoditySummary = new System.Windows.Forms.DataGridView();
             System.Windows.Forms.Label captionStatementSummary = new System.Windows.Forms.Label();
-            this.yDJlQfW0Lw = new System.Windows.Forms.DataGridView();
+            this.dgvStatementSummary = new System.Windows.Forms.DataGridView();
             System.Windows.Forms.Label captionMainSummary = new System.Windows.Forms.Label();
-            this.UuqlG9uv9p = new System.Windows.Forms.TextBox();
-            this.qj3L1d6Tet.SuspendLayout();
+            this.txtMainSummary = new System.Windows.Forms.TextBox();
+            this.pnlSummarySheet.SuspendLayout();
             this.grpBroughtForward.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.eD1lveZtiJ)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.yDJlQfW0Lw)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCommoditySummary)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStatementSummary)).BeginInit();
             //
             // captionSummaryCompany
             //
@@ -1448,14 +1436,14 @@ namespace Easy_Excise_New
             captionSummaryCompany.Location = new System.Drawing.Point(18, 15);
             captionSummaryCompany.Text = "Company";
             //
-            // cIflu2NExl
+            // cmbSummaryCompany
             //
-            this.cIflu2NExl.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cIflu2NExl.Location = new System.Drawing.Point(138, 12);
-            this.cIflu2NExl.Name = "cIflu2NExl";
-            this.cIflu2NExl.Size = new System.Drawing.Size(170, 21);
-            this.cIflu2NExl.TabIndex = 1;
-            this.cIflu2NExl.SelectedIndexChanged += new System.EventHandler(this.SummarySheet_Show);
+            this.cmbSummaryCompany.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbSummaryCompany.Location = new System.Drawing.Point(138, 12);
+            this.cmbSummaryCompany.Name = "cmbSummaryCompany";
+            this.cmbSummaryCompany.Size = new System.Drawing.Size(170, 21);
+            this.cmbSummaryCompany.TabIndex = 1;
+            this.cmbSummaryCompany.SelectedIndexChanged += new System.EventHandler(this.SummarySheet_Show);
             //
             // captionSummaryMonth
             //
@@ -1463,15 +1451,15 @@ namespace Easy_Excise_New
             captionSummaryMonth.Location = new System.Drawing.Point(328, 15);
             captionSummaryMonth.Text = "Month";
             //
-            // Rqdl0Pdv4I
+            // dtpSummaryMonth
             //
-            this.Rqdl0Pdv4I.CustomFormat = "MMM-yyyy";
-            this.Rqdl0Pdv4I.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.Rqdl0Pdv4I.Location = new System.Drawing.Point(448, 12);
-            this.Rqdl0Pdv4I.Name = "Rqdl0Pdv4I";
-            this.Rqdl0Pdv4I.Size = new System.Drawing.Size(170, 21);
-            this.Rqdl0Pdv4I.TabIndex = 3;
-            this.Rqdl0Pdv4I.ValueChanged += new System.EventHandler(this.SummarySheet_Show);
+            this.dtpSummaryMonth.CustomFormat = "MMM-yyyy";
+            this.dtpSummaryMonth.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpSummaryMonth.Location = new System.Drawing.Point(448, 12);
+            this.dtpSummaryMonth.Name = "dtpSummaryMonth";
+            this.dtpSummaryMonth.Size = new System.Drawing.Size(170, 21);
+            this.dtpSummaryMonth.TabIndex = 3;
+            this.dtpSummaryMonth.ValueChanged += new System.EventHandler(this.SummarySheet_Show);
             //
             // btnSaveCD
             //
@@ -1737,19 +1725,19 @@ namespace Easy_Excise_New
             captionCommoditySummary.Location = new System.Drawing.Point(15, 224);
             captionCommoditySummary.Text = "Commodity Summary";
             //
-            // eD1lveZtiJ
+            // dgvCommoditySummary
             //
-            this.eD1lveZtiJ.AllowUserToAddRows = false;
-            this.eD1lveZtiJ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
-            this.eD1lveZtiJ.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
-            this.eD1lveZtiJ.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.eD1lveZtiJ.Location = new System.Drawing.Point(12, 242);
-            this.eD1lveZtiJ.Name = "eD1lveZtiJ";
-            this.eD1lveZtiJ.ReadOnly = false;
-            this.eD1lveZtiJ.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.eD1lveZtiJ.Size = new System.Drawing.Size(973, 150);
-            this.eD1lveZtiJ.TabIndex = 7;
-            this.eD1lveZtiJ.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView4_CellValueChanged);
+            this.dgvCommoditySummary.AllowUserToAddRows = false;
+            this.dgvCommoditySummary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.dgvCommoditySummary.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
+            this.dgvCommoditySummary.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCommoditySummary.Location = new System.Drawing.Point(12, 242);
+            this.dgvCommoditySummary.Name = "dgvCommoditySummary";
+            this.dgvCommoditySummary.ReadOnly = false;
+            this.dgvCommoditySummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvCommoditySummary.Size = new System.Drawing.Size(973, 150);
+            this.dgvCommoditySummary.TabIndex = 7;
+            this.dgvCommoditySummary.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView4_CellValueChanged);
             //
             // captionStatementSummary
             //
@@ -1757,18 +1745,18 @@ namespace Easy_Excise_New
             captionStatementSummary.Location = new System.Drawing.Point(15, 400);
             captionStatementSummary.Text = "Statement Summary";
             //
-            // yDJlQfW0Lw
+            // dgvStatementSummary
             //
-            this.yDJlQfW0Lw.AllowUserToAddRows = false;
-            this.yDJlQfW0Lw.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
-            this.yDJlQfW0Lw.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.yDJlQfW0Lw.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.yDJlQfW0Lw.Location = new System.Drawing.Point(12, 418);
-            this.yDJlQfW0Lw.Name = "yDJlQfW0Lw";
-            this.yDJlQfW0Lw.ReadOnly = true;
-            this.yDJlQfW0Lw.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.yDJlQfW0Lw.Size = new System.Drawing.Size(500, 150);
-            this.yDJlQfW0Lw.TabIndex = 9;
+            this.dgvStatementSummary.AllowUserToAddRows = false;
+            this.dgvStatementSummary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.dgvStatementSummary.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvStatementSummary.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvStatementSummary.Location = new System.Drawing.Point(12, 418);
+            this.dgvStatementSummary.Name = "dgvStatementSummary";
+            this.dgvStatementSummary.ReadOnly = true;
+            this.dgvStatementSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvStatementSummary.Size = new System.Drawing.Size(500, 150);
+            this.dgvStatementSummary.TabIndex = 9;
             //
             // captionMainSummary
             //
@@ -1776,36 +1764,36 @@ namespace Easy_Excise_New
             captionMainSummary.Location = new System.Drawing.Point(525, 400);
             captionMainSummary.Text = "Main Summary";
             //
-            // UuqlG9uv9p
+            // txtMainSummary
             //
-            this.UuqlG9uv9p.Location = new System.Drawing.Point(525, 418);
-            this.UuqlG9uv9p.Multiline = true;
-            this.UuqlG9uv9p.Name = "UuqlG9uv9p";
-            this.UuqlG9uv9p.ReadOnly = true;
-            this.UuqlG9uv9p.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.UuqlG9uv9p.Size = new System.Drawing.Size(460, 150);
-            this.UuqlG9uv9p.TabIndex = 11;
+            this.txtMainSummary.Location = new System.Drawing.Point(525, 418);
+            this.txtMainSummary.Multiline = true;
+            this.txtMainSummary.Name = "txtMainSummary";
+            this.txtMainSummary.ReadOnly = true;
+            this.txtMainSummary.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtMainSummary.Size = new System.Drawing.Size(460, 150);
+            this.txtMainSummary.TabIndex = 11;
             //
-            // qj3L1d6Tet
+            // pnlSummarySheet
             //
-            this.qj3L1d6Tet.Controls.Add(captionSummaryCompany);
-            this.qj3L1d6Tet.Controls.Add(this.cIflu2NExl);
-            this.qj3L1d6Tet.Controls.Add(captionSummaryMonth);
-            this.qj3L1d6Tet.Controls.Add(this.Rqdl0Pdv4I);
-            this.qj3L1d6Tet.Controls.Add(this.btnSaveCD);
-            this.qj3L1d6Tet.Controls.Add(this.grpBroughtForward);
-            this.qj3L1d6Tet.Controls.Add(captionCommoditySummary);
-            this.qj3L1d6Tet.Controls.Add(this.eD1lveZtiJ);
-            this.qj3L1d6Tet.Controls.Add(captionStatementSummary);
-            this.qj3L1d6Tet.Controls.Add(this.yDJlQfW0Lw);
-            this.qj3L1d6Tet.Controls.Add(captionMainSummary);
-            this.qj3L1d6Tet.Controls.Add(this.UuqlG9uv9p);
-            ((System.ComponentModel.ISupportInitialize)(this.eD1lveZtiJ)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.yDJlQfW0Lw)).EndInit();
+            this.pnlSummarySheet.Controls.Add(captionSummaryCompany);
+            this.pnlSummarySheet.Controls.Add(this.cmbSummaryCompany);
+            this.pnlSummarySheet.Controls.Add(captionSummaryMonth);
+            this.pnlSummarySheet.Controls.Add(this.dtpSummaryMonth);
+            this.pnlSummarySheet.Controls.Add(this.btnSaveCD);
+            this.pnlSummarySheet.Controls.Add(this.grpBroughtForward);
+            this.pnlSummarySheet.Controls.Add(captionCommoditySummary);
+            this.pnlSummarySheet.Controls.Add(this.dgvCommoditySummary);
+            this.pnlSummarySheet.Controls.Add(captionStatementSummary);
+            this.pnlSummarySheet.Controls.Add(this.dgvStatementSummary);
+            this.pnlSummarySheet.Controls.Add(captionMainSummary);
+            this.pnlSummarySheet.Controls.Add(this.txtMainSummary);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCommoditySummary)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStatementSummary)).EndInit();
             this.grpBroughtForward.ResumeLayout(false);
             this.grpBroughtForward.PerformLayout();
-            this.qj3L1d6Tet.ResumeLayout(false);
-            this.qj3L1d6Tet.PerformLayout();
+            this.pnlSummarySheet.ResumeLayout(false);
+            this.pnlSummarySheet.PerformLayout();
         }
     }
 }

@@ -50,7 +50,7 @@ namespace Easy_Excise_New
         private System.Windows.Forms.TextBox txtNewEmailId;
         private System.Windows.Forms.TextBox txtNewComment;
         private System.Windows.Forms.TextBox txtAddressProfile;
-        private System.Windows.Forms.DataGridView i8lw1QUko6;
+        private System.Windows.Forms.DataGridView dgvCommodity;
         private System.Windows.Forms.Button btnRegisterDT;
         private System.Windows.Forms.LinkLabel lblRegisterDT;
         private System.Windows.Forms.ToolStrip toolStrip1;
@@ -122,7 +122,7 @@ namespace Easy_Excise_New
             this.tabPageReportRights.SuspendLayout();
             this.grpServiceProviderRights.SuspendLayout();
             this.grpCapitalGoodsRights.SuspendLayout();
-            this.agJChnfy4N.SuspendLayout();
+            this.pnlUserMaster.SuspendLayout();
             //
             // captionTxt_UserName
             //
@@ -526,47 +526,47 @@ namespace Easy_Excise_New
             captionTabControlUserRights.Location = new System.Drawing.Point(12, 555);
             captionTabControlUserRights.Text = "User Rights";
             //
-            // agJChnfy4N
+            // pnlUserMaster
             //
-            this.agJChnfy4N.Controls.Add(captionTxt_UserName);
-            this.agJChnfy4N.Controls.Add(this.txt_UserName);
-            this.agJChnfy4N.Controls.Add(captionTxt_UserPassword);
-            this.agJChnfy4N.Controls.Add(this.txt_UserPassword);
-            this.agJChnfy4N.Controls.Add(captionCombo_UserType);
-            this.agJChnfy4N.Controls.Add(this.combo_UserType);
-            this.agJChnfy4N.Controls.Add(captionTxt_UserFirstName);
-            this.agJChnfy4N.Controls.Add(this.txt_UserFirstName);
-            this.agJChnfy4N.Controls.Add(captionTxt_UserLastName);
-            this.agJChnfy4N.Controls.Add(this.txt_UserLastName);
-            this.agJChnfy4N.Controls.Add(captionTxt_UserEmailId);
-            this.agJChnfy4N.Controls.Add(this.txt_UserEmailId);
-            this.agJChnfy4N.Controls.Add(captionTxtCity);
-            this.agJChnfy4N.Controls.Add(this.txtCity);
-            this.agJChnfy4N.Controls.Add(captionCmbState);
-            this.agJChnfy4N.Controls.Add(this.cmbState);
-            this.agJChnfy4N.Controls.Add(captionTxtCountry);
-            this.agJChnfy4N.Controls.Add(this.txtCountry);
-            this.agJChnfy4N.Controls.Add(captionTxt_UserContactNo);
-            this.agJChnfy4N.Controls.Add(this.txt_UserContactNo);
-            this.agJChnfy4N.Controls.Add(captionTxt_UserFaxNo);
-            this.agJChnfy4N.Controls.Add(this.txt_UserFaxNo);
-            this.agJChnfy4N.Controls.Add(captionTxt_UserComment);
-            this.agJChnfy4N.Controls.Add(this.txt_UserComment);
-            this.agJChnfy4N.Controls.Add(captionTextBoxAddress);
-            this.agJChnfy4N.Controls.Add(this.textBoxAddress);
-            this.agJChnfy4N.Controls.Add(this.BtnAdd);
-            this.agJChnfy4N.Controls.Add(this.BtnEdit);
-            this.agJChnfy4N.Controls.Add(this.BtnSave);
-            this.agJChnfy4N.Controls.Add(this.BtnDelete);
-            this.agJChnfy4N.Controls.Add(this.BtnCancel);
-            this.agJChnfy4N.Controls.Add(this.BtnMapping);
-            this.agJChnfy4N.Controls.Add(this.BtnReset);
-            this.agJChnfy4N.Controls.Add(this.BtnReport);
-            this.agJChnfy4N.Controls.Add(this.BtnExport);
-            this.agJChnfy4N.Controls.Add(captionTabControlUserRights);
-            this.agJChnfy4N.Controls.Add(this.tabControlUserRights);
-            this.agJChnfy4N.Controls.Add(this.lblStripTotalCount);
-            this.agJChnfy4N.Controls.Add(this.dgUserInfo);
+            this.pnlUserMaster.Controls.Add(captionTxt_UserName);
+            this.pnlUserMaster.Controls.Add(this.txt_UserName);
+            this.pnlUserMaster.Controls.Add(captionTxt_UserPassword);
+            this.pnlUserMaster.Controls.Add(this.txt_UserPassword);
+            this.pnlUserMaster.Controls.Add(captionCombo_UserType);
+            this.pnlUserMaster.Controls.Add(this.combo_UserType);
+            this.pnlUserMaster.Controls.Add(captionTxt_UserFirstName);
+            this.pnlUserMaster.Controls.Add(this.txt_UserFirstName);
+            this.pnlUserMaster.Controls.Add(captionTxt_UserLastName);
+            this.pnlUserMaster.Controls.Add(this.txt_UserLastName);
+            this.pnlUserMaster.Controls.Add(captionTxt_UserEmailId);
+            this.pnlUserMaster.Controls.Add(this.txt_UserEmailId);
+            this.pnlUserMaster.Controls.Add(captionTxtCity);
+            this.pnlUserMaster.Controls.Add(this.txtCity);
+            this.pnlUserMaster.Controls.Add(captionCmbState);
+            this.pnlUserMaster.Controls.Add(this.cmbState);
+            this.pnlUserMaster.Controls.Add(captionTxtCountry);
+            this.pnlUserMaster.Controls.Add(this.txtCountry);
+            this.pnlUserMaster.Controls.Add(captionTxt_UserContactNo);
+            this.pnlUserMaster.Controls.Add(this.txt_UserContactNo);
+            this.pnlUserMaster.Controls.Add(captionTxt_UserFaxNo);
+            this.pnlUserMaster.Controls.Add(this.txt_UserFaxNo);
+            this.pnlUserMaster.Controls.Add(captionTxt_UserComment);
+            this.pnlUserMaster.Controls.Add(this.txt_UserComment);
+            this.pnlUserMaster.Controls.Add(captionTextBoxAddress);
+            this.pnlUserMaster.Controls.Add(this.textBoxAddress);
+            this.pnlUserMaster.Controls.Add(this.BtnAdd);
+            this.pnlUserMaster.Controls.Add(this.BtnEdit);
+            this.pnlUserMaster.Controls.Add(this.BtnSave);
+            this.pnlUserMaster.Controls.Add(this.BtnDelete);
+            this.pnlUserMaster.Controls.Add(this.BtnCancel);
+            this.pnlUserMaster.Controls.Add(this.BtnMapping);
+            this.pnlUserMaster.Controls.Add(this.BtnReset);
+            this.pnlUserMaster.Controls.Add(this.BtnReport);
+            this.pnlUserMaster.Controls.Add(this.BtnExport);
+            this.pnlUserMaster.Controls.Add(captionTabControlUserRights);
+            this.pnlUserMaster.Controls.Add(this.tabControlUserRights);
+            this.pnlUserMaster.Controls.Add(this.lblStripTotalCount);
+            this.pnlUserMaster.Controls.Add(this.dgUserInfo);
             ((System.ComponentModel.ISupportInitialize)(this.dgUserInfo)).EndInit();
             this.grpCapitalGoodsRights.ResumeLayout(false);
             this.grpCapitalGoodsRights.PerformLayout();
@@ -575,8 +575,8 @@ namespace Easy_Excise_New
             this.tabPageReportRights.ResumeLayout(false);
             this.tabPageMasterRights.ResumeLayout(false);
             this.tabControlUserRights.ResumeLayout(false);
-            this.agJChnfy4N.ResumeLayout(false);
-            this.agJChnfy4N.PerformLayout();
+            this.pnlUserMaster.ResumeLayout(false);
+            this.pnlUserMaster.PerformLayout();
         }
 
         private void InitializeUserProfileScreen()
@@ -607,7 +607,7 @@ namespace Easy_Excise_New
             this.txtNewComment = new System.Windows.Forms.TextBox();
             System.Windows.Forms.Label captionTxtAddressProfile = new System.Windows.Forms.Label();
             this.txtAddressProfile = new System.Windows.Forms.TextBox();
-            this.UKL9egLXZT.SuspendLayout();
+            this.panelUserProfile.SuspendLayout();
             //
             // captionTxtNewUserName
             //
@@ -793,36 +793,36 @@ namespace Easy_Excise_New
             this.txtAddressProfile.Size = new System.Drawing.Size(490, 48);
             this.txtAddressProfile.TabIndex = 26;
             //
-            // UKL9egLXZT
+            // panelUserProfile
             //
-            this.UKL9egLXZT.Controls.Add(captionTxtNewUserName);
-            this.UKL9egLXZT.Controls.Add(this.txtNewUserName);
-            this.UKL9egLXZT.Controls.Add(captionTxtOldPassword);
-            this.UKL9egLXZT.Controls.Add(this.txtOldPassword);
-            this.UKL9egLXZT.Controls.Add(captionTxtFirstName);
-            this.UKL9egLXZT.Controls.Add(this.txtFirstName);
-            this.UKL9egLXZT.Controls.Add(captionTxtLastName);
-            this.UKL9egLXZT.Controls.Add(this.txtLastName);
-            this.UKL9egLXZT.Controls.Add(captionTxtCityProfile);
-            this.UKL9egLXZT.Controls.Add(this.txtCityProfile);
-            this.UKL9egLXZT.Controls.Add(captionCmbStateProfile);
-            this.UKL9egLXZT.Controls.Add(this.cmbStateProfile);
-            this.UKL9egLXZT.Controls.Add(captionTxtCountryProfile);
-            this.UKL9egLXZT.Controls.Add(this.txtCountryProfile);
-            this.UKL9egLXZT.Controls.Add(captionTxtPinCodeProfile);
-            this.UKL9egLXZT.Controls.Add(this.txtPinCodeProfile);
-            this.UKL9egLXZT.Controls.Add(captionTxtContact);
-            this.UKL9egLXZT.Controls.Add(this.txtContact);
-            this.UKL9egLXZT.Controls.Add(captionTxtFax);
-            this.UKL9egLXZT.Controls.Add(this.txtFax);
-            this.UKL9egLXZT.Controls.Add(captionTxtNewEmailId);
-            this.UKL9egLXZT.Controls.Add(this.txtNewEmailId);
-            this.UKL9egLXZT.Controls.Add(captionTxtNewComment);
-            this.UKL9egLXZT.Controls.Add(this.txtNewComment);
-            this.UKL9egLXZT.Controls.Add(captionTxtAddressProfile);
-            this.UKL9egLXZT.Controls.Add(this.txtAddressProfile);
-            this.UKL9egLXZT.ResumeLayout(false);
-            this.UKL9egLXZT.PerformLayout();
+            this.panelUserProfile.Controls.Add(captionTxtNewUserName);
+            this.panelUserProfile.Controls.Add(this.txtNewUserName);
+            this.panelUserProfile.Controls.Add(captionTxtOldPassword);
+            this.panelUserProfile.Controls.Add(this.txtOldPassword);
+            this.panelUserProfile.Controls.Add(captionTxtFirstName);
+            this.panelUserProfile.Controls.Add(this.txtFirstName);
+            this.panelUserProfile.Controls.Add(captionTxtLastName);
+            this.panelUserProfile.Controls.Add(this.txtLastName);
+            this.panelUserProfile.Controls.Add(captionTxtCityProfile);
+            this.panelUserProfile.Controls.Add(this.txtCityProfile);
+            this.panelUserProfile.Controls.Add(captionCmbStateProfile);
+            this.panelUserProfile.Controls.Add(this.cmbStateProfile);
+            this.panelUserProfile.Controls.Add(captionTxtCountryProfile);
+            this.panelUserProfile.Controls.Add(this.txtCountryProfile);
+            this.panelUserProfile.Controls.Add(captionTxtPinCodeProfile);
+            this.panelUserProfile.Controls.Add(this.txtPinCodeProfile);
+            this.panelUserProfile.Controls.Add(captionTxtContact);
+            this.panelUserProfile.Controls.Add(this.txtContact);
+            this.panelUserProfile.Controls.Add(captionTxtFax);
+            this.panelUserProfile.Controls.Add(this.txtFax);
+            this.panelUserProfile.Controls.Add(captionTxtNewEmailId);
+            this.panelUserProfile.Controls.Add(this.txtNewEmailId);
+            this.panelUserProfile.Controls.Add(captionTxtNewComment);
+            this.panelUserProfile.Controls.Add(this.txtNewComment);
+            this.panelUserProfile.Controls.Add(captionTxtAddressProfile);
+            this.panelUserProfile.Controls.Add(this.txtAddressProfile);
+            this.panelUserProfile.ResumeLayout(false);
+            this.panelUserProfile.PerformLayout();
         }
 
         private void InitializeCommodityScreen()
@@ -830,9 +830,9 @@ namespace Easy_Excise_New
             System.Windows.Forms.Label captionCommodities = new System.Windows.Forms.Label();
             this.btnRegisterDT = new System.Windows.Forms.Button();
             this.lblRegisterDT = new System.Windows.Forms.LinkLabel();
-            this.i8lw1QUko6 = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.i8lw1QUko6)).BeginInit();
-            this.MlyS8yS31C.SuspendLayout();
+            this.dgvCommodity = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCommodity)).BeginInit();
+            this.pnlCommodity.SuspendLayout();
             //
             // captionCommodities
             //
@@ -859,30 +859,30 @@ namespace Easy_Excise_New
             this.lblRegisterDT.Text = "Export to file";
             this.lblRegisterDT.Click += new System.EventHandler(this.lblRegisterDT_Click);
             //
-            // i8lw1QUko6
+            // dgvCommodity
             //
-            this.i8lw1QUko6.AllowUserToAddRows = false;
-            this.i8lw1QUko6.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.dgvCommodity.AllowUserToAddRows = false;
+            this.dgvCommodity.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.i8lw1QUko6.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.i8lw1QUko6.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.i8lw1QUko6.Location = new System.Drawing.Point(12, 70);
-            this.i8lw1QUko6.Name = "i8lw1QUko6";
-            this.i8lw1QUko6.ReadOnly = true;
-            this.i8lw1QUko6.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.i8lw1QUko6.Size = new System.Drawing.Size(900, 300);
-            this.i8lw1QUko6.TabIndex = 3;
+            this.dgvCommodity.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvCommodity.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCommodity.Location = new System.Drawing.Point(12, 70);
+            this.dgvCommodity.Name = "dgvCommodity";
+            this.dgvCommodity.ReadOnly = true;
+            this.dgvCommodity.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvCommodity.Size = new System.Drawing.Size(900, 300);
+            this.dgvCommodity.TabIndex = 3;
             //
-            // MlyS8yS31C
+            // pnlCommodity
             //
-            this.MlyS8yS31C.Controls.Add(captionCommodities);
-            this.MlyS8yS31C.Controls.Add(this.btnRegisterDT);
-            this.MlyS8yS31C.Controls.Add(this.lblRegisterDT);
-            this.MlyS8yS31C.Controls.Add(this.i8lw1QUko6);
-            ((System.ComponentModel.ISupportInitialize)(this.i8lw1QUko6)).EndInit();
-            this.MlyS8yS31C.ResumeLayout(false);
-            this.MlyS8yS31C.PerformLayout();
+            this.pnlCommodity.Controls.Add(captionCommodities);
+            this.pnlCommodity.Controls.Add(this.btnRegisterDT);
+            this.pnlCommodity.Controls.Add(this.lblRegisterDT);
+            this.pnlCommodity.Controls.Add(this.dgvCommodity);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCommodity)).EndInit();
+            this.pnlCommodity.ResumeLayout(false);
+            this.pnlCommodity.PerformLayout();
         }
 
         private void InitializeToolbar()

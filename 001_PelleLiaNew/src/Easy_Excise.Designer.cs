@@ -4,19 +4,10 @@ namespace Easy_Excise_New
     {
         private System.Windows.Forms.Panel pnlContent;
         private BSE.Windows.Forms.XPanderPanelList xPanderMain;
-        private System.Windows.Forms.Panel UKL9egLXZT;
-        private System.Windows.Forms.Panel KPsLpToQrJ;
-        private System.Windows.Forms.Panel PoLLBmJQEP;
-        private System.Windows.Forms.Panel kPDnrQCFcm;
-        private System.Windows.Forms.Panel HxWspFjPRU;
-        private System.Windows.Forms.Panel agJChnfy4N;
-        private System.Windows.Forms.Panel MlyS8yS31C;
-        private System.Windows.Forms.Panel s04LWHy6y7;
-        private System.Windows.Forms.Panel e6OLGOKDS3;
-        private System.Windows.Forms.Panel ec;
-        private System.Windows.Forms.Panel qj3L1d6Tet;
-        private System.Windows.Forms.Panel Q6Hk4p59OC;
-        private System.Windows.Forms.Panel CEcknbkhPP;
+        private System.Windows.Forms.Panel pnlServiceTax;
+        private System.Windows.Forms.Panel pnlRevenueSheet;
+        private System.Windows.Forms.Panel pnlSummarySheet;
+        private System.Windows.Forms.Panel pnlER1;
         private System.Windows.Forms.Panel MbgSATYUPO;
         private System.Windows.Forms.Panel N8ol5TOrpu;
         private System.Windows.Forms.Panel WnvT60jlMZ;
@@ -30,22 +21,22 @@ namespace Easy_Excise_New
         private System.Windows.Forms.Label lblBankEntry;
         private System.Windows.Forms.PictureBox picUserMasterEntry;
         private System.Windows.Forms.Label lblUserMasterEntry;
-        private System.Windows.Forms.PictureBox FmOkGZKapw;
-        private System.Windows.Forms.Label ghGkmtK4rV;
-        private System.Windows.Forms.PictureBox Pw5kyikKZd;
-        private System.Windows.Forms.Label rWkkcW2xfg;
-        private System.Windows.Forms.PictureBox VgGk8jWUgF;
-        private System.Windows.Forms.Label aRnkZEclBD;
-        private System.Windows.Forms.PictureBox gm;
-        private System.Windows.Forms.Label YInk3AHE79;
-        private System.Windows.Forms.PictureBox QufkIfEu1o;
-        private System.Windows.Forms.Label UfhkfpRgQP;
-        private System.Windows.Forms.PictureBox YG7kzurtEn;
-        private System.Windows.Forms.Label xPaktqF12K;
-        private System.Windows.Forms.PictureBox gn;
-        private System.Windows.Forms.Label Vh2kXhXuIU;
-        private System.Windows.Forms.PictureBox C7uiq7ZxB0;
-        private System.Windows.Forms.Label gl;
+        private System.Windows.Forms.PictureBox picCapitalGoodsEntry;
+        private System.Windows.Forms.Label lblCapitalGoodsEntry;
+        private System.Windows.Forms.PictureBox picServiceTaxEntry;
+        private System.Windows.Forms.Label lblServiceTaxEntry;
+        private System.Windows.Forms.PictureBox picPersonalLedger;
+        private System.Windows.Forms.Label lblPersonalLedger;
+        private System.Windows.Forms.PictureBox picSummarySheetEntry;
+        private System.Windows.Forms.Label lblSummarySheetEntry;
+        private System.Windows.Forms.PictureBox picER1;
+        private System.Windows.Forms.Label lblER1;
+        private System.Windows.Forms.PictureBox picRevenueSheet;
+        private System.Windows.Forms.Label lblRevenueSheet;
+        private System.Windows.Forms.PictureBox picAllCapitalGoods;
+        private System.Windows.Forms.Label lblAllCapitalGoods;
+        private System.Windows.Forms.PictureBox picCommodityEntry;
+        private System.Windows.Forms.Label lblCommodityEntry;
         private System.Windows.Forms.PictureBox picUserProfile;
         private System.Windows.Forms.Label lblUserProfile;
 
@@ -66,42 +57,41 @@ namespace Easy_Excise_New
             this.lblBankEntry = new System.Windows.Forms.Label();
             this.picUserMasterEntry = new System.Windows.Forms.PictureBox();
             this.lblUserMasterEntry = new System.Windows.Forms.Label();
-            this.FmOkGZKapw = new System.Windows.Forms.PictureBox();
-            this.ghGkmtK4rV = new System.Windows.Forms.Label();
-            this.Pw5kyikKZd = new System.Windows.Forms.PictureBox();
-            this.rWkkcW2xfg = new System.Windows.Forms.Label();
-            this.VgGk8jWUgF = new System.Windows.Forms.PictureBox();
-            this.aRnkZEclBD = new System.Windows.Forms.Label();
-            this.gm = new System.Windows.Forms.PictureBox();
-            this.YInk3AHE79 = new System.Windows.Forms.Label();
-            this.QufkIfEu1o = new System.Windows.Forms.PictureBox();
-            this.UfhkfpRgQP = new System.Windows.Forms.Label();
-            this.YG7kzurtEn = new System.Windows.Forms.PictureBox();
-            this.xPaktqF12K = new System.Windows.Forms.Label();
-            this.gn = new System.Windows.Forms.PictureBox();
-            this.Vh2kXhXuIU = new System.Windows.Forms.Label();
-            this.C7uiq7ZxB0 = new System.Windows.Forms.PictureBox();
-            this.gl = new System.Windows.Forms.Label();
+            this.picCapitalGoodsEntry = new System.Windows.Forms.PictureBox();
+            this.lblCapitalGoodsEntry = new System.Windows.Forms.Label();
+            this.picServiceTaxEntry = new System.Windows.Forms.PictureBox();
+            this.lblServiceTaxEntry = new System.Windows.Forms.Label();
+            this.picPersonalLedger = new System.Windows.Forms.PictureBox();
+            this.lblPersonalLedger = new System.Windows.Forms.Label();
+            this.picSummarySheetEntry = new System.Windows.Forms.PictureBox();
+            this.lblSummarySheetEntry = new System.Windows.Forms.Label();
+            this.picER1 = new System.Windows.Forms.PictureBox();
+            this.lblER1 = new System.Windows.Forms.Label();
+            this.picRevenueSheet = new System.Windows.Forms.PictureBox();
+            this.lblRevenueSheet = new System.Windows.Forms.Label();
+            this.picAllCapitalGoods = new System.Windows.Forms.PictureBox();
+            this.lblAllCapitalGoods = new System.Windows.Forms.Label();
+            this.picCommodityEntry = new System.Windows.Forms.PictureBox();
+            this.lblCommodityEntry = new System.Windows.Forms.Label();
             this.picUserProfile = new System.Windows.Forms.PictureBox();
             this.lblUserProfile = new System.Windows.Forms.Label();
             this.pnlContent = new System.Windows.Forms.Panel();
-            this.UKL9egLXZT = new System.Windows.Forms.Panel();
-            this.KPsLpToQrJ = new System.Windows.Forms.Panel();
-            this.PoLLBmJQEP = new System.Windows.Forms.Panel();
-            this.kPDnrQCFcm = new System.Windows.Forms.Panel();
-            this.HxWspFjPRU = new System.Windows.Forms.Panel();
-            this.agJChnfy4N = new System.Windows.Forms.Panel();
-            this.MlyS8yS31C = new System.Windows.Forms.Panel();
-            this.s04LWHy6y7 = new System.Windows.Forms.Panel();
-            this.e6OLGOKDS3 = new System.Windows.Forms.Panel();
-            this.ec = new System.Windows.Forms.Panel();
-            this.qj3L1d6Tet = new System.Windows.Forms.Panel();
-            this.Q6Hk4p59OC = new System.Windows.Forms.Panel();
-            this.CEcknbkhPP = new System.Windows.Forms.Panel();
+            this.panelUserProfile = new System.Windows.Forms.Panel();
+            this.pnlCompanyInfo = new System.Windows.Forms.Panel();
+            this.pnlManufacturer = new System.Windows.Forms.Panel();
+            this.pnlServiceProvider = new System.Windows.Forms.Panel();
+            this.pnlBank = new System.Windows.Forms.Panel();
+            this.pnlUserMaster = new System.Windows.Forms.Panel();
+            this.pnlCommodity = new System.Windows.Forms.Panel();
+            this.pnlCapitalGoods = new System.Windows.Forms.Panel();
+            this.pnlServiceTax = new System.Windows.Forms.Panel();
+            this.pnlRevenueSheet = new System.Windows.Forms.Panel();
+            this.pnlSummarySheet = new System.Windows.Forms.Panel();
+            this.pnlPla = new System.Windows.Forms.Panel();
+            this.pnlER1 = new System.Windows.Forms.Panel();
             this.MbgSATYUPO = new System.Windows.Forms.Panel();
             this.N8ol5TOrpu = new System.Windows.Forms.Panel();
             this.WnvT60jlMZ = new System.Windows.Forms.Panel();
-            this.panelUserProfile = this.UKL9egLXZT;
             this.xPanderMain.SuspendLayout();
             this.pnlContent.SuspendLayout();
             this.SuspendLayout();
@@ -230,211 +220,211 @@ namespace Easy_Excise_New
             //
             this.xPanderPanelRegister.Name = "xPanderPanelRegister";
             this.xPanderPanelRegister.Text = "Register";
-            this.xPanderPanelRegister.Controls.Add(this.FmOkGZKapw);
-            this.xPanderPanelRegister.Controls.Add(this.ghGkmtK4rV);
-            this.xPanderPanelRegister.Controls.Add(this.Pw5kyikKZd);
-            this.xPanderPanelRegister.Controls.Add(this.rWkkcW2xfg);
-            this.xPanderPanelRegister.Controls.Add(this.VgGk8jWUgF);
-            this.xPanderPanelRegister.Controls.Add(this.aRnkZEclBD);
-            this.xPanderPanelRegister.Controls.Add(this.gm);
-            this.xPanderPanelRegister.Controls.Add(this.YInk3AHE79);
+            this.xPanderPanelRegister.Controls.Add(this.picCapitalGoodsEntry);
+            this.xPanderPanelRegister.Controls.Add(this.lblCapitalGoodsEntry);
+            this.xPanderPanelRegister.Controls.Add(this.picServiceTaxEntry);
+            this.xPanderPanelRegister.Controls.Add(this.lblServiceTaxEntry);
+            this.xPanderPanelRegister.Controls.Add(this.picPersonalLedger);
+            this.xPanderPanelRegister.Controls.Add(this.lblPersonalLedger);
+            this.xPanderPanelRegister.Controls.Add(this.picSummarySheetEntry);
+            this.xPanderPanelRegister.Controls.Add(this.lblSummarySheetEntry);
             //
-            // FmOkGZKapw
+            // picCapitalGoodsEntry
             //
-            this.FmOkGZKapw.BackColor = System.Drawing.Color.SteelBlue;
-            this.FmOkGZKapw.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.FmOkGZKapw.Location = new System.Drawing.Point(10, 36);
-            this.FmOkGZKapw.Name = "FmOkGZKapw";
-            this.FmOkGZKapw.Size = new System.Drawing.Size(25, 25);
-            this.FmOkGZKapw.Click += new System.EventHandler(this.CapitalGoodsEntry_Click);
-            this.FmOkGZKapw.MouseEnter += new System.EventHandler(this.pbxRegister_MouseEnter);
-            this.FmOkGZKapw.MouseLeave += new System.EventHandler(this.pbxRegister_MouseLeave);
+            this.picCapitalGoodsEntry.BackColor = System.Drawing.Color.SteelBlue;
+            this.picCapitalGoodsEntry.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picCapitalGoodsEntry.Location = new System.Drawing.Point(10, 36);
+            this.picCapitalGoodsEntry.Name = "picCapitalGoodsEntry";
+            this.picCapitalGoodsEntry.Size = new System.Drawing.Size(25, 25);
+            this.picCapitalGoodsEntry.Click += new System.EventHandler(this.CapitalGoodsEntry_Click);
+            this.picCapitalGoodsEntry.MouseEnter += new System.EventHandler(this.pbxRegister_MouseEnter);
+            this.picCapitalGoodsEntry.MouseLeave += new System.EventHandler(this.pbxRegister_MouseLeave);
             //
-            // ghGkmtK4rV
+            // lblCapitalGoodsEntry
             //
-            this.ghGkmtK4rV.AutoSize = true;
-            this.ghGkmtK4rV.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ghGkmtK4rV.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
-            this.ghGkmtK4rV.Location = new System.Drawing.Point(42, 42);
-            this.ghGkmtK4rV.Name = "ghGkmtK4rV";
-            this.ghGkmtK4rV.Text = "Capital Goods Entries";
-            this.ghGkmtK4rV.Click += new System.EventHandler(this.CapitalGoodsEntry_Click);
-            this.ghGkmtK4rV.MouseEnter += new System.EventHandler(this.lblRegister_MouseEnter);
-            this.ghGkmtK4rV.MouseLeave += new System.EventHandler(this.lblRegister_MouseLeave);
+            this.lblCapitalGoodsEntry.AutoSize = true;
+            this.lblCapitalGoodsEntry.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblCapitalGoodsEntry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
+            this.lblCapitalGoodsEntry.Location = new System.Drawing.Point(42, 42);
+            this.lblCapitalGoodsEntry.Name = "lblCapitalGoodsEntry";
+            this.lblCapitalGoodsEntry.Text = "Capital Goods Entries";
+            this.lblCapitalGoodsEntry.Click += new System.EventHandler(this.CapitalGoodsEntry_Click);
+            this.lblCapitalGoodsEntry.MouseEnter += new System.EventHandler(this.lblRegister_MouseEnter);
+            this.lblCapitalGoodsEntry.MouseLeave += new System.EventHandler(this.lblRegister_MouseLeave);
             //
-            // Pw5kyikKZd
+            // picServiceTaxEntry
             //
-            this.Pw5kyikKZd.BackColor = System.Drawing.Color.SteelBlue;
-            this.Pw5kyikKZd.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Pw5kyikKZd.Location = new System.Drawing.Point(10, 70);
-            this.Pw5kyikKZd.Name = "Pw5kyikKZd";
-            this.Pw5kyikKZd.Size = new System.Drawing.Size(25, 25);
-            this.Pw5kyikKZd.Click += new System.EventHandler(this.ServiceTaxEntry_Click);
-            this.Pw5kyikKZd.MouseEnter += new System.EventHandler(this.pbxWeirdingEntryRegister_MouseEnter);
-            this.Pw5kyikKZd.MouseLeave += new System.EventHandler(this.pbxWeirdingEntryRegister_MouseLeave);
+            this.picServiceTaxEntry.BackColor = System.Drawing.Color.SteelBlue;
+            this.picServiceTaxEntry.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picServiceTaxEntry.Location = new System.Drawing.Point(10, 70);
+            this.picServiceTaxEntry.Name = "picServiceTaxEntry";
+            this.picServiceTaxEntry.Size = new System.Drawing.Size(25, 25);
+            this.picServiceTaxEntry.Click += new System.EventHandler(this.ServiceTaxEntry_Click);
+            this.picServiceTaxEntry.MouseEnter += new System.EventHandler(this.pbxWeirdingEntryRegister_MouseEnter);
+            this.picServiceTaxEntry.MouseLeave += new System.EventHandler(this.pbxWeirdingEntryRegister_MouseLeave);
             //
-            // rWkkcW2xfg
+            // lblServiceTaxEntry
             //
-            this.rWkkcW2xfg.AutoSize = true;
-            this.rWkkcW2xfg.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.rWkkcW2xfg.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
-            this.rWkkcW2xfg.Location = new System.Drawing.Point(42, 76);
-            this.rWkkcW2xfg.Name = "rWkkcW2xfg";
-            this.rWkkcW2xfg.Text = "Service Tax Entries";
-            this.rWkkcW2xfg.Click += new System.EventHandler(this.ServiceTaxEntry_Click);
-            this.rWkkcW2xfg.MouseEnter += new System.EventHandler(this.lblWeirdingEntryRegister_MouseEnter);
-            this.rWkkcW2xfg.MouseLeave += new System.EventHandler(this.lblWeirdingEntryRegister_MouseLeave);
+            this.lblServiceTaxEntry.AutoSize = true;
+            this.lblServiceTaxEntry.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblServiceTaxEntry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
+            this.lblServiceTaxEntry.Location = new System.Drawing.Point(42, 76);
+            this.lblServiceTaxEntry.Name = "lblServiceTaxEntry";
+            this.lblServiceTaxEntry.Text = "Service Tax Entries";
+            this.lblServiceTaxEntry.Click += new System.EventHandler(this.ServiceTaxEntry_Click);
+            this.lblServiceTaxEntry.MouseEnter += new System.EventHandler(this.lblWeirdingEntryRegister_MouseEnter);
+            this.lblServiceTaxEntry.MouseLeave += new System.EventHandler(this.lblWeirdingEntryRegister_MouseLeave);
             //
-            // VgGk8jWUgF
+            // picPersonalLedger
             //
-            this.VgGk8jWUgF.BackColor = System.Drawing.Color.SteelBlue;
-            this.VgGk8jWUgF.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.VgGk8jWUgF.Location = new System.Drawing.Point(10, 104);
-            this.VgGk8jWUgF.Name = "VgGk8jWUgF";
-            this.VgGk8jWUgF.Size = new System.Drawing.Size(25, 25);
-            this.VgGk8jWUgF.Click += new System.EventHandler(this.btnPLButton_Click);
-            this.VgGk8jWUgF.MouseEnter += new System.EventHandler(this.pbxChallan_MouseEnter);
-            this.VgGk8jWUgF.MouseLeave += new System.EventHandler(this.pbxChallan_MouseLeave);
+            this.picPersonalLedger.BackColor = System.Drawing.Color.SteelBlue;
+            this.picPersonalLedger.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picPersonalLedger.Location = new System.Drawing.Point(10, 104);
+            this.picPersonalLedger.Name = "picPersonalLedger";
+            this.picPersonalLedger.Size = new System.Drawing.Size(25, 25);
+            this.picPersonalLedger.Click += new System.EventHandler(this.btnPLButton_Click);
+            this.picPersonalLedger.MouseEnter += new System.EventHandler(this.pbxChallan_MouseEnter);
+            this.picPersonalLedger.MouseLeave += new System.EventHandler(this.pbxChallan_MouseLeave);
             //
-            // aRnkZEclBD
+            // lblPersonalLedger
             //
-            this.aRnkZEclBD.AutoSize = true;
-            this.aRnkZEclBD.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.aRnkZEclBD.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
-            this.aRnkZEclBD.Location = new System.Drawing.Point(42, 110);
-            this.aRnkZEclBD.Name = "aRnkZEclBD";
-            this.aRnkZEclBD.Text = "Personal Ledger";
-            this.aRnkZEclBD.Click += new System.EventHandler(this.btnPLButton_Click);
-            this.aRnkZEclBD.MouseEnter += new System.EventHandler(this.lblChallan_MouseEnter);
-            this.aRnkZEclBD.MouseLeave += new System.EventHandler(this.lblChallan_MouseLeave);
+            this.lblPersonalLedger.AutoSize = true;
+            this.lblPersonalLedger.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblPersonalLedger.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
+            this.lblPersonalLedger.Location = new System.Drawing.Point(42, 110);
+            this.lblPersonalLedger.Name = "lblPersonalLedger";
+            this.lblPersonalLedger.Text = "Personal Ledger";
+            this.lblPersonalLedger.Click += new System.EventHandler(this.btnPLButton_Click);
+            this.lblPersonalLedger.MouseEnter += new System.EventHandler(this.lblChallan_MouseEnter);
+            this.lblPersonalLedger.MouseLeave += new System.EventHandler(this.lblChallan_MouseLeave);
             //
-            // gm
+            // picSummarySheetEntry
             //
-            this.gm.BackColor = System.Drawing.Color.SteelBlue;
-            this.gm.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.gm.Location = new System.Drawing.Point(10, 138);
-            this.gm.Name = "gm";
-            this.gm.Size = new System.Drawing.Size(25, 25);
-            this.gm.Click += new System.EventHandler(this.SummarySheetEntry_Click);
-            this.gm.MouseEnter += new System.EventHandler(this.pbxLicense_MouseEnter);
-            this.gm.MouseLeave += new System.EventHandler(this.pbxLicense_MouseLeave);
+            this.picSummarySheetEntry.BackColor = System.Drawing.Color.SteelBlue;
+            this.picSummarySheetEntry.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picSummarySheetEntry.Location = new System.Drawing.Point(10, 138);
+            this.picSummarySheetEntry.Name = "picSummarySheetEntry";
+            this.picSummarySheetEntry.Size = new System.Drawing.Size(25, 25);
+            this.picSummarySheetEntry.Click += new System.EventHandler(this.SummarySheetEntry_Click);
+            this.picSummarySheetEntry.MouseEnter += new System.EventHandler(this.pbxLicense_MouseEnter);
+            this.picSummarySheetEntry.MouseLeave += new System.EventHandler(this.pbxLicense_MouseLeave);
             //
-            // YInk3AHE79
+            // lblSummarySheetEntry
             //
-            this.YInk3AHE79.AutoSize = true;
-            this.YInk3AHE79.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.YInk3AHE79.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
-            this.YInk3AHE79.Location = new System.Drawing.Point(42, 144);
-            this.YInk3AHE79.Name = "YInk3AHE79";
-            this.YInk3AHE79.Text = "Summary Sheets";
-            this.YInk3AHE79.Click += new System.EventHandler(this.SummarySheetEntry_Click);
-            this.YInk3AHE79.MouseEnter += new System.EventHandler(this.lblLicense_MouseEnter);
-            this.YInk3AHE79.MouseLeave += new System.EventHandler(this.lblLicense_MouseLeave);
+            this.lblSummarySheetEntry.AutoSize = true;
+            this.lblSummarySheetEntry.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblSummarySheetEntry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
+            this.lblSummarySheetEntry.Location = new System.Drawing.Point(42, 144);
+            this.lblSummarySheetEntry.Name = "lblSummarySheetEntry";
+            this.lblSummarySheetEntry.Text = "Summary Sheets";
+            this.lblSummarySheetEntry.Click += new System.EventHandler(this.SummarySheetEntry_Click);
+            this.lblSummarySheetEntry.MouseEnter += new System.EventHandler(this.lblLicense_MouseEnter);
+            this.lblSummarySheetEntry.MouseLeave += new System.EventHandler(this.lblLicense_MouseLeave);
             //
             // xPanderPanelReport
             //
             this.xPanderPanelReport.Name = "xPanderPanelReport";
             this.xPanderPanelReport.Text = "Report";
-            this.xPanderPanelReport.Controls.Add(this.QufkIfEu1o);
-            this.xPanderPanelReport.Controls.Add(this.UfhkfpRgQP);
-            this.xPanderPanelReport.Controls.Add(this.YG7kzurtEn);
-            this.xPanderPanelReport.Controls.Add(this.xPaktqF12K);
-            this.xPanderPanelReport.Controls.Add(this.gn);
-            this.xPanderPanelReport.Controls.Add(this.Vh2kXhXuIU);
-            this.xPanderPanelReport.Controls.Add(this.C7uiq7ZxB0);
-            this.xPanderPanelReport.Controls.Add(this.gl);
+            this.xPanderPanelReport.Controls.Add(this.picER1);
+            this.xPanderPanelReport.Controls.Add(this.lblER1);
+            this.xPanderPanelReport.Controls.Add(this.picRevenueSheet);
+            this.xPanderPanelReport.Controls.Add(this.lblRevenueSheet);
+            this.xPanderPanelReport.Controls.Add(this.picAllCapitalGoods);
+            this.xPanderPanelReport.Controls.Add(this.lblAllCapitalGoods);
+            this.xPanderPanelReport.Controls.Add(this.picCommodityEntry);
+            this.xPanderPanelReport.Controls.Add(this.lblCommodityEntry);
             //
-            // QufkIfEu1o
+            // picER1
             //
-            this.QufkIfEu1o.BackColor = System.Drawing.Color.SteelBlue;
-            this.QufkIfEu1o.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.QufkIfEu1o.Location = new System.Drawing.Point(10, 36);
-            this.QufkIfEu1o.Name = "QufkIfEu1o";
-            this.QufkIfEu1o.Size = new System.Drawing.Size(25, 25);
-            this.QufkIfEu1o.Click += new System.EventHandler(this.picER1ChallanReport_Click);
-            this.QufkIfEu1o.MouseEnter += new System.EventHandler(this.pbxRptLicense_MouseEnter);
-            this.QufkIfEu1o.MouseLeave += new System.EventHandler(this.pbxRptLicense_MouseLeave);
+            this.picER1.BackColor = System.Drawing.Color.SteelBlue;
+            this.picER1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picER1.Location = new System.Drawing.Point(10, 36);
+            this.picER1.Name = "picER1";
+            this.picER1.Size = new System.Drawing.Size(25, 25);
+            this.picER1.Click += new System.EventHandler(this.picER1ChallanReport_Click);
+            this.picER1.MouseEnter += new System.EventHandler(this.pbxRptLicense_MouseEnter);
+            this.picER1.MouseLeave += new System.EventHandler(this.pbxRptLicense_MouseLeave);
             //
-            // UfhkfpRgQP
+            // lblER1
             //
-            this.UfhkfpRgQP.AutoSize = true;
-            this.UfhkfpRgQP.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.UfhkfpRgQP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
-            this.UfhkfpRgQP.Location = new System.Drawing.Point(42, 42);
-            this.UfhkfpRgQP.Name = "UfhkfpRgQP";
-            this.UfhkfpRgQP.Text = "ER-1";
-            this.UfhkfpRgQP.Click += new System.EventHandler(this.picER1ChallanReport_Click);
-            this.UfhkfpRgQP.MouseEnter += new System.EventHandler(this.lblRptLicense_MouseEnter);
-            this.UfhkfpRgQP.MouseLeave += new System.EventHandler(this.lblRptLicense_MouseLeave);
+            this.lblER1.AutoSize = true;
+            this.lblER1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblER1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
+            this.lblER1.Location = new System.Drawing.Point(42, 42);
+            this.lblER1.Name = "lblER1";
+            this.lblER1.Text = "ER-1";
+            this.lblER1.Click += new System.EventHandler(this.picER1ChallanReport_Click);
+            this.lblER1.MouseEnter += new System.EventHandler(this.lblRptLicense_MouseEnter);
+            this.lblER1.MouseLeave += new System.EventHandler(this.lblRptLicense_MouseLeave);
             //
-            // YG7kzurtEn
+            // picRevenueSheet
             //
-            this.YG7kzurtEn.BackColor = System.Drawing.Color.SteelBlue;
-            this.YG7kzurtEn.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.YG7kzurtEn.Location = new System.Drawing.Point(10, 70);
-            this.YG7kzurtEn.Name = "YG7kzurtEn";
-            this.YG7kzurtEn.Size = new System.Drawing.Size(25, 25);
-            this.YG7kzurtEn.Click += new System.EventHandler(this.RevenueSheetEntry_Click);
-            this.YG7kzurtEn.MouseEnter += new System.EventHandler(this.pbxRptLic_MouseEnter);
-            this.YG7kzurtEn.MouseLeave += new System.EventHandler(this.pbxRptLic_MouseLeave);
+            this.picRevenueSheet.BackColor = System.Drawing.Color.SteelBlue;
+            this.picRevenueSheet.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picRevenueSheet.Location = new System.Drawing.Point(10, 70);
+            this.picRevenueSheet.Name = "picRevenueSheet";
+            this.picRevenueSheet.Size = new System.Drawing.Size(25, 25);
+            this.picRevenueSheet.Click += new System.EventHandler(this.RevenueSheetEntry_Click);
+            this.picRevenueSheet.MouseEnter += new System.EventHandler(this.pbxRptLic_MouseEnter);
+            this.picRevenueSheet.MouseLeave += new System.EventHandler(this.pbxRptLic_MouseLeave);
             //
-            // xPaktqF12K
+            // lblRevenueSheet
             //
-            this.xPaktqF12K.AutoSize = true;
-            this.xPaktqF12K.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.xPaktqF12K.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
-            this.xPaktqF12K.Location = new System.Drawing.Point(42, 76);
-            this.xPaktqF12K.Name = "xPaktqF12K";
-            this.xPaktqF12K.Text = "Revenue";
-            this.xPaktqF12K.Click += new System.EventHandler(this.RevenueSheetEntry_Click);
-            this.xPaktqF12K.MouseEnter += new System.EventHandler(this.lblRptLic_MouseEnter);
-            this.xPaktqF12K.MouseLeave += new System.EventHandler(this.lblRptLic_MouseLeave);
+            this.lblRevenueSheet.AutoSize = true;
+            this.lblRevenueSheet.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblRevenueSheet.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
+            this.lblRevenueSheet.Location = new System.Drawing.Point(42, 76);
+            this.lblRevenueSheet.Name = "lblRevenueSheet";
+            this.lblRevenueSheet.Text = "Revenue";
+            this.lblRevenueSheet.Click += new System.EventHandler(this.RevenueSheetEntry_Click);
+            this.lblRevenueSheet.MouseEnter += new System.EventHandler(this.lblRptLic_MouseEnter);
+            this.lblRevenueSheet.MouseLeave += new System.EventHandler(this.lblRptLic_MouseLeave);
             //
-            // gn
+            // picAllCapitalGoods
             //
-            this.gn.BackColor = System.Drawing.Color.SteelBlue;
-            this.gn.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.gn.Location = new System.Drawing.Point(10, 104);
-            this.gn.Name = "gn";
-            this.gn.Size = new System.Drawing.Size(25, 25);
-            this.gn.Click += new System.EventHandler(this.btnViewReport_Click);
-            this.gn.MouseEnter += new System.EventHandler(this.pbxOption7_MouseEnter);
-            this.gn.MouseLeave += new System.EventHandler(this.pbxOption7_MouseLeave);
+            this.picAllCapitalGoods.BackColor = System.Drawing.Color.SteelBlue;
+            this.picAllCapitalGoods.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picAllCapitalGoods.Location = new System.Drawing.Point(10, 104);
+            this.picAllCapitalGoods.Name = "picAllCapitalGoods";
+            this.picAllCapitalGoods.Size = new System.Drawing.Size(25, 25);
+            this.picAllCapitalGoods.Click += new System.EventHandler(this.btnViewReport_Click);
+            this.picAllCapitalGoods.MouseEnter += new System.EventHandler(this.pbxOption7_MouseEnter);
+            this.picAllCapitalGoods.MouseLeave += new System.EventHandler(this.pbxOption7_MouseLeave);
             //
-            // Vh2kXhXuIU
+            // lblAllCapitalGoods
             //
-            this.Vh2kXhXuIU.AutoSize = true;
-            this.Vh2kXhXuIU.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Vh2kXhXuIU.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
-            this.Vh2kXhXuIU.Location = new System.Drawing.Point(42, 110);
-            this.Vh2kXhXuIU.Name = "Vh2kXhXuIU";
-            this.Vh2kXhXuIU.Text = "All Capital Goods";
-            this.Vh2kXhXuIU.Click += new System.EventHandler(this.btnViewReport_Click);
-            this.Vh2kXhXuIU.MouseEnter += new System.EventHandler(this.lblOption7_MouseEnter);
-            this.Vh2kXhXuIU.MouseLeave += new System.EventHandler(this.lblOption7_MouseLeave);
+            this.lblAllCapitalGoods.AutoSize = true;
+            this.lblAllCapitalGoods.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblAllCapitalGoods.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
+            this.lblAllCapitalGoods.Location = new System.Drawing.Point(42, 110);
+            this.lblAllCapitalGoods.Name = "lblAllCapitalGoods";
+            this.lblAllCapitalGoods.Text = "All Capital Goods";
+            this.lblAllCapitalGoods.Click += new System.EventHandler(this.btnViewReport_Click);
+            this.lblAllCapitalGoods.MouseEnter += new System.EventHandler(this.lblOption7_MouseEnter);
+            this.lblAllCapitalGoods.MouseLeave += new System.EventHandler(this.lblOption7_MouseLeave);
             //
-            // C7uiq7ZxB0
+            // picCommodityEntry
             //
-            this.C7uiq7ZxB0.BackColor = System.Drawing.Color.SteelBlue;
-            this.C7uiq7ZxB0.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.C7uiq7ZxB0.Location = new System.Drawing.Point(10, 138);
-            this.C7uiq7ZxB0.Name = "C7uiq7ZxB0";
-            this.C7uiq7ZxB0.Size = new System.Drawing.Size(25, 25);
-            this.C7uiq7ZxB0.Click += new System.EventHandler(this.CommodityEntry_Click);
-            this.C7uiq7ZxB0.MouseEnter += new System.EventHandler(this.pbxOption8_MouseEnter);
-            this.C7uiq7ZxB0.MouseLeave += new System.EventHandler(this.pbxOption8_MouseLeave);
+            this.picCommodityEntry.BackColor = System.Drawing.Color.SteelBlue;
+            this.picCommodityEntry.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picCommodityEntry.Location = new System.Drawing.Point(10, 138);
+            this.picCommodityEntry.Name = "picCommodityEntry";
+            this.picCommodityEntry.Size = new System.Drawing.Size(25, 25);
+            this.picCommodityEntry.Click += new System.EventHandler(this.CommodityEntry_Click);
+            this.picCommodityEntry.MouseEnter += new System.EventHandler(this.pbxOption8_MouseEnter);
+            this.picCommodityEntry.MouseLeave += new System.EventHandler(this.pbxOption8_MouseLeave);
             //
-            // gl
+            // lblCommodityEntry
             //
-            this.gl.AutoSize = true;
-            this.gl.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.gl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
-            this.gl.Location = new System.Drawing.Point(42, 144);
-            this.gl.Name = "gl";
-            this.gl.Text = "Commodities";
-            this.gl.Click += new System.EventHandler(this.CommodityEntry_Click);
-            this.gl.MouseEnter += new System.EventHandler(this.lblOption8_MouseEnter);
-            this.gl.MouseLeave += new System.EventHandler(this.lblOption8_MouseLeave);
+            this.lblCommodityEntry.AutoSize = true;
+            this.lblCommodityEntry.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblCommodityEntry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
+            this.lblCommodityEntry.Location = new System.Drawing.Point(42, 144);
+            this.lblCommodityEntry.Name = "lblCommodityEntry";
+            this.lblCommodityEntry.Text = "Commodities";
+            this.lblCommodityEntry.Click += new System.EventHandler(this.CommodityEntry_Click);
+            this.lblCommodityEntry.MouseEnter += new System.EventHandler(this.lblOption8_MouseEnter);
+            this.lblCommodityEntry.MouseLeave += new System.EventHandler(this.lblOption8_MouseLeave);
             //
             // xPanderPanelUserProfile
             //
@@ -467,113 +457,113 @@ namespace Easy_Excise_New
             //
             this.pnlContent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlContent.Name = "pnlContent";
-            this.pnlContent.Controls.Add(this.UKL9egLXZT);
-            this.pnlContent.Controls.Add(this.KPsLpToQrJ);
-            this.pnlContent.Controls.Add(this.PoLLBmJQEP);
-            this.pnlContent.Controls.Add(this.kPDnrQCFcm);
-            this.pnlContent.Controls.Add(this.HxWspFjPRU);
-            this.pnlContent.Controls.Add(this.agJChnfy4N);
-            this.pnlContent.Controls.Add(this.MlyS8yS31C);
-            this.pnlContent.Controls.Add(this.s04LWHy6y7);
-            this.pnlContent.Controls.Add(this.e6OLGOKDS3);
-            this.pnlContent.Controls.Add(this.ec);
-            this.pnlContent.Controls.Add(this.qj3L1d6Tet);
-            this.pnlContent.Controls.Add(this.Q6Hk4p59OC);
-            this.pnlContent.Controls.Add(this.CEcknbkhPP);
+            this.pnlContent.Controls.Add(this.panelUserProfile);
+            this.pnlContent.Controls.Add(this.pnlCompanyInfo);
+            this.pnlContent.Controls.Add(this.pnlManufacturer);
+            this.pnlContent.Controls.Add(this.pnlServiceProvider);
+            this.pnlContent.Controls.Add(this.pnlBank);
+            this.pnlContent.Controls.Add(this.pnlUserMaster);
+            this.pnlContent.Controls.Add(this.pnlCommodity);
+            this.pnlContent.Controls.Add(this.pnlCapitalGoods);
+            this.pnlContent.Controls.Add(this.pnlServiceTax);
+            this.pnlContent.Controls.Add(this.pnlRevenueSheet);
+            this.pnlContent.Controls.Add(this.pnlSummarySheet);
+            this.pnlContent.Controls.Add(this.pnlPla);
+            this.pnlContent.Controls.Add(this.pnlER1);
             this.pnlContent.Controls.Add(this.MbgSATYUPO);
             this.pnlContent.Controls.Add(this.N8ol5TOrpu);
             this.pnlContent.Controls.Add(this.WnvT60jlMZ);
             //
-            // UKL9egLXZT
+            // panelUserProfile
             //
-            this.UKL9egLXZT.AutoScroll = true;
-            this.UKL9egLXZT.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.UKL9egLXZT.Name = "UKL9egLXZT";
-            this.UKL9egLXZT.Visible = false;
+            this.panelUserProfile.AutoScroll = true;
+            this.panelUserProfile.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelUserProfile.Name = "panelUserProfile";
+            this.panelUserProfile.Visible = false;
             //
-            // KPsLpToQrJ
+            // pnlCompanyInfo
             //
-            this.KPsLpToQrJ.AutoScroll = true;
-            this.KPsLpToQrJ.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.KPsLpToQrJ.Name = "KPsLpToQrJ";
-            this.KPsLpToQrJ.Visible = false;
+            this.pnlCompanyInfo.AutoScroll = true;
+            this.pnlCompanyInfo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlCompanyInfo.Name = "pnlCompanyInfo";
+            this.pnlCompanyInfo.Visible = false;
             //
-            // PoLLBmJQEP
+            // pnlManufacturer
             //
-            this.PoLLBmJQEP.AutoScroll = true;
-            this.PoLLBmJQEP.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PoLLBmJQEP.Name = "PoLLBmJQEP";
-            this.PoLLBmJQEP.Visible = false;
+            this.pnlManufacturer.AutoScroll = true;
+            this.pnlManufacturer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlManufacturer.Name = "pnlManufacturer";
+            this.pnlManufacturer.Visible = false;
             //
-            // kPDnrQCFcm
+            // pnlServiceProvider
             //
-            this.kPDnrQCFcm.AutoScroll = true;
-            this.kPDnrQCFcm.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.kPDnrQCFcm.Name = "kPDnrQCFcm";
-            this.kPDnrQCFcm.Visible = false;
+            this.pnlServiceProvider.AutoScroll = true;
+            this.pnlServiceProvider.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlServiceProvider.Name = "pnlServiceProvider";
+            this.pnlServiceProvider.Visible = false;
             //
-            // HxWspFjPRU
+            // pnlBank
             //
-            this.HxWspFjPRU.AutoScroll = true;
-            this.HxWspFjPRU.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.HxWspFjPRU.Name = "HxWspFjPRU";
-            this.HxWspFjPRU.Visible = false;
+            this.pnlBank.AutoScroll = true;
+            this.pnlBank.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBank.Name = "pnlBank";
+            this.pnlBank.Visible = false;
             //
-            // agJChnfy4N
+            // pnlUserMaster
             //
-            this.agJChnfy4N.AutoScroll = true;
-            this.agJChnfy4N.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.agJChnfy4N.Name = "agJChnfy4N";
-            this.agJChnfy4N.Visible = false;
+            this.pnlUserMaster.AutoScroll = true;
+            this.pnlUserMaster.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlUserMaster.Name = "pnlUserMaster";
+            this.pnlUserMaster.Visible = false;
             //
-            // MlyS8yS31C
+            // pnlCommodity
             //
-            this.MlyS8yS31C.AutoScroll = true;
-            this.MlyS8yS31C.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.MlyS8yS31C.Name = "MlyS8yS31C";
-            this.MlyS8yS31C.Visible = false;
+            this.pnlCommodity.AutoScroll = true;
+            this.pnlCommodity.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlCommodity.Name = "pnlCommodity";
+            this.pnlCommodity.Visible = false;
             //
-            // s04LWHy6y7
+            // pnlCapitalGoods
             //
-            this.s04LWHy6y7.AutoScroll = true;
-            this.s04LWHy6y7.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.s04LWHy6y7.Name = "s04LWHy6y7";
-            this.s04LWHy6y7.Visible = false;
+            this.pnlCapitalGoods.AutoScroll = true;
+            this.pnlCapitalGoods.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlCapitalGoods.Name = "pnlCapitalGoods";
+            this.pnlCapitalGoods.Visible = false;
             //
-            // e6OLGOKDS3
+            // pnlServiceTax
             //
-            this.e6OLGOKDS3.AutoScroll = true;
-            this.e6OLGOKDS3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.e6OLGOKDS3.Name = "e6OLGOKDS3";
-            this.e6OLGOKDS3.Visible = false;
+            this.pnlServiceTax.AutoScroll = true;
+            this.pnlServiceTax.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlServiceTax.Name = "pnlServiceTax";
+            this.pnlServiceTax.Visible = false;
             //
-            // ec
+            // pnlRevenueSheet
             //
-            this.ec.AutoScroll = true;
-            this.ec.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ec.Name = "ec";
-            this.ec.Visible = false;
+            this.pnlRevenueSheet.AutoScroll = true;
+            this.pnlRevenueSheet.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlRevenueSheet.Name = "pnlRevenueSheet";
+            this.pnlRevenueSheet.Visible = false;
             //
-            // qj3L1d6Tet
+            // pnlSummarySheet
             //
-            this.qj3L1d6Tet.AutoScroll = true;
-            this.qj3L1d6Tet.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.qj3L1d6Tet.Name = "qj3L1d6Tet";
-            this.qj3L1d6Tet.Visible = false;
+            this.pnlSummarySheet.AutoScroll = true;
+            this.pnlSummarySheet.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlSummarySheet.Name = "pnlSummarySheet";
+            this.pnlSummarySheet.Visible = false;
             //
-            // Q6Hk4p59OC
+            // pnlPla
             //
-            this.Q6Hk4p59OC.AutoScroll = true;
-            this.Q6Hk4p59OC.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Q6Hk4p59OC.Name = "Q6Hk4p59OC";
-            this.Q6Hk4p59OC.Visible = false;
+            this.pnlPla.AutoScroll = true;
+            this.pnlPla.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlPla.Name = "pnlPla";
+            this.pnlPla.Visible = false;
             //
-            // CEcknbkhPP
+            // pnlER1
             //
-            this.CEcknbkhPP.AutoScroll = true;
-            this.CEcknbkhPP.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.CEcknbkhPP.Name = "CEcknbkhPP";
-            this.CEcknbkhPP.Visible = false;
+            this.pnlER1.AutoScroll = true;
+            this.pnlER1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlER1.Name = "pnlER1";
+            this.pnlER1.Visible = false;
             //
             // MbgSATYUPO
             //

@@ -13,8 +13,8 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(KPsLpToQrJ, "Companies");
-            bankTable = MtVDANgOJ6.GetBankInformation(Connectionstring);
+            ShowScreen(pnlCompanyInfo, "Companies");
+            bankTable = bankInfo.GetBankInformation(Connectionstring);
             foreach (ComboBox bank in new ComboBox[] { cmbPartyBank, cmbBank2, cmbBank3, cmbBank4, cmbBank5 })
             {
                 bank.Items.Clear();
@@ -22,29 +22,29 @@ namespace Easy_Excise_New
                 foreach (DataRow row in bankTable.Rows)
                     bank.Items.Add(row["BANK_NAME"] + " (" + row["BANK_CODE"] + ")");
             }
-            tBZwRPS8sE.Items.Clear();
-            foreach (DataRow row in XN8DaE9u9K.GetCommodityInfo(Connectionstring).Rows)
-                tBZwRPS8sE.Items.Add(row[0].ToString());
+            lvCommodities.Items.Clear();
+            foreach (DataRow row in commodityLogic.GetCommodityInfo(Connectionstring).Rows)
+                lvCommodities.Items.Add(row[0].ToString());
             GetCompanyInformation();
             CompanyInfo_ClearTextBox();
             CompanyInfo_TextBoxEnableFalse();
-            dq.Enabled = false;
-            FHKTyZ8yhq.Enabled = false;
+            btnCompanyEdit.Enabled = false;
+            btnCompanySave.Enabled = false;
         }
 
         public void GetCompanyInformation()
         {
-            kNZnBk7ydN.DataSource = EklDmHNhva.GetCompanyInformation(Connectionstring);
-            kNZnBk7ydN.Columns["ID"].Visible = false;
-            HD0nxSB11h.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + kNZnBk7ydN.Rows.Count.ToString();
-            REA65DgwiB.Enabled = jRo6xiG5MP.Enabled = kNZnBk7ydN.Rows.Count > 0;
+            dgvCompany.DataSource = companyLogic.GetCompanyInformation(Connectionstring);
+            dgvCompany.Columns["ID"].Visible = false;
+            lblCompanyTotalRows.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + dgvCompany.Rows.Count.ToString();
+            btnCompanyReport.Enabled = btnCompanyExport.Enabled = dgvCompany.Rows.Count > 0;
         }
 
         private Control[] CompanyInputs()
         {
-            return new Control[] { AeQwcyyMON, cw9wmmpIYy, BI3wfH80GY, vpkwvbMH8s, SJfwAnneJe, An2wVqusCv, U4Zw0FnVbx, xIvwdwt9YP, SlxwPF4jAQ, gp2koeDeZD, KRwwr8V8au, kxvwbxaTbb, MBTw4YS0KG, fu,
-                gW1TDThWkn, rTuTJ7931a, AiTTHuhP0D, tDUT28TbYR, fz, kPBTpkw6xa, B5rTMCdPN9, NYTT1N15Ov, vEQTh1HcFM,
-                grpCompanyType, cmbPartyBank, cmbBank2, cmbBank3, cmbBank4, cmbBank5, tBZwRPS8sE };
+            return new Control[] { txtCompanyName, txtCompanyAddress, txtCompanyCity, txtCompanyState, txtCompanyPinCode, txtCompanyCountry, txtCompanyPhoneNo, txtCompanyFaxNo, txtCompanyEmailId, txtCompanyCommissionerate, txtCompanyServiceTaxNo, txtCompanyRange, txtCompanyEccNo, txtCompanyDivision,
+                txtCompanyCgBasic, txtCompanyCgEdu, txtCompanyCgShe, txtCompanyStBasic, txtCompanyStEdu, txtCompanyStShe, txtCompanyPlaBasic, txtCompanyPlaEdu, txtCompanyPlaShe,
+                grpCompanyType, cmbPartyBank, cmbBank2, cmbBank3, cmbBank4, cmbBank5, lvCommodities };
         }
 
         public void CompanyInfo_ClearTextBox()
@@ -56,9 +56,9 @@ namespace Easy_Excise_New
                 else if (control is ComboBox && ((ComboBox)control).Items.Count > 0)
                     ((ComboBox)control).SelectedIndex = 0;
             }
-            foreach (ListViewItem item in tBZwRPS8sE.Items)
+            foreach (ListViewItem item in lvCommodities.Items)
                 item.Checked = false;
-            FAJw6FqAQG.Checked = true;
+            rdbCompany.Checked = true;
             BankId1 = BankId2 = BankId3 = BankId4 = BankId5 = 0;
         }
 
@@ -78,40 +78,40 @@ namespace Easy_Excise_New
         {
             CompanyInfo_ClearTextBox();
             CompanyInfo_TextBoxEnableTrue();
-            dq.Enabled = false;
-            FHKTyZ8yhq.Enabled = true;
-            AeQwcyyMON.Focus();
+            btnCompanyEdit.Enabled = false;
+            btnCompanySave.Enabled = true;
+            txtCompanyName.Focus();
         }
 
         private void CompanyEdit_Click(object sender, EventArgs e)
         {
             CompanyInfo_TextBoxEnableTrue();
-            FHKTyZ8yhq.Enabled = true;
-            AeQwcyyMON.Focus();
+            btnCompanySave.Enabled = true;
+            txtCompanyName.Focus();
         }
 
         /// <summary>
         /// A click on a company: its details in the fields, ready for Edit.
         /// </summary>
-        private void DGygTANXv(object sender, EventArgs e)
+        private void dgvCompany_Click(object sender, EventArgs e)
         {
-            if (kNZnBk7ydN.CurrentRow == null)
+            if (dgvCompany.CurrentRow == null)
                 return;
-            DataGridViewCellCollection cells = kNZnBk7ydN.CurrentRow.Cells;
+            DataGridViewCellCollection cells = dgvCompany.CurrentRow.Cells;
             Cmn_Id = Convert.ToInt64(cells["ID"].Value);
-            JvnDd17XUV = cells["NAME"].Value.ToString();
-            TextBox[] fields = { AeQwcyyMON, cw9wmmpIYy, BI3wfH80GY, vpkwvbMH8s, SJfwAnneJe, An2wVqusCv, U4Zw0FnVbx, xIvwdwt9YP, SlxwPF4jAQ, gp2koeDeZD, KRwwr8V8au, kxvwbxaTbb, MBTw4YS0KG, fu };
+            selectedCompanyName = cells["NAME"].Value.ToString();
+            TextBox[] fields = { txtCompanyName, txtCompanyAddress, txtCompanyCity, txtCompanyState, txtCompanyPinCode, txtCompanyCountry, txtCompanyPhoneNo, txtCompanyFaxNo, txtCompanyEmailId, txtCompanyCommissionerate, txtCompanyServiceTaxNo, txtCompanyRange, txtCompanyEccNo, txtCompanyDivision };
             string[] columns = { "NAME", "ADDRESS", "CITY", "STATE", "PINCODE", "COUNTRY", "PHONE_NO", "FAX_NO", "EMAIL_ID", "COMMISSIONERATE", "SERVICE_TAX_NO", "C_RANGE", "ECC_NO", "DIVISION" };
             for (int i = 0; i < fields.Length; i++)
                 fields[i].Text = cells[columns[i]].Value.ToString();
-            TextBox[] balances = { gW1TDThWkn, rTuTJ7931a, AiTTHuhP0D, tDUT28TbYR, fz, kPBTpkw6xa, B5rTMCdPN9, NYTT1N15Ov, vEQTh1HcFM };
+            TextBox[] balances = { txtCompanyCgBasic, txtCompanyCgEdu, txtCompanyCgShe, txtCompanyStBasic, txtCompanyStEdu, txtCompanyStShe, txtCompanyPlaBasic, txtCompanyPlaEdu, txtCompanyPlaShe };
             string[] balanceColumns = { "CG_BASIC", "CG_EDU", "CG_SHE", "ST_BASIC", "ST_EDU", "ST_SHE", "PLA_BASIC", "PLA_EDU", "PLA_SHE" };
             for (int i = 0; i < balances.Length; i++)
                 balances[i].Text = cells[balanceColumns[i]].Value.ToString();
             string type = cells["C_TYPE"].Value.ToString();
-            FAJw6FqAQG.Checked = type == b.l("MAA=");
-            a8TwsHSSQo.Checked = type == b.l("MQA=");
-            nBQwnbLXj1.Checked = type == b.l("MgA=");
+            rdbCompany.Checked = type == b.l("MAA=");
+            rdbManufacturer.Checked = type == b.l("MQA=");
+            rdbBoth.Checked = type == b.l("MgA=");
             ComboBox[] banks = { cmbPartyBank, cmbBank2, cmbBank3, cmbBank4, cmbBank5 };
             for (int i = 0; i < banks.Length; i++)
             {
@@ -126,11 +126,11 @@ namespace Easy_Excise_New
             BankId4 = GetBankIdFromText(cmbBank4.Text);
             BankId5 = GetBankIdFromText(cmbBank5.Text);
             string[] commodities = cells["COMMODITY_IDS"].Value.ToString().Split(new string[] { b.l("LAA=") }, StringSplitOptions.None);
-            foreach (ListViewItem item in tBZwRPS8sE.Items)
-                item.Checked = Array.IndexOf(commodities, XN8DaE9u9K.GetCommodityId(Connectionstring, item.Text).ToString()) >= 0;
+            foreach (ListViewItem item in lvCommodities.Items)
+                item.Checked = Array.IndexOf(commodities, commodityLogic.GetCommodityId(Connectionstring, item.Text).ToString()) >= 0;
             CompanyInfo_TextBoxEnableFalse();
-            dq.Enabled = true;
-            FHKTyZ8yhq.Enabled = false;
+            btnCompanyEdit.Enabled = true;
+            btnCompanySave.Enabled = false;
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace Easy_Excise_New
             int open = bankText.LastIndexOf('(');
             if (bankText == b.l("TgBPAE4ARQA=") || open < 0)
                 return 0;
-            return MtVDANgOJ6.GetBankId(Connectionstring, bankText.Substring(open + 1).TrimEnd(')').ToUpper());
+            return bankInfo.GetBankId(Connectionstring, bankText.Substring(open + 1).TrimEnd(')').ToUpper());
         }
 
         private void CompanyBank_SelectedIndexChanged(object sender, EventArgs e)
@@ -159,12 +159,12 @@ namespace Easy_Excise_New
         /// </summary>
         private void AddCommodity_Opening_Balance()
         {
-            long companyId = EklDmHNhva.GetCompanyId(Connectionstring, AeQwcyyMON.Text.Trim());
-            foreach (ListViewItem item in tBZwRPS8sE.CheckedItems)
+            long companyId = companyLogic.GetCompanyId(Connectionstring, txtCompanyName.Text.Trim());
+            foreach (ListViewItem item in lvCommodities.CheckedItems)
             {
                 OpeningBalance openingBalance = new OpeningBalance(item.Text);
                 if (openingBalance.ShowDialog(this) == DialogResult.OK)
-                    EklDmHNhva.AddCommodityOpeningBalance(Connectionstring, companyId, XN8DaE9u9K.GetCommodityId(Connectionstring, item.Text), Convert.ToInt64(openingBalance.Balance));
+                    companyLogic.AddCommodityOpeningBalance(Connectionstring, companyId, commodityLogic.GetCommodityId(Connectionstring, item.Text), Convert.ToInt64(openingBalance.Balance));
                 openingBalance.Dispose();
             }
         }
@@ -175,24 +175,24 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(PoLLBmJQEP, "Manufacturers");
+            ShowScreen(pnlManufacturer, "Manufacturers");
             GetManufacturerInformation();
             ManufacturerInfo_ClearTextBox();
             ManufacturerInfo_TextBoxEnableFalse();
-            dqSsGR6JmX.Enabled = false;
-            BSq9pN5Hru.Enabled = false;
+            btnManufacturerEdit.Enabled = false;
+            btnManufacturerSave.Enabled = false;
         }
 
         public void GetManufacturerInformation()
         {
-            cn.DataSource = cl.GetManufacturerInformation(Connectionstring);
-            cn.Columns["ID"].Visible = false;
-            S80nNjqu4M.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + cn.Rows.Count.ToString();
+            dgvManufacturer.DataSource = manufacturerLogic.GetManufacturerInformation(Connectionstring);
+            dgvManufacturer.Columns["ID"].Visible = false;
+            lblManufacturerTotalRows.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + dgvManufacturer.Rows.Count.ToString();
         }
 
         private TextBox[] ManufacturerInputs()
         {
-            return new TextBox[] { vSlLSdHR2u, dyML9Zkb3E, cp, KuNLCT31QG, co, x86LsF9PJQ, FcKLn2TQXy, Ds7LLD793A, xgaLDlUBbg };
+            return new TextBox[] { txtManufacturerName, txtManufacturerAddress, txtManufacturerCity, txtManufacturerState, txtManufacturerPinCode, txtManufacturerCountry, txtManufacturerPhoneNo, txtManufacturerFaxNo, txtManufacturerEmailId };
         }
 
         public void ManufacturerInfo_ClearTextBox()
@@ -217,29 +217,29 @@ namespace Easy_Excise_New
         {
             ManufacturerInfo_ClearTextBox();
             ManufacturerInfo_TextBoxEnableTrue();
-            dqSsGR6JmX.Enabled = false;
-            BSq9pN5Hru.Enabled = true;
-            vSlLSdHR2u.Focus();
+            btnManufacturerEdit.Enabled = false;
+            btnManufacturerSave.Enabled = true;
+            txtManufacturerName.Focus();
         }
 
         private void ManufacturerEdit_Click(object sender, EventArgs e)
         {
             ManufacturerInfo_TextBoxEnableTrue();
-            BSq9pN5Hru.Enabled = true;
-            vSlLSdHR2u.Focus();
+            btnManufacturerSave.Enabled = true;
+            txtManufacturerName.Focus();
         }
 
-        private void h5svTh53d(object sender, EventArgs e)
+        private void dgvManufacturer_Click(object sender, EventArgs e)
         {
-            if (cn.CurrentRow == null)
+            if (dgvManufacturer.CurrentRow == null)
                 return;
             TextBox[] fields = ManufacturerInputs();
             for (int i = 0; i < fields.Length; i++)
-                fields[i].Text = cn.CurrentRow.Cells[i].Value.ToString();
-            Cmn_Id = Convert.ToInt64(cn.CurrentRow.Cells["ID"].Value);
+                fields[i].Text = dgvManufacturer.CurrentRow.Cells[i].Value.ToString();
+            Cmn_Id = Convert.ToInt64(dgvManufacturer.CurrentRow.Cells["ID"].Value);
             ManufacturerInfo_TextBoxEnableFalse();
-            dqSsGR6JmX.Enabled = true;
-            BSq9pN5Hru.Enabled = false;
+            btnManufacturerEdit.Enabled = true;
+            btnManufacturerSave.Enabled = false;
         }
         #endregion
 
@@ -248,41 +248,41 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(kPDnrQCFcm, "Service Providers");
+            ShowScreen(pnlServiceProvider, "Service Providers");
             GetServiceProviderInformation();
             ServiceProviderInfo_ClearTextBox();
             ServiceProviderInfo_TextBoxEnableFalse();
-            ETa6jTwxFR.Enabled = false;
-            TCI6qWmGNg.Enabled = false;
-            gf.Enabled = false;
+            btnEditServiceProvider.Enabled = false;
+            btnDeleteServiceProvider.Enabled = false;
+            btnSaveServiceProvider.Enabled = false;
         }
 
         public void GetServiceProviderInformation()
         {
-            NyELY6QUMO.DataSource = DoKDtf00rf.GetServiceProviderInformation(Connectionstring);
-            NyELY6QUMO.Columns["ID"].Visible = false;
-            VoEn4qf0lj.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + NyELY6QUMO.Rows.Count.ToString();
-            Zkd6NfEQPS.Enabled = F806Yx62Io.Enabled = NyELY6QUMO.Rows.Count > 0;
+            dgvServiceProvider.DataSource = serviceProviderLogic.GetServiceProviderInformation(Connectionstring);
+            dgvServiceProvider.Columns["ID"].Visible = false;
+            lblServiceProviderTotalRows.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + dgvServiceProvider.Rows.Count.ToString();
+            btnReportServiceProvider.Enabled = btnExportServiceProvider.Enabled = dgvServiceProvider.Rows.Count > 0;
         }
 
         /// <summary>
         /// A click on a service provider: its details in the fields, ready for Edit, Delete and Report.
         /// </summary>
-        private void CZqy0dpB8(object sender, EventArgs e)
+        private void dgvServiceProvider_Click(object sender, EventArgs e)
         {
-            if (NyELY6QUMO.CurrentRow == null)
+            if (dgvServiceProvider.CurrentRow == null)
                 return;
-            TextBox[] fields = { VfLLfkSSZS, UqfLA2ujnU, Kp5LvtkWSC, GDrLVAfPxx, xubL0YXP6W, q29LdYfxcB, IVcLUeBlVm, B6ULPZ01Ps, eDmLurM3ew, nTALrZtJJQ };
+            TextBox[] fields = { txtServiceProviderName, txtServiceProviderAddress, txtServiceProviderPhoneNo, txtServiceProviderCity, txtServiceProviderState, txtServiceProviderPinCode, txtServiceProviderCountry, txtServiceProviderFaxNo, txtServiceProviderEmailId, txtServiceProviderServiceTaxNo };
             for (int i = 0; i < fields.Length; i++)
-                fields[i].Text = NyELY6QUMO.CurrentRow.Cells[i].Value.ToString();
-            foreach (TextBox field in new TextBox[] { xubL0YXP6W, q29LdYfxcB, IVcLUeBlVm, B6ULPZ01Ps, eDmLurM3ew })
+                fields[i].Text = dgvServiceProvider.CurrentRow.Cells[i].Value.ToString();
+            foreach (TextBox field in new TextBox[] { txtServiceProviderState, txtServiceProviderPinCode, txtServiceProviderCountry, txtServiceProviderFaxNo, txtServiceProviderEmailId })
                 if (field.Text == "")
                     field.Text = b.l("TgBvACAASQBuAGYAbwA=");
-            Cmn_Id = Convert.ToInt64(NyELY6QUMO.CurrentRow.Cells["ID"].Value);
+            Cmn_Id = Convert.ToInt64(dgvServiceProvider.CurrentRow.Cells["ID"].Value);
             ServiceProviderInfo_TextBoxEnableFalse();
-            ETa6jTwxFR.Enabled = true;
-            TCI6qWmGNg.Enabled = true;
-            gf.Enabled = false;
+            btnEditServiceProvider.Enabled = true;
+            btnDeleteServiceProvider.Enabled = true;
+            btnSaveServiceProvider.Enabled = false;
         }
         #endregion
 
@@ -291,25 +291,25 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(HxWspFjPRU, "Banks");
+            ShowScreen(pnlBank, "Banks");
             GetBankInformation();
             BankInfo_ClearTextBox();
             BankInfo_TextBoxEnableFalse();
-            ey.Enabled = false;
-            MZVkqxKMoS.Enabled = false;
+            btnBankEdit.Enabled = false;
+            btnBankSave.Enabled = false;
         }
 
         public void GetBankInformation()
         {
-            K7onPfhZjC.DataSource = MtVDANgOJ6.GetBankInformation(Connectionstring);
-            K7onPfhZjC.Columns["ID"].Visible = false;
-            oETnuO8g1S.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + K7onPfhZjC.Rows.Count.ToString();
-            H5q6ba4k8h.Enabled = ez.Enabled = K7onPfhZjC.Rows.Count > 0;
+            dgvBank.DataSource = bankInfo.GetBankInformation(Connectionstring);
+            dgvBank.Columns["ID"].Visible = false;
+            lblBankTotalRows.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + dgvBank.Rows.Count.ToString();
+            btnBankReport.Enabled = btnBankExport.Enabled = dgvBank.Rows.Count > 0;
         }
 
         private TextBox[] BankInputs()
         {
-            return new TextBox[] { KaQnelpbUJ, EvUn0FAU8i, YfMnvHNyTY, sW2ntPu87h, PN2nXV5Wcw, Egin3NRGyy, aa5naAbNKj, MEvnZbRFki, bj7ncI0kCN, gC7nm5gXXE, de };
+            return new TextBox[] { txtBankCode, txtBankName, txtBankBranch, txtBankAddress, txtBankCity, txtBankState, txtBankPinCode, txtBankCountry, txtBankPhoneNo, txtBankFax, txtBankEmail };
         }
 
         public void BankInfo_ClearTextBox()
@@ -334,29 +334,29 @@ namespace Easy_Excise_New
         {
             BankInfo_ClearTextBox();
             BankInfo_TextBoxEnableTrue();
-            ey.Enabled = false;
-            MZVkqxKMoS.Enabled = true;
-            KaQnelpbUJ.Focus();
+            btnBankEdit.Enabled = false;
+            btnBankSave.Enabled = true;
+            txtBankCode.Focus();
         }
 
         private void BankEdit_Click(object sender, EventArgs e)
         {
             BankInfo_TextBoxEnableTrue();
-            MZVkqxKMoS.Enabled = true;
-            KaQnelpbUJ.Focus();
+            btnBankSave.Enabled = true;
+            txtBankCode.Focus();
         }
 
-        private void Z1DjLUdCyY(object sender, EventArgs e)
+        private void dgvBank_Click(object sender, EventArgs e)
         {
-            if (K7onPfhZjC.CurrentRow == null)
+            if (dgvBank.CurrentRow == null)
                 return;
             TextBox[] fields = BankInputs();
             for (int i = 0; i < fields.Length; i++)
-                fields[i].Text = K7onPfhZjC.CurrentRow.Cells[i].Value.ToString();
-            Cmn_Id = Convert.ToInt64(K7onPfhZjC.CurrentRow.Cells["ID"].Value);
+                fields[i].Text = dgvBank.CurrentRow.Cells[i].Value.ToString();
+            Cmn_Id = Convert.ToInt64(dgvBank.CurrentRow.Cells["ID"].Value);
             BankInfo_TextBoxEnableFalse();
-            ey.Enabled = true;
-            MZVkqxKMoS.Enabled = false;
+            btnBankEdit.Enabled = true;
+            btnBankSave.Enabled = false;
         }
         #endregion
     }

@@ -7,32 +7,25 @@ namespace Easy_Excise_New
     {
         public static StringDecoder pubobj = new StringDecoder();
 
-        private EasyBusinessLogic.Company EklDmHNhva;
         private EasyBusinessLogic.Company companyLogic;
         private EasyBusinessLogic.Company companyInfo;
-        private EasyBusinessLogic.Commodity XN8DaE9u9K;
         private EasyBusinessLogic.Commodity commodityLogic;
-        private EasyBusinessLogic.Bank MtVDANgOJ6;
         private EasyBusinessLogic.Bank bankInfo;
-        private EasyBusinessLogic.CapitalGoods ck;
         private EasyBusinessLogic.CapitalGoods capitalGoods;
-        private EasyBusinessLogic.ActionLog fDjDeP8QUu;
         private EasyBusinessLogic.ActionLog actionLog;
-        private EasyBusinessLogic.CommonFunction jfmDvjc8jM;
         private EasyBusinessLogic.CommonFunction utility;
         private EasyBusinessLogic.CommonFunction objCommonFunction;
-        private EasyBusinessLogic.Manufacturer cl;
-        private EasyBusinessLogic.ServiceProvider DoKDtf00rf;
-        private EasyBusinessLogic.SummarySheet Jb5DIxVm2J;
-        private EasyBusinessLogic.User objBrironix;
+        private EasyBusinessLogic.Manufacturer manufacturerLogic;
+        private EasyBusinessLogic.ServiceProvider serviceProviderLogic;
+        private EasyBusinessLogic.SummarySheet summarySheetLogic;
+        private EasyBusinessLogic.User userLogic;
         private EasyBusinessLogic.Revenue revenueLogic;
         private EasyBusinessLogic.ER1 er1Logic;
 
-        private Reports cQ9Di4Jrni;
+        private Reports reportWindow;
         private Reports customerhandle;
         private Reports reportsForm;
         private Reports ReportForm;
-        private SaveChanges cvoDEhoSMZ;
         private SaveChanges objSaveChanges;
 
         private string PanelName = "";
@@ -41,7 +34,7 @@ namespace Easy_Excise_New
         private bool bCompany;
         private bool bsummaryclick;
         private long Cmn_Id;
-        private string JvnDd17XUV = "";
+        private string selectedCompanyName = "";
         private long BankId1;
         private long BankId2;
         private long BankId3;
@@ -51,19 +44,19 @@ namespace Easy_Excise_New
         public Easy_Excise()
         {
             InitializeComponent();
-            EklDmHNhva = companyLogic = companyInfo = new EasyBusinessLogic.Company();
-            XN8DaE9u9K = commodityLogic = new EasyBusinessLogic.Commodity();
-            MtVDANgOJ6 = bankInfo = new EasyBusinessLogic.Bank();
-            ck = capitalGoods = new EasyBusinessLogic.CapitalGoods();
-            fDjDeP8QUu = actionLog = new EasyBusinessLogic.ActionLog();
-            jfmDvjc8jM = utility = objCommonFunction = new EasyBusinessLogic.CommonFunction();
-            cl = new EasyBusinessLogic.Manufacturer();
-            DoKDtf00rf = new EasyBusinessLogic.ServiceProvider();
-            Jb5DIxVm2J = new EasyBusinessLogic.SummarySheet();
-            objBrironix = new EasyBusinessLogic.User();
+            companyLogic = companyInfo = new EasyBusinessLogic.Company();
+            commodityLogic = new EasyBusinessLogic.Commodity();
+            bankInfo = new EasyBusinessLogic.Bank();
+            capitalGoods = new EasyBusinessLogic.CapitalGoods();
+            actionLog = new EasyBusinessLogic.ActionLog();
+            utility = objCommonFunction = new EasyBusinessLogic.CommonFunction();
+            manufacturerLogic = new EasyBusinessLogic.Manufacturer();
+            serviceProviderLogic = new EasyBusinessLogic.ServiceProvider();
+            summarySheetLogic = new EasyBusinessLogic.SummarySheet();
+            userLogic = new EasyBusinessLogic.User();
             revenueLogic = new EasyBusinessLogic.Revenue();
             er1Logic = new EasyBusinessLogic.ER1();
-            AddServiceTaxColumns(rfZTGBRdWQ);
+            AddServiceTaxColumns(dgvServiceTax);
             xPanderMain.Expand(xPanderPanelMaster);
         }
 
@@ -106,19 +99,14 @@ namespace Easy_Excise_New
         {
             switch (panelName)
             {
-                case "Companies": bexpanded = FHKTyZ8yhq.Enabled; break;
-                case "Manufacturers": bexpanded = BSq9pN5Hru.Enabled; break;
-                case "Service Providers": bexpanded = gf.Enabled; break;
-                case "Banks": bexpanded = MZVkqxKMoS.Enabled; break;
+                case "Companies": bexpanded = btnCompanySave.Enabled; break;
+                case "Manufacturers": bexpanded = btnManufacturerSave.Enabled; break;
+                case "Service Providers": bexpanded = btnSaveServiceProvider.Enabled; break;
+                case "Banks": bexpanded = btnBankSave.Enabled; break;
                 case "Users": bexpanded = txt_UserName.Enabled; break;
                 case "Capital Goods Entries": bexpanded = ((Control)btnCapitalSave).Enabled; break;
                 default: bexpanded = false; break;
             }
-        }
-
-        public void Expand(string panelName)
-        {
-            CheckPanelChanges(panelName);
         }
 
         /// <summary>
@@ -140,15 +128,10 @@ namespace Easy_Excise_New
             }
         }
 
-        public void CollapseSummaryPanel(string panelName)
-        {
-            SetPublicVariables(panelName);
-        }
-
         /// <summary>
         /// Saves the screen being left through its own save.
         /// </summary>
-        private void objsave_SaveOldChanges(object sender, EventArgs e)
+        private void objSaveChanges_SaveOldChanges(object sender, EventArgs e)
         {
             switch (PanelName)
             {
@@ -159,11 +142,6 @@ namespace Easy_Excise_New
                 case "Users": BtnSave_Click(sender, e); break;
                 case "Capital Goods Entries": CapitalGoodsSave_Click(sender, e); break;
             }
-        }
-
-        private void objSaveChanges_SaveOldChanges(object sender, EventArgs e)
-        {
-            objsave_SaveOldChanges(sender, e);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Easy_Excise_New
         private void FillCompanies(ComboBox combo)
         {
             combo.Items.Clear();
-            foreach (DataRow row in EklDmHNhva.GetCompanyName(Connectionstring).Rows)
+            foreach (DataRow row in companyLogic.GetCompanyName(Connectionstring).Rows)
                 if (row[1].ToString() == b.l("MAA=") || row[1].ToString() == b.l("MgA="))
                     combo.Items.Add(row[0].ToString());
             if (combo.Items.Count > 0)
@@ -24,7 +24,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(s04LWHy6y7, "Capital Goods Entries");
+            ShowScreen(pnlCapitalGoods, "Capital Goods Entries");
             GetManufacturerName();
             GetBankName();
             FillCompanies(cmbCapitalCompany);
@@ -33,7 +33,7 @@ namespace Easy_Excise_New
         public void GetBankName()
         {
             cmbBank.Items.Clear();
-            foreach (DataRow row in MtVDANgOJ6.GetBankInformation(Connectionstring).Rows)
+            foreach (DataRow row in bankInfo.GetBankInformation(Connectionstring).Rows)
                 cmbBank.Items.Add(row["BANK_NAME"] + " (" + row["BANK_CODE"] + ")");
         }
 
@@ -48,7 +48,7 @@ namespace Easy_Excise_New
         /// </summary>
         public void EasyExcise_Print(string CompanyName)
         {
-            dgvCapitalGoods.DataSource = ck.GetCapitalGoodsInfo(Connectionstring, companyInfo.GetCompanyId(Connectionstring, CompanyName));
+            dgvCapitalGoods.DataSource = capitalGoods.GetCapitalGoodsInfo(Connectionstring, companyInfo.GetCompanyId(Connectionstring, CompanyName));
             dgvCapitalGoods.Columns[b.l("SQBEAA==")].Visible = false;
             dgvCapitalGoods.Columns["COMPANY_ID"].Visible = false;
             dgvCapitalGoods.Columns["MANUFACTURER_ID"].Visible = false;
@@ -57,7 +57,7 @@ namespace Easy_Excise_New
 
         public void CapitalGoods_SerialNo()
         {
-            txtCapitalSerialNo.Text = ck.GetNextSerialNo(Connectionstring, companyInfo.GetCompanyId(Connectionstring, cmbCapitalCompany.Text)).ToString();
+            txtCapitalSerialNo.Text = capitalGoods.GetNextSerialNo(Connectionstring, companyInfo.GetCompanyId(Connectionstring, cmbCapitalCompany.Text)).ToString();
         }
 
         private TextBox[] CapitalGoodsAmounts()
@@ -89,7 +89,7 @@ namespace Easy_Excise_New
         {
             CapitalGoods_ClearTextBox();
             CapitalGoods_SerialNo();
-            DataTable balanceTable = ck.GetCapitalGoodsBalance(Connectionstring, Convert.ToInt64(txtCapitalSerialNo.Text) - 1, companyInfo.GetCompanyId(Connectionstring, cmbCapitalCompany.Text));
+            DataTable balanceTable = capitalGoods.GetCapitalGoodsBalance(Connectionstring, Convert.ToInt64(txtCapitalSerialNo.Text) - 1, companyInfo.GetCompanyId(Connectionstring, cmbCapitalCompany.Text));
             if (balanceTable.Rows.Count > 0)
             {
                 txtCapitalBasicBalance.Text = balanceTable.Rows[0][0].ToString();
@@ -121,7 +121,7 @@ namespace Easy_Excise_New
             dtpCapitalBillDate.Value = Convert.ToDateTime(cells["BILL_DATE"].Value);
             txtCapitalDescription.Text = cells["DESCRIPTION"].Value.ToString();
             cmbCapitalManufacturer.Text = cells["MANUFACTURER"].Value.ToString();
-            DataTable manufacturer = EklDmHNhva.GetBasicManufacturerInfo(Connectionstring, cells["MANUFACTURER_ID"].Value.ToString());
+            DataTable manufacturer = companyLogic.GetBasicManufacturerInfo(Connectionstring, cells["MANUFACTURER_ID"].Value.ToString());
             if (manufacturer.Rows.Count > 0)
             {
                 txtCapitalRange.Text = manufacturer.Rows[0][2].ToString();
@@ -153,7 +153,7 @@ namespace Easy_Excise_New
             if (MessageBox.Show(b.l("QQByAGUAIAB5AG8AdQAgAHMAdQByAGUAIAB5AG8AdQAgAHcAYQBuAHQAIAB0AG8AIABkAGUAbABlAHQAZQAgAHMAZQBsAGUAYwB0AGUAZAAgAHIAZQBjAG8AcgBkAD8A"), b.l(""), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             foreach (DataGridViewRow row in dgvCapitalGoods.SelectedRows)
-                ck.DeleteCapitalGoodsInfo(Connectionstring, Convert.ToInt64(row.Cells[b.l("SQBEAA==")].Value));
+                capitalGoods.DeleteCapitalGoodsInfo(Connectionstring, Convert.ToInt64(row.Cells[b.l("SQBEAA==")].Value));
             EasyExcise_Print(cmbCapitalCompany.Text);
             CapitalGoodsCancel_Click(sender, e);
             MessageBox.Show(b.l("UgBlAGMAbwByAGQAcwAgAGQAZQBsAGUAdABlAGQAIABzAHUAYwBjAGUAcwBzAGYAdQBsAGwAeQAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -193,14 +193,6 @@ namespace Easy_Excise_New
         {
             btnCapitalExport.PerformClick();
         }
-
-        /// <summary>
-        /// The capital goods report of all companies.
-        /// </summary>
-        private void nYfpGVMrB8(object sender, EventArgs e)
-        {
-            btnFilter_Click(sender, e);
-        }
         #endregion
 
         #region Service tax credit and PLA
@@ -208,9 +200,9 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(e6OLGOKDS3, "Service Tax Entries");
+            ShowScreen(pnlServiceTax, "Service Tax Entries");
             cmbServiceProvider.Items.Clear();
-            foreach (DataRow row in DoKDtf00rf.GetServiceProviderInformation(Connectionstring).Rows)
+            foreach (DataRow row in serviceProviderLogic.GetServiceProviderInformation(Connectionstring).Rows)
                 cmbServiceProvider.Items.Add(row["NAME"].ToString());
             FillCompanies(cmbServiceTaxCompany);
         }
@@ -245,8 +237,8 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(qj3L1d6Tet, "Summary Sheets");
-            FillCompanies(cIflu2NExl);
+            ShowScreen(pnlSummarySheet, "Summary Sheets");
+            FillCompanies(cmbSummaryCompany);
         }
 
         /// <summary>
@@ -254,27 +246,27 @@ namespace Easy_Excise_New
         /// </summary>
         private void SummarySheet_Show(object sender, EventArgs e)
         {
-            long companyId = EklDmHNhva.GetCompanyId(Connectionstring, cIflu2NExl.Text);
-            DataTable commoditySummary = Jb5DIxVm2J.GetCommoditySummarySheetInfo(Connectionstring, companyId, Rqdl0Pdv4I.Text);
-            eD1lveZtiJ.Rows.Clear();
-            if (eD1lveZtiJ.Columns.Count == 0)
+            long companyId = companyLogic.GetCompanyId(Connectionstring, cmbSummaryCompany.Text);
+            DataTable commoditySummary = summarySheetLogic.GetCommoditySummarySheetInfo(Connectionstring, companyId, dtpSummaryMonth.Text);
+            dgvCommoditySummary.Rows.Clear();
+            if (dgvCommoditySummary.Columns.Count == 0)
                 foreach (DataColumn column in commoditySummary.Columns)
-                    eD1lveZtiJ.Columns.Add(column.ColumnName, column.ColumnName);
+                    dgvCommoditySummary.Columns.Add(column.ColumnName, column.ColumnName);
             foreach (DataRow row in commoditySummary.Rows)
-                eD1lveZtiJ.Rows.Add(Array.ConvertAll(row.ItemArray, value => value == DBNull.Value ? null : value));
-            yDJlQfW0Lw.DataSource = Jb5DIxVm2J.GetStatementSummarySheetInfo(Connectionstring, companyId, Rqdl0Pdv4I.Text);
+                dgvCommoditySummary.Rows.Add(Array.ConvertAll(row.ItemArray, value => value == DBNull.Value ? null : value));
+            dgvStatementSummary.DataSource = summarySheetLogic.GetStatementSummarySheetInfo(Connectionstring, companyId, dtpSummaryMonth.Text);
             string mainSummary = "";
-            foreach (DataRow row in Jb5DIxVm2J.GetMainSummarySheetInfo(Connectionstring, companyId, Rqdl0Pdv4I.Text).Rows)
+            foreach (DataRow row in summarySheetLogic.GetMainSummarySheetInfo(Connectionstring, companyId, dtpSummaryMonth.Text).Rows)
                 mainSummary += row["SS_TYPE"] + " : opening " + row["SS_DUTY_OPENING_BALANCE"] + ", credit " + row["SS_DUTY_CREDIT"] + ", debit " + row["SS_DUTY_DEBIT"]
                     + ", closing " + row["SS_DUTY_CLOSING_BALANCE"] + " (Ed. Cess " + row["SS_EDCESS_CLOSING_BALANCE"] + ", HE. Cess " + row["SS_HECESS_CLOSING_BALANCE"] + ")" + Environment.NewLine;
-            UuqlG9uv9p.Text = mainSummary;
+            txtMainSummary.Text = mainSummary;
         }
 
         private void RevenueSheetEntry_Click(object sender, EventArgs e)
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(ec, "Revenue");
+            ShowScreen(pnlRevenueSheet, "Revenue");
             FillCompanies(companyname);
         }
 
@@ -282,7 +274,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(MlyS8yS31C, "Commodities");
+            ShowScreen(pnlCommodity, "Commodities");
             GetCommodityInfo();
         }
         #endregion

@@ -10,7 +10,7 @@ namespace Easy_Excise_New
         {
             if (!LeaveScreen())
                 return;
-            ShowScreen(agJChnfy4N, "Users");
+            ShowScreen(pnlUserMaster, "Users");
             GetUserInformation();
             UserMaster_ClearTextBox();
             UserMaster_TextBoxEnableFalse();
@@ -22,7 +22,7 @@ namespace Easy_Excise_New
         /// </summary>
         public void GetUserInformation()
         {
-            DataTable users = objBrironix.GetUserInformation(Connectionstring);
+            DataTable users = userLogic.GetUserInformation(Connectionstring);
             dgUserInfo.Rows.Clear();
             if (dgUserInfo.Columns.Count == 0)
                 foreach (DataColumn column in users.Columns)

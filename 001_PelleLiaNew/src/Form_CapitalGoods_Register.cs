@@ -27,68 +27,68 @@ namespace Easy_Excise_New
         private void lbtAttach_Click(Object sender, EventArgs e)
         {
             AttachBank Atb = new AttachBank(Connectionstring);
-            string Strbank = Atb.getBankInformation(AeQwcyyMON.Text.ToString().Trim());
+            string Strbank = Atb.getBankInformation(txtCompanyName.Text.ToString().Trim());
             Atb.Owner = this;
             Atb.ShowDialog();
         }
 
         private void btnViewReport_Click(Object sender, EventArgs e)
         {
-            nYfpGVMrB8(sender, e);
+            btnFilter_Click(sender, e);
         }
 
         private void btnBillAddressDetailDT_Click(Object sender, EventArgs e)
         {
-            Export Ex = new Export(kNZnBk7ydN);
+            Export Ex = new Export(dgvCompany);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
         private void btnGenerateReport_Click(Object sender, EventArgs e)
         {
-            Export Ex = new Export(NyELY6QUMO);
+            Export Ex = new Export(dgvServiceProvider);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
         private void btnCapitalGoods_DT_Click(Object sender, EventArgs e)
         {
-            Export Ex = new Export(K7onPfhZjC);
+            Export Ex = new Export(dgvBank);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
         private void btnRegisterDT_Click(Object sender, EventArgs e)
         {
-            Export Ex = new Export(i8lw1QUko6);
+            Export Ex = new Export(dgvCommodity);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
         private void btnChallanDT_Click(Object sender, EventArgs e)
         {
-            Export Ex = new Export(dh);
+            Export Ex = new Export(dgvPla);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
         private void btnLicenseDT_Click(Object sender, EventArgs e)
         {
-            Export Ex = new Export(cv);
+            Export Ex = new Export(dgvManufacturer);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
         private void btnAddMoreRecords_Click(Object sender, EventArgs e)
         {
-            Export Ex = new Export(ts0Ly5W4jO);
+            Export Ex = new Export(dgvCapitalGoods);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
         private void btnAttachRecords_Click(Object sender, EventArgs e)
         {
-            Export Ex = new Export(rfZTGBRdWQ);
+            Export Ex = new Export(dgvServiceTax);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
@@ -135,178 +135,178 @@ namespace Easy_Excise_New
 
         private void pbxRptLicense_MouseEnter(Object sender, EventArgs e)
         {
-            QufkIfEu1o.Size = new System.Drawing.Size(30, 30);
+            picER1.Size = new System.Drawing.Size(30, 30);
         }
 
         private void pbxRptLicense_MouseLeave(Object sender, EventArgs e)
         {
-            QufkIfEu1o.Size = new System.Drawing.Size(25, 25);
+            picER1.Size = new System.Drawing.Size(25, 25);
         }
 
         private void lblRptLicense_MouseEnter(Object sender, EventArgs e)
         {
-            UfhkfpRgQP.Font = new System.Drawing.Font(b.l(""), 8.0F, System.Drawing.FontStyle.Underline);
-            UfhkfpRgQP.ForeColor = System.Drawing.Color.Red;
+            lblER1.Font = new System.Drawing.Font(b.l(""), 8.0F, System.Drawing.FontStyle.Underline);
+            lblER1.ForeColor = System.Drawing.Color.Red;
         }
 
         private void lblRptLicense_MouseLeave(Object sender, EventArgs e)
         {
-            UfhkfpRgQP.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
-            UfhkfpRgQP.ForeColor = System.Drawing.Color.Black;
+            lblER1.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            lblER1.ForeColor = System.Drawing.Color.Black;
         }
 
         private void pbxRegister_MouseEnter(Object sender, EventArgs e)
         {
-            FmOkGZKapw.Size = new System.Drawing.Size(30, 30);
+            picCapitalGoodsEntry.Size = new System.Drawing.Size(30, 30);
         }
 
         private void pbxRegister_MouseLeave(Object sender, EventArgs e)
         {
-            FmOkGZKapw.Size = new System.Drawing.Size(25, 25);
+            picCapitalGoodsEntry.Size = new System.Drawing.Size(25, 25);
         }
 
         private void lblRegister_MouseEnter(Object sender, EventArgs e)
         {
-            ghGkmtK4rV.Font = new System.Drawing.Font(b.l(""), 8.0F, System.Drawing.FontStyle.Underline);
-            ghGkmtK4rV.ForeColor = System.Drawing.Color.Red;
+            lblCapitalGoodsEntry.Font = new System.Drawing.Font(b.l(""), 8.0F, System.Drawing.FontStyle.Underline);
+            lblCapitalGoodsEntry.ForeColor = System.Drawing.Color.Red;
         }
 
         private void lblRegister_MouseLeave(Object sender, EventArgs e)
         {
-            ghGkmtK4rV.Font = new System.Drawing.Font(b.l("TQBJAEMATwBSAE8AUwBPAEYAVAAgAFMAQQBOAFMAIABTAEEAUgBJAEYA"), 8.0F, System.Drawing.FontStyle.Bold);
-            ghGkmtK4rV.ForeColor = System.Drawing.Color.Black;
+            lblCapitalGoodsEntry.Font = new System.Drawing.Font(b.l("TQBJAEMATwBSAE8AUwBPAEYAVAAgAFMAQQBOAFMAIABTAEEAUgBJAEYA"), 8.0F, System.Drawing.FontStyle.Bold);
+            lblCapitalGoodsEntry.ForeColor = System.Drawing.Color.Black;
         }
 
         private void pbxWeirdingEntryRegister_MouseEnter(Object sender, EventArgs e)
         {
-            Pw5kyikKZd.Size = new System.Drawing.Size(30, 30);
+            picServiceTaxEntry.Size = new System.Drawing.Size(30, 30);
         }
 
         private void pbxWeirdingEntryRegister_MouseLeave(Object sender, EventArgs e)
         {
-            Pw5kyikKZd.Size = new System.Drawing.Size(25, 25);
+            picServiceTaxEntry.Size = new System.Drawing.Size(25, 25);
         }
 
         private void lblWeirdingEntryRegister_MouseEnter(Object sender, EventArgs e)
         {
-            rWkkcW2xfg.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
-            rWkkcW2xfg.ForeColor = System.Drawing.Color.Red;
+            lblServiceTaxEntry.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            lblServiceTaxEntry.ForeColor = System.Drawing.Color.Red;
         }
 
         private void lblWeirdingEntryRegister_MouseLeave(Object sender, EventArgs e)
         {
-            rWkkcW2xfg.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
-            rWkkcW2xfg.ForeColor = System.Drawing.Color.Black;
+            lblServiceTaxEntry.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            lblServiceTaxEntry.ForeColor = System.Drawing.Color.Black;
         }
 
         private void pbxChallan_MouseEnter(Object sender, EventArgs e)
         {
-            VgGk8jWUgF.Size = new System.Drawing.Size(30, 30);
+            picPersonalLedger.Size = new System.Drawing.Size(30, 30);
         }
 
         private void pbxChallan_MouseLeave(Object sender, EventArgs e)
         {
-            VgGk8jWUgF.Size = new System.Drawing.Size(25, 25);
+            picPersonalLedger.Size = new System.Drawing.Size(25, 25);
         }
 
         private void lblChallan_MouseEnter(Object sender, EventArgs e)
         {
-            aRnkZEclBD.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
-            aRnkZEclBD.ForeColor = System.Drawing.Color.Red;
+            lblPersonalLedger.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            lblPersonalLedger.ForeColor = System.Drawing.Color.Red;
         }
 
         private void lblChallan_MouseLeave(Object sender, EventArgs e)
         {
-            aRnkZEclBD.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
-            aRnkZEclBD.ForeColor = System.Drawing.Color.Black;
+            lblPersonalLedger.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            lblPersonalLedger.ForeColor = System.Drawing.Color.Black;
         }
 
         private void pbxLicense_MouseEnter(Object sender, EventArgs e)
         {
-            gm.Size = new System.Drawing.Size(30, 30);
+            picSummarySheetEntry.Size = new System.Drawing.Size(30, 30);
         }
 
         private void pbxLicense_MouseLeave(Object sender, EventArgs e)
         {
-            gm.Size = new System.Drawing.Size(25, 25);
+            picSummarySheetEntry.Size = new System.Drawing.Size(25, 25);
         }
 
         private void lblLicense_MouseEnter(Object sender, EventArgs e)
         {
-            YInk3AHE79.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
-            YInk3AHE79.ForeColor = System.Drawing.Color.Red;
+            lblSummarySheetEntry.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            lblSummarySheetEntry.ForeColor = System.Drawing.Color.Red;
         }
 
         private void lblLicense_MouseLeave(Object sender, EventArgs e)
         {
-            YInk3AHE79.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
-            YInk3AHE79.ForeColor = System.Drawing.Color.Black;
+            lblSummarySheetEntry.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            lblSummarySheetEntry.ForeColor = System.Drawing.Color.Black;
         }
 
         private void pbxRptLic_MouseEnter(Object sender, EventArgs e)
         {
-            YG7kzurtEn.Size = new System.Drawing.Size(30, 30);
+            picRevenueSheet.Size = new System.Drawing.Size(30, 30);
         }
 
         private void pbxRptLic_MouseLeave(Object sender, EventArgs e)
         {
-            YG7kzurtEn.Size = new System.Drawing.Size(25, 25);
+            picRevenueSheet.Size = new System.Drawing.Size(25, 25);
         }
 
         private void lblRptLic_MouseEnter(Object sender, EventArgs e)
         {
-            xPaktqF12K.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
-            xPaktqF12K.ForeColor = System.Drawing.Color.Red;
+            lblRevenueSheet.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            lblRevenueSheet.ForeColor = System.Drawing.Color.Red;
         }
 
         private void lblRptLic_MouseLeave(Object sender, EventArgs e)
         {
-            xPaktqF12K.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
-            xPaktqF12K.ForeColor = System.Drawing.Color.Black;
+            lblRevenueSheet.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            lblRevenueSheet.ForeColor = System.Drawing.Color.Black;
         }
 
         private void pbxOption7_MouseEnter(Object sender, EventArgs e)
         {
-            gn.Size = new System.Drawing.Size(30, 30);
+            picAllCapitalGoods.Size = new System.Drawing.Size(30, 30);
         }
 
         private void pbxOption7_MouseLeave(Object sender, EventArgs e)
         {
-            gn.Size = new System.Drawing.Size(25, 25);
+            picAllCapitalGoods.Size = new System.Drawing.Size(25, 25);
         }
 
         private void lblOption7_MouseEnter(Object sender, EventArgs e)
         {
-            Vh2kXhXuIU.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
-            Vh2kXhXuIU.ForeColor = System.Drawing.Color.Red;
+            lblAllCapitalGoods.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            lblAllCapitalGoods.ForeColor = System.Drawing.Color.Red;
         }
 
         private void lblOption7_MouseLeave(Object sender, EventArgs e)
         {
-            Vh2kXhXuIU.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
-            Vh2kXhXuIU.ForeColor = System.Drawing.Color.Black;
+            lblAllCapitalGoods.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            lblAllCapitalGoods.ForeColor = System.Drawing.Color.Black;
         }
 
         private void pbxOption8_MouseEnter(Object sender, EventArgs e)
         {
-            C7uiq7ZxB0.Size = new System.Drawing.Size(30, 30);
+            picCommodityEntry.Size = new System.Drawing.Size(30, 30);
         }
 
         private void pbxOption8_MouseLeave(Object sender, EventArgs e)
         {
-            C7uiq7ZxB0.Size = new System.Drawing.Size(25, 25);
+            picCommodityEntry.Size = new System.Drawing.Size(25, 25);
         }
 
         private void lblOption8_MouseEnter(Object sender, EventArgs e)
         {
-            gl.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
-            gl.ForeColor = System.Drawing.Color.Red;
+            lblCommodityEntry.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
+            lblCommodityEntry.ForeColor = System.Drawing.Color.Red;
         }
 
         private void lblOption8_MouseLeave(Object sender, EventArgs e)
         {
-            gl.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
-            gl.ForeColor = System.Drawing.Color.Black;
+            lblCommodityEntry.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
+            lblCommodityEntry.ForeColor = System.Drawing.Color.Black;
         }
 
         private void btnFilter_Click(object sender, EventArgs e)
@@ -373,14 +373,14 @@ namespace Easy_Excise_New
 
                 Dt.WriteXmlSchema(Application.StartupPath + b.l(""));
 
-                DataTable CompanyIds = EklDmHNhva.GetCompanyId(Connectionstring);
+                DataTable CompanyIds = companyLogic.GetCompanyId(Connectionstring);
                 DataTable Capitalgoods;
                 for (int i = 0; i < CompanyIds.Rows.Count; i++)
                 {
                     long Companyid = Convert.ToInt64(CompanyIds.Rows[i][0].ToString());
-                    Capitalgoods = ck.GetCapitalGoodsInfo(Connectionstring, Companyid);
+                    Capitalgoods = capitalGoods.GetCapitalGoodsInfo(Connectionstring, Companyid);
 
-                    fDjDeP8QUu.AddActionLog(Connectionstring, UserRights.UserCode, jfmDvjc8jM.GetDateTimeAsString(), EasyConstants.Act_ShowCapitalGoodsReport + b.l("IABmAG8AcgAgACAA") + fa.Text + b.l("IAAgADoAIAAgACAAQgBpAGwAbAAgAE4AbwAuACAA") + SG7lpTOOJP.Text.ToString());
+                    actionLog.AddActionLog(Connectionstring, UserRights.UserCode, utility.GetDateTimeAsString(), EasyConstants.Act_ShowCapitalGoodsReport + b.l("IABmAG8AcgAgACAA") + cmbCapitalCompany.Text + b.l("IAAgADoAIAAgACAAQgBpAGwAbAAgAE4AbwAuACAA") + txtCapitalBillNo.Text.ToString());
 
                     for (int j = 0; j < Capitalgoods.Rows.Count; j++)
                     {
@@ -404,7 +404,7 @@ namespace Easy_Excise_New
                         Dr[20] = Capitalgoods.Rows[j][20].ToString();
                         Dr[21] = Capitalgoods.Rows[j][21].ToString();
 
-                        DataTable Manufacturer = EklDmHNhva.GetBasicManufacturerInfo(Connectionstring, Capitalgoods.Rows[j][5].ToString());
+                        DataTable Manufacturer = companyLogic.GetBasicManufacturerInfo(Connectionstring, Capitalgoods.Rows[j][5].ToString());
                         if (Manufacturer.Rows.Count > 0)
                         {
                             Dr[5] = Manufacturer.Rows[0][0].ToString();
@@ -419,7 +419,7 @@ namespace Easy_Excise_New
                             Dr[7] = b.l("TgBvACAASQBuAGYAbwA=");
                             Dr[8] = b.l("TgBvACAASQBuAGYAbwA=");
                         }
-                        DataTable Company = EklDmHNhva.GetCompanyAddress(Connectionstring, Companyid);
+                        DataTable Company = companyLogic.GetCompanyAddress(Connectionstring, Companyid);
                         if (Company.Rows.Count > 0)
                         {
                             Dr[22] = Company.Rows[0][b.l("TgBhAG0AZQA=")].ToString();
@@ -437,18 +437,18 @@ namespace Easy_Excise_New
                 this.Cursor = Cursors.WaitCursor;
                 if (Dt.Rows.Count > 0)
                 {
-                    if (cQ9Di4Jrni == null || cQ9Di4Jrni.IsDisposed)
+                    if (reportWindow == null || reportWindow.IsDisposed)
                     {
-                        cQ9Di4Jrni = new Reports();
-                        cQ9Di4Jrni.MdiParent = (Form)this.Parent.Parent;
-                        cQ9Di4Jrni.WindowState = FormWindowState.Maximized;
+                        reportWindow = new Reports();
+                        reportWindow.MdiParent = (Form)this.Parent.Parent;
+                        reportWindow.WindowState = FormWindowState.Maximized;
 
                         RptAllCompanyCapitalgoods Rpt = new RptAllCompanyCapitalgoods();
                         Rpt.SetDataSource(Dt);
-                        cQ9Di4Jrni.ReportViewer.ReportSource = Rpt;
+                        reportWindow.ReportViewer.ReportSource = Rpt;
 
-                        cQ9Di4Jrni.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAQwBhAHAAaQB0AGEAbAAgAEcAbwBvAGQAcwA=");
-                        cQ9Di4Jrni.Show();
+                        reportWindow.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAQwBhAHAAaQB0AGEAbAAgAEcAbwBvAGQAcwA=");
+                        reportWindow.Show();
                         this.Cursor = Cursors.Default;
                     }
                     else
@@ -457,10 +457,10 @@ namespace Easy_Excise_New
 
                         RptAllCompanyCapitalgoods Rpt = new RptAllCompanyCapitalgoods();
                         Rpt.SetDataSource(Dt);
-                        cQ9Di4Jrni.ReportViewer.ReportSource = Rpt;
+                        reportWindow.ReportViewer.ReportSource = Rpt;
 
-                        cQ9Di4Jrni.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAQwBhAHAAaQB0AGEAbAAgAEcAbwBvAGQAcwA=");
-                        cQ9Di4Jrni.Focus();
+                        reportWindow.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAQwBhAHAAaQB0AGEAbAAgAEcAbwBvAGQAcwA=");
+                        reportWindow.Focus();
                         this.Cursor = Cursors.Default;
                     }
                 }

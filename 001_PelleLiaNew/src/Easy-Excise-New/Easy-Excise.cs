@@ -60,14 +60,14 @@ namespace Easy_Excise_New {
             else {
                 if (!BtnEdit.Enabled == true) {
                     try {
-                        if (objBrironix.CheckDuplicateUserName(Connectionstring, txt_UserName.Text.Trim().ToUpper()) == true) {
+                        if (userLogic.CheckDuplicateUserName(Connectionstring, txt_UserName.Text.Trim().ToUpper()) == true) {
                             MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt("RAB1AHAAbABpAGMAYQB0AGUAIAB1AHMAZQByACAAbgBhAG0AZQAgAGYAbwB1AG4AZAAgAGYAbwByACAAdABoAGUAIABuAGUAdwAgAHUAcwBlAHIAIABpAG4AZgBvAHIAbQBhAHQAaQBvAG4ALAAgAFAAbABlAGEAcwBlACAAcwBwAGUAYwBpAGYAeQAgAG8AdABoAGUAcgAgAG4AYQBtAGUALgA="), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                             combo_UserType.Focus();
 
                             combo_UserType.SelectAll();
                         }
                         else {
-                            if (objBrironix.AddUserInfo(Connectionstring, txt_UserName.Text.Trim(), txt_UserPassword.Text.Trim(), combo_UserType.Text.Trim(), txt_UserFirstName.Text.Trim(), txt_UserLastName.Text.Trim(), textBoxAddress.Text.Trim(), txtCity.Text.Trim(), cmbState.Text.Trim(), txtCountry.Text.Trim(), txt_UserContactNo.Text.Trim(), txt_UserFaxNo.Text.Trim(), txt_UserComment.Text.Trim(), txt_UserEmailId.Text.Trim()) == true) {
+                            if (userLogic.AddUserInfo(Connectionstring, txt_UserName.Text.Trim(), txt_UserPassword.Text.Trim(), combo_UserType.Text.Trim(), txt_UserFirstName.Text.Trim(), txt_UserLastName.Text.Trim(), textBoxAddress.Text.Trim(), txtCity.Text.Trim(), cmbState.Text.Trim(), txtCountry.Text.Trim(), txt_UserContactNo.Text.Trim(), txt_UserFaxNo.Text.Trim(), txt_UserComment.Text.Trim(), txt_UserEmailId.Text.Trim()) == true) {
                                 GetUserInformation();
                                 UserMaster_ClearTextBox();
                                 UserMaster_TextBoxEnableFalse();
@@ -91,7 +91,7 @@ namespace Easy_Excise_New {
                 }
                 else {
                     try {
-						if (objBrironix.CheckDuplicateUserName(Connectionstring, txt_UserName.Text.Trim().ToUpper()) == true && objBrironix.GetUserCode(Connectionstring, txt_UserName.Text.Trim().ToUpper()) != Cmn_Id)
+						if (userLogic.CheckDuplicateUserName(Connectionstring, txt_UserName.Text.Trim().ToUpper()) == true && userLogic.GetUserCode(Connectionstring, txt_UserName.Text.Trim().ToUpper()) != Cmn_Id)
                         {
                             MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt("VQBzAGUAcgAgAG4AYQBtAGUAIABhAGwAcgBlAGEAZAB5ACAAZQB4AGkAcwB0AHMALAAgAFAAbABlAGEAcwBlACAAcwBwAGUAYwBpAGYAeQAgAG8AdABoAGUAcgAgAG4AYQBtAGUALgA="), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             combo_UserType.Focus();
@@ -99,7 +99,7 @@ namespace Easy_Excise_New {
 						}
 						else
 						{
-							if (objBrironix.UpdateUserInfo(Connectionstring, txt_UserName.Text.Trim(), txt_UserPassword.Text.Trim(), combo_UserType.Text.Trim(), txt_UserFirstName.Text.Trim(), txt_UserLastName.Text.Trim(), textBoxAddress.Text.Trim(), txtCity.Text.Trim(), cmbState.Text.Trim(), txtCountry.Text.Trim(), txt_UserContactNo.Text.Trim(), txt_UserFaxNo.Text.Trim(), txt_UserComment.Text.Trim(), txt_UserEmailId.Text.Trim(), Cmn_Id) == true) 
+							if (userLogic.UpdateUserInfo(Connectionstring, txt_UserName.Text.Trim(), txt_UserPassword.Text.Trim(), combo_UserType.Text.Trim(), txt_UserFirstName.Text.Trim(), txt_UserLastName.Text.Trim(), textBoxAddress.Text.Trim(), txtCity.Text.Trim(), cmbState.Text.Trim(), txtCountry.Text.Trim(), txt_UserContactNo.Text.Trim(), txt_UserFaxNo.Text.Trim(), txt_UserComment.Text.Trim(), txt_UserEmailId.Text.Trim(), Cmn_Id) == true) 
 							{
 								GetUserInformation();
 								UserMaster_ClearTextBox();
@@ -162,7 +162,7 @@ namespace Easy_Excise_New {
             try {
 				DialogResult sure = MessageBox.Show(Easy_Excise.pubobj.PublicEncrypt("QQByAGUAIAB5AG8AdQAgAHMAdQByAGUAIAB5AG8AdQAgAHcAYQBuAHQAIAB0AG8AIABkAGUAbABlAHQAZQAgAHMAZQBsAGUAYwB0AGUAZAAgAHIAZQBjAG8AcgBkAD8A"), Easy_Excise.pubobj.PublicEncrypt(""), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (sure == DialogResult.Yes) {
-                    if (objBrironix.DeleteUserInfo(Connectionstring, Cmn_Id) == true) {
+                    if (userLogic.DeleteUserInfo(Connectionstring, Cmn_Id) == true) {
                         this.dgUserInfo.Rows.Remove(dgUserInfo.SelectedRows[0]);
                         UserMaster_ClearTextBox();
                         UserMaster_TextBoxEnableFalse();
@@ -217,7 +217,7 @@ namespace Easy_Excise_New {
             dtUserInformation.Columns.Add(USER_FAXNO);
             dtUserInformation.Columns.Add(USER_EMAILID);
             dtUserInformation.WriteXmlSchema(Application.StartupPath + Easy_Excise.pubobj.PublicEncrypt("XABVAFMARQBSAF8ARABFAFQAQQBJAEwALgBYAE0ATAA="));
-			DataTable dtUserInfo = objBrironix.GetUserInformationReport(Connectionstring, Cmn_Id);
+			DataTable dtUserInfo = userLogic.GetUserInformationReport(Connectionstring, Cmn_Id);
             DataRow drow;
             for (int i = 0; i < dtUserInfo.Rows.Count; i++) {
                 drow = dtUserInformation.NewRow();
@@ -354,8 +354,8 @@ namespace Easy_Excise_New {
                     BtnCancel.Enabled = false;
                     BtnMapping.Enabled = true;
                     BtnReset.Enabled = true;
-                    Cmn_Id = objBrironix.GetUserCode(Connectionstring, dgUserInfo.CurrentRow.Cells[0].Value.ToString().ToUpper());
-					txt_UserPassword.Text = objBrironix.GetUserPassword(Connectionstring, Cmn_Id);
+                    Cmn_Id = userLogic.GetUserCode(Connectionstring, dgUserInfo.CurrentRow.Cells[0].Value.ToString().ToUpper());
+					txt_UserPassword.Text = userLogic.GetUserPassword(Connectionstring, Cmn_Id);
 					txt_UserName.Text = dgUserInfo.CurrentRow.Cells[0].Value.ToString();
 					combo_UserType.Text = dgUserInfo.CurrentRow.Cells[1].Value.ToString();
 					txt_UserLastName.Text = dgUserInfo.CurrentRow.Cells[2].Value.ToString();
@@ -510,8 +510,8 @@ namespace Easy_Excise_New {
 
                 this.panelUserProfile.Visible = true;
                 panelUserProfile.Dock = DockStyle.Fill;
-                this.txtOldPassword.Text = objBrironix.GetUserPassword(Connectionstring, PublicVariables.CommanUser_Id);
-                DataTable dt = objBrironix.GetUserInformation(Connectionstring, PublicVariables.CommanUser_Id);
+                this.txtOldPassword.Text = userLogic.GetUserPassword(Connectionstring, PublicVariables.CommanUser_Id);
+                DataTable dt = userLogic.GetUserInformation(Connectionstring, PublicVariables.CommanUser_Id);
                 for (int i = 0; i < dt.Rows.Count; i++) {
                     this.txtNewUserName.Text = dt.Rows[i][0].ToString();
                     this.txtFirstName.Text = dt.Rows[i][1].ToString();

@@ -20,16 +20,16 @@ namespace Easy_Excise_New
         /// </summary>
         public void ServiceProviderInfo_ClearTextBox()
         {
-            this.VfLLfkSSZS.Text = "";
-            this.UqfLA2ujnU.Text = "";
-            this.Kp5LvtkWSC.Text = "";
-            this.GDrLVAfPxx.Text = "";
-            this.xubL0YXP6W.Text = "";
-            this.q29LdYfxcB.Text = "";
-            this.IVcLUeBlVm.Text = "";
-            this.B6ULPZ01Ps.Text = "";
-            this.eDmLurM3ew.Text = "";
-            this.nTALrZtJJQ.Text = "";
+            this.txtServiceProviderName.Text = "";
+            this.txtServiceProviderAddress.Text = "";
+            this.txtServiceProviderPhoneNo.Text = "";
+            this.txtServiceProviderCity.Text = "";
+            this.txtServiceProviderState.Text = "";
+            this.txtServiceProviderPinCode.Text = "";
+            this.txtServiceProviderCountry.Text = "";
+            this.txtServiceProviderFaxNo.Text = "";
+            this.txtServiceProviderEmailId.Text = "";
+            this.txtServiceProviderServiceTaxNo.Text = "";
         }
         #endregion
         #region function ServiceProviderInfo_TextBoxEnable_True()
@@ -38,16 +38,16 @@ namespace Easy_Excise_New
         /// </summary>
         public void ServiceProviderInfo_TextBoxEnableTrue()
         {
-            this.VfLLfkSSZS.Enabled = true;
-            this.UqfLA2ujnU.Enabled = true;
-            this.Kp5LvtkWSC.Enabled = true;
-            this.GDrLVAfPxx.Enabled = true;
-            this.xubL0YXP6W.Enabled = true;
-            this.q29LdYfxcB.Enabled = true;
-            this.IVcLUeBlVm.Enabled = true;
-            this.B6ULPZ01Ps.Enabled = true;
-            this.eDmLurM3ew.Enabled = true;
-            this.nTALrZtJJQ.Enabled = true;
+            this.txtServiceProviderName.Enabled = true;
+            this.txtServiceProviderAddress.Enabled = true;
+            this.txtServiceProviderPhoneNo.Enabled = true;
+            this.txtServiceProviderCity.Enabled = true;
+            this.txtServiceProviderState.Enabled = true;
+            this.txtServiceProviderPinCode.Enabled = true;
+            this.txtServiceProviderCountry.Enabled = true;
+            this.txtServiceProviderFaxNo.Enabled = true;
+            this.txtServiceProviderEmailId.Enabled = true;
+            this.txtServiceProviderServiceTaxNo.Enabled = true;
         }
         #endregion
         #region function ServiceProviderInfo_TextBoxEnableFalse()
@@ -56,42 +56,42 @@ namespace Easy_Excise_New
         /// </summary>
         public void ServiceProviderInfo_TextBoxEnableFalse()
         {
-            this.VfLLfkSSZS.Enabled = false;
-            this.UqfLA2ujnU.Enabled = false;
-            this.Kp5LvtkWSC.Enabled = false;
-            this.GDrLVAfPxx.Enabled = false;
-            this.xubL0YXP6W.Enabled = false;
-            this.q29LdYfxcB.Enabled = false;
-            this.IVcLUeBlVm.Enabled = false;
-            this.B6ULPZ01Ps.Enabled = false;
-            this.eDmLurM3ew.Enabled = false;
-            this.nTALrZtJJQ.Enabled = false;
+            this.txtServiceProviderName.Enabled = false;
+            this.txtServiceProviderAddress.Enabled = false;
+            this.txtServiceProviderPhoneNo.Enabled = false;
+            this.txtServiceProviderCity.Enabled = false;
+            this.txtServiceProviderState.Enabled = false;
+            this.txtServiceProviderPinCode.Enabled = false;
+            this.txtServiceProviderCountry.Enabled = false;
+            this.txtServiceProviderFaxNo.Enabled = false;
+            this.txtServiceProviderEmailId.Enabled = false;
+            this.txtServiceProviderServiceTaxNo.Enabled = false;
         }
         #endregion
 
-        private void HOKADuZOL(object sender, KeyPressEventArgs e) {char39(sender, e);}
-        private void he(object sender, KeyPressEventArgs e){char39(sender, e);}
-        private void uZUmTiaXh(object sender, KeyPressEventArgs e){IsLetter(sender, e);}
-        private void hf(object sender, KeyPressEventArgs e){IsLetter(sender, e);}
-        private void P8vZl9yZf(object sender, KeyPressEventArgs e){IsNumber(sender, e);}
-        private void mOM355rgA(object sender, KeyPressEventArgs e){IsLetter(sender, e);}
-        private void gDuar7WrI(object sender, KeyPressEventArgs e){IsNumber(sender, e);}
-        private void ZyXXxtwMi(object sender, KeyPressEventArgs e){IsNumber(sender, e);}
-        private void UYEtv0gaG(object sender, KeyPressEventArgs e){char39(sender, e);}
-        private void o70eL0uPC(object sender, KeyPressEventArgs e){IsLetterOrDigit(sender, e);}
+        private void txtServiceProviderName_KeyPress(object sender, KeyPressEventArgs e) {char39(sender, e);}
+        private void txtServiceProviderAddress_KeyPress(object sender, KeyPressEventArgs e){char39(sender, e);}
+        private void txtServiceProviderCity_KeyPress(object sender, KeyPressEventArgs e){IsLetter(sender, e);}
+        private void txtServiceProviderState_KeyPress(object sender, KeyPressEventArgs e){IsLetter(sender, e);}
+        private void txtServiceProviderPinCode_KeyPress(object sender, KeyPressEventArgs e){IsNumber(sender, e);}
+        private void txtServiceProviderCountry_KeyPress(object sender, KeyPressEventArgs e){IsLetter(sender, e);}
+        private void txtServiceProviderPhoneNo_KeyPress(object sender, KeyPressEventArgs e){IsNumber(sender, e);}
+        private void txtServiceProviderFaxNo_KeyPress(object sender, KeyPressEventArgs e){IsNumber(sender, e);}
+        private void txtServiceProviderEmailId_KeyPress(object sender, KeyPressEventArgs e){char39(sender, e);}
+        private void txtServiceProviderServiceTaxNo_KeyPress(object sender, KeyPressEventArgs e){IsLetterOrDigit(sender, e);}
         #region "This event will call when click add button "
-        private void fIxQ5WFEP(object sender, EventArgs e)
+        private void ServiceProviderAdd_Click(object sender, EventArgs e)
         {
             if (UserRights.CONST_ADDSERVICEPROVIDER || UserRights.UserName ==b.l("QQBEAE0ASQBOAEkAUwBUAFIAQQBUAE8AUgA="))
                 {
                 ServiceProviderInfo_ClearTextBox();
                 ServiceProviderInfo_TextBoxEnableTrue();
-                this.VfLLfkSSZS.Focus();
-                this.ETa6jTwxFR.Enabled = false;
-                this.TCI6qWmGNg.Enabled = false;
-                this.gf.Enabled = true;
-                this.dt.Enabled = false;
-                this.Fl86FbP2yx.Enabled = false;
+                this.txtServiceProviderName.Focus();
+                this.btnEditServiceProvider.Enabled = false;
+                this.btnDeleteServiceProvider.Enabled = false;
+                this.btnSaveServiceProvider.Enabled = true;
+                this.btnCancelServiceProvider.Enabled = false;
+                this.btnResetServiceProvider.Enabled = false;
             }
             else
             {
@@ -100,62 +100,62 @@ namespace Easy_Excise_New
         }
         #endregion
         #region "This event will call when click save button "
-        private void IXMo0c3Ej(object sender, EventArgs e) 
+        private void ServiceProviderSave_Click(object sender, EventArgs e) 
         {
-            if (this.VfLLfkSSZS.Text.Trim() == "") // Check Service provider name
+            if (this.txtServiceProviderName.Text.Trim() == "") // Check Service provider name
             {
                 MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABzAGUAcgB2AGkAYwBlACAAcAByAG8AdgBpAGQAZQByACAAbgBhAG0AZQAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                this.VfLLfkSSZS.Focus();
+                this.txtServiceProviderName.Focus();
             }
-            else if (this.UqfLA2ujnU.Text.Trim() == "") // Check address
+            else if (this.txtServiceProviderAddress.Text.Trim() == "") // Check address
             {
                 MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABhAGQAZAByAGUAcwBzAC4A"), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                this.UqfLA2ujnU.Focus();
+                this.txtServiceProviderAddress.Focus();
             }
-            else if (this.Kp5LvtkWSC.Text.Trim() == "") //Check Phone number
+            else if (this.txtServiceProviderPhoneNo.Text.Trim() == "") //Check Phone number
             {
                 MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABzAGUAcgB2AGkAYwBlACAAcAByAG8AdgBpAGQAZQByACAAcABoAG8AbgBlACAAbgB1AG0AYgBlAHIALgA="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                this.Kp5LvtkWSC.Focus();
+                this.txtServiceProviderPhoneNo.Focus();
             }
-            else if (this.eDmLurM3ew.Text.Trim()!="" && !jfmDvjc8jM.isvalidEmailAddress(this.eDmLurM3ew.Text.Trim())) //Check Emailid
+            else if (this.txtServiceProviderEmailId.Text.Trim()!="" && !utility.isvalidEmailAddress(this.txtServiceProviderEmailId.Text.Trim())) //Check Emailid
             {
                 MessageBox.Show(b.l("VwByAG8AbgBnACAARQBtAGEAaQBsACAASQBkACwAIABQAGwAZQBhAHMAZQAgAGUAbgB0AGUAcgAgAGMAdQByAHIAZQBjAHQAIABFAG0AYQBpAGwAIABJAGQALgA="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                this.eDmLurM3ew.Focus();
+                this.txtServiceProviderEmailId.Focus();
             }
-            else if (this.nTALrZtJJQ.Text.Trim() == "")  //Check Service tax number
+            else if (this.txtServiceProviderServiceTaxNo.Text.Trim() == "")  //Check Service tax number
             {
                 MessageBox.Show(b.l("UABsAGUAYQBzAGUAIABlAG4AdABlAHIAIABzAGUAcgB2AGkAYwBlACAAdABhAHgAIABuAHUAbQBiAGUAcgAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                this.nTALrZtJJQ.Focus();
+                this.txtServiceProviderServiceTaxNo.Focus();
             }
             else
             {
-                if (!this.ETa6jTwxFR.Enabled)//Add ServiceProvider
+                if (!this.btnEditServiceProvider.Enabled)//Add ServiceProvider
                 {
                     try
                     {
-                        if (this.DoKDtf00rf.CheckDuplicateServiceProviderName(Connectionstring, this.VfLLfkSSZS.Text.Trim().ToUpper()))
+                        if (this.serviceProviderLogic.CheckDuplicateServiceProviderName(Connectionstring, this.txtServiceProviderName.Text.Trim().ToUpper()))
                         {
                             MessageBox.Show(b.l("RAB1AHAAbABpAGMAYQB0AGUAIABzAGUAcgB2AGkAYwBlACAAcAByAG8AdgBpAGQAZQByACAAbgBhAG0AZQAgAGYAbwB1AG4AZAAgAGYAbwByACAAdABoAGUAIABuAGUAdwAgAHMAZQByAHYAaQBjAGUAIABwAHIAbwB2AGkAZABlAHIAIABpAG4AZgBvAHIAbQBhAHQAaQBvAG4ALAAgAFAAbABlAGEAcwBlACAAcwBwAGUAYwBpAGYAeQAgAG8AdABoAGUAcgAgAG4AYQBtAGUALgA="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            VfLLfkSSZS.Focus();
-                            VfLLfkSSZS.SelectAll();
+                            txtServiceProviderName.Focus();
+                            txtServiceProviderName.SelectAll();
                         }
                         else
                         {    //Add New ServiceProvider infomation  into database
-                            if (DoKDtf00rf.AddServiceProviderInfo(Connectionstring, VfLLfkSSZS.Text.Trim(), UqfLA2ujnU.Text.Trim(), Kp5LvtkWSC.Text.Trim(), GDrLVAfPxx.Text.Trim(), xubL0YXP6W.Text.Trim(), q29LdYfxcB.Text.Trim(), IVcLUeBlVm.Text.Trim(), B6ULPZ01Ps.Text.Trim(), eDmLurM3ew.Text.Trim(), nTALrZtJJQ.Text.Trim()))
+                            if (serviceProviderLogic.AddServiceProviderInfo(Connectionstring, txtServiceProviderName.Text.Trim(), txtServiceProviderAddress.Text.Trim(), txtServiceProviderPhoneNo.Text.Trim(), txtServiceProviderCity.Text.Trim(), txtServiceProviderState.Text.Trim(), txtServiceProviderPinCode.Text.Trim(), txtServiceProviderCountry.Text.Trim(), txtServiceProviderFaxNo.Text.Trim(), txtServiceProviderEmailId.Text.Trim(), txtServiceProviderServiceTaxNo.Text.Trim()))
                             {
                                 //Add Information reflect from database to data grid
                                 GetServiceProviderInformation();
                                 // Set Disable All ServiceProvider TextBox
                                 ServiceProviderInfo_ClearTextBox();
                                 ServiceProviderInfo_TextBoxEnableFalse();
-                                this.VoEn4qf0lj.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + NyELY6QUMO.Rows.Count.ToString();
+                                this.lblServiceProviderTotalRows.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + dgvServiceProvider.Rows.Count.ToString();
                                 MessageBox.Show(b.l("UwBlAHIAdgBpAGMAZQAgAFAAcgBvAHYAaQBkAGUAcgAgAEkAbgBmAG8AcgBtAGEAdABpAG8AbgAgAGEAZABkAGUAZAAgAHMAdQBjAGMAZQBzAHMAZgB1AGwAbAB5AC4A"), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                ETa6jTwxFR.Enabled = false;
-                                TCI6qWmGNg.Enabled = false;
-                                gf.Enabled = false;
-                                dt.Enabled = false;
-                                Fl86FbP2yx.Enabled = false;
-                                CZqy0dpB8(sender, e);
+                                btnEditServiceProvider.Enabled = false;
+                                btnDeleteServiceProvider.Enabled = false;
+                                btnSaveServiceProvider.Enabled = false;
+                                btnCancelServiceProvider.Enabled = false;
+                                btnResetServiceProvider.Enabled = false;
+                                dgvServiceProvider_Click(sender, e);
                             }
                             else
                                 MessageBox.Show(b.l("RgBhAGkAbAAgAHQAbwAgAGEAZABkACAAUwBlAHIAdgBpAGMAZQAgAFAAcgBvAHYAaQBkAGUAcgAgAEkAbgBmAG8AcgBtAGEAdABpAG8AbgAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -170,15 +170,15 @@ namespace Easy_Excise_New
                 {
                     try
                     {
-                        if (this.DoKDtf00rf.CheckDuplicateServiceProviderName(Connectionstring, this.VfLLfkSSZS.Text.Trim().ToUpper()) && this.DoKDtf00rf.GetServiceProdiderId(Connectionstring, this.VfLLfkSSZS.Text.Trim().ToUpper()) != Cmn_Id)
+                        if (this.serviceProviderLogic.CheckDuplicateServiceProviderName(Connectionstring, this.txtServiceProviderName.Text.Trim().ToUpper()) && this.serviceProviderLogic.GetServiceProdiderId(Connectionstring, this.txtServiceProviderName.Text.Trim().ToUpper()) != Cmn_Id)
                         {
                             MessageBox.Show(b.l("UwBlAHIAdgBpAGMAZQAgAHAAcgBvAHYAaQBkAGUAcgAgAG4AYQBtAGUAIABhAGwAcgBlAGEAZAB5ACAAZQB4AGkAcwB0AHMALAAgAFAAbABlAGEAcwBlACAAcwBwAGUAYwBpAGYAeQAgAG8AdABoAGUAcgAgAG4AYQBtAGUALgA="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                            VfLLfkSSZS.Focus();
-                            VfLLfkSSZS.SelectAll();
+                            txtServiceProviderName.Focus();
+                            txtServiceProviderName.SelectAll();
                         }
                         else
                         {  //Update ServiceProvider into database
-                            if (DoKDtf00rf.UpdateServiceProviderInfo(Connectionstring, VfLLfkSSZS.Text.Trim(), UqfLA2ujnU.Text.Trim(), Kp5LvtkWSC.Text.Trim(), GDrLVAfPxx.Text.Trim(), xubL0YXP6W.Text.Trim(), q29LdYfxcB.Text.Trim(), IVcLUeBlVm.Text.Trim(), B6ULPZ01Ps.Text.Trim(), eDmLurM3ew.Text.Trim(), nTALrZtJJQ.Text.Trim(), this.Cmn_Id))
+                            if (serviceProviderLogic.UpdateServiceProviderInfo(Connectionstring, txtServiceProviderName.Text.Trim(), txtServiceProviderAddress.Text.Trim(), txtServiceProviderPhoneNo.Text.Trim(), txtServiceProviderCity.Text.Trim(), txtServiceProviderState.Text.Trim(), txtServiceProviderPinCode.Text.Trim(), txtServiceProviderCountry.Text.Trim(), txtServiceProviderFaxNo.Text.Trim(), txtServiceProviderEmailId.Text.Trim(), txtServiceProviderServiceTaxNo.Text.Trim(), this.Cmn_Id))
                             {
                                 // Update Information reflect from database to data grid
                                 GetServiceProviderInformation();
@@ -187,12 +187,12 @@ namespace Easy_Excise_New
                                 ServiceProviderInfo_ClearTextBox();
                                 ServiceProviderInfo_TextBoxEnableFalse();
                                 MessageBox.Show(b.l("UgBlAGMAbwByAGQAIAB1AHAAZABhAHQAZQBkACAAUwB1AGMAYwBlAHMAcwBmAHUAbABsAHkALgA="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                ETa6jTwxFR.Enabled = false;
-                                TCI6qWmGNg.Enabled = false;
-                                gf.Enabled = false;
-                                dt.Enabled = false;
-                                Fl86FbP2yx.Enabled = false;
-                                CZqy0dpB8(sender, e);
+                                btnEditServiceProvider.Enabled = false;
+                                btnDeleteServiceProvider.Enabled = false;
+                                btnSaveServiceProvider.Enabled = false;
+                                btnCancelServiceProvider.Enabled = false;
+                                btnResetServiceProvider.Enabled = false;
+                                dgvServiceProvider_Click(sender, e);
                             }
                             else
                                 MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -207,40 +207,40 @@ namespace Easy_Excise_New
         }
         #endregion
         #region "This event will call when click edit button "
-        private void H5tWnjv2i(object sender, System.EventArgs e) 
+        private void ServiceProviderEdit_Click(object sender, System.EventArgs e) 
         {
             if (UserRights.CONST_MODIFYSERVICEPROVIDER || UserRights.UserName == b.l("QQBEAE0ASQBOAEkAUwBUAFIAQQBUAE8AUgA="))
             {
-                if (this.NyELY6QUMO.SelectedRows.Count > 1)
+                if (this.dgvServiceProvider.SelectedRows.Count > 1)
                 {
                     MessageBox.Show(b.l("IABZAG8AdQAgAGEAcgBlACAAbgBvAHQAIABhAGwAbABvAHcAZQBkACAAdABvACAAVQBwAGQAYQB0AGUAIABtAHUAbAB0AGkAcABsAGUAIAByAGUAYwBvAHIAZABzACwAIABwAGwAZQBhAHMAZQAgAHMAZQBsAGUAYwB0ACAAcwBpAG4AZwBsAGUAIAByAGUAYwBvAHIAZAAuACAA"), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 else
                 {
-                    if (this.xubL0YXP6W.Text == b.l("TgBvACAASQBuAGYAbwA="))
+                    if (this.txtServiceProviderState.Text == b.l("TgBvACAASQBuAGYAbwA="))
                     {
-                        this.xubL0YXP6W.Text = "";
+                        this.txtServiceProviderState.Text = "";
                     }
-                    if (this.q29LdYfxcB.Text == b.l("TgBvACAASQBuAGYAbwA="))
+                    if (this.txtServiceProviderPinCode.Text == b.l("TgBvACAASQBuAGYAbwA="))
                     {
-                        this.q29LdYfxcB.Text = "";
+                        this.txtServiceProviderPinCode.Text = "";
                     }
-                    if (this.IVcLUeBlVm.Text == b.l("TgBvACAASQBuAGYAbwA="))
+                    if (this.txtServiceProviderCountry.Text == b.l("TgBvACAASQBuAGYAbwA="))
                     {
-                        this.IVcLUeBlVm.Text = "";
+                        this.txtServiceProviderCountry.Text = "";
                     }
-                    if (this.B6ULPZ01Ps.Text == b.l("TgBvACAASQBuAGYAbwA="))
+                    if (this.txtServiceProviderFaxNo.Text == b.l("TgBvACAASQBuAGYAbwA="))
                     {
-                        this.B6ULPZ01Ps.Text = "";
+                        this.txtServiceProviderFaxNo.Text = "";
                     }
-                    if (this.eDmLurM3ew.Text == b.l("TgBvACAASQBuAGYAbwA="))
+                    if (this.txtServiceProviderEmailId.Text == b.l("TgBvACAASQBuAGYAbwA="))
                     {
-                        this.eDmLurM3ew.Text = "";
+                        this.txtServiceProviderEmailId.Text = "";
                     }
                     // Enable All ServiceProvider TextBox
                     ServiceProviderInfo_TextBoxEnableTrue();
-                    VfLLfkSSZS.Focus();
-                    gf.Enabled = true;
+                    txtServiceProviderName.Focus();
+                    btnSaveServiceProvider.Enabled = true;
                 }
             }
             else
@@ -250,7 +250,7 @@ namespace Easy_Excise_New
         }
         #endregion
         #region "This event will call when click delete button "
-        private void DdiIX7cky(object sender, System.EventArgs e) 
+        private void ServiceProviderDelete_Click(object sender, System.EventArgs e) 
         {
             if (UserRights.CONST_DELETESERVICEPROVIDER || UserRights.UserName == b.l("QQBEAE0ASQBOAEkAUwBUAFIAQQBUAE8AUgA="))
             {
@@ -261,16 +261,16 @@ namespace Easy_Excise_New
                     {
                         /* Delete selectedServiceProvider this values for deleted service provider information from database
                          and remove  service provider information from data grid view.*/
-                        if (NyELY6QUMO.Rows.Count > 0)
+                        if (dgvServiceProvider.Rows.Count > 0)
                         {
-                            for (int rowIndex = 0; rowIndex < NyELY6QUMO.Rows.Count; rowIndex++)
+                            for (int rowIndex = 0; rowIndex < dgvServiceProvider.Rows.Count; rowIndex++)
                             {
-                                if (NyELY6QUMO.Rows[rowIndex].Selected)
+                                if (dgvServiceProvider.Rows[rowIndex].Selected)
                                 {
-                                    long serviceProviderId = DoKDtf00rf.GetServiceProdiderId(Connectionstring, NyELY6QUMO[0, rowIndex].Value.ToString().ToUpper());
-                                    if (DoKDtf00rf.DeleteServiceProviderInfo(Connectionstring, serviceProviderId))
+                                    long serviceProviderId = serviceProviderLogic.GetServiceProdiderId(Connectionstring, dgvServiceProvider[0, rowIndex].Value.ToString().ToUpper());
+                                    if (serviceProviderLogic.DeleteServiceProviderInfo(Connectionstring, serviceProviderId))
                                     {
-                                        fDjDeP8QUu.AddActionLog(Connectionstring, UserRights.UserCode, jfmDvjc8jM.GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_DeleteServiceProvider + b.l("IAAgADoAIAAgAA==") + NyELY6QUMO[0, rowIndex].Value.ToString());
+                                        actionLog.AddActionLog(Connectionstring, UserRights.UserCode, utility.GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_DeleteServiceProvider + b.l("IAAgADoAIAAgAA==") + dgvServiceProvider[0, rowIndex].Value.ToString());
                                         System.Windows.Forms.Application.DoEvents();
                                     }
                                 }
@@ -283,19 +283,19 @@ namespace Easy_Excise_New
                             // Set Disable All ServiceProvider TextBox
                             ServiceProviderInfo_ClearTextBox();
                             ServiceProviderInfo_TextBoxEnableFalse();
-                            VoEn4qf0lj.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + NyELY6QUMO.Rows.Count.ToString();
-                            if (NyELY6QUMO.Rows.Count == 0)
+                            lblServiceProviderTotalRows.Text = b.l("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + dgvServiceProvider.Rows.Count.ToString();
+                            if (dgvServiceProvider.Rows.Count == 0)
                             {
-                                Zkd6NfEQPS.Enabled = false;
-                                F806Yx62Io.Enabled = false;
+                                btnReportServiceProvider.Enabled = false;
+                                btnExportServiceProvider.Enabled = false;
                             }
                             MessageBox.Show(b.l("UgBlAGMAbwByAGQAcwAgAGQAZQBsAGUAdABlAGQAIABzAHUAYwBjAGUAcwBzAGYAdQBsAGwAeQAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            ETa6jTwxFR.Enabled = false;
-                            TCI6qWmGNg.Enabled = false;
-                            gf.Enabled = false;
-                            dt.Enabled = false;
-                            Fl86FbP2yx.Enabled = false;
-                            CZqy0dpB8(sender, e);
+                            btnEditServiceProvider.Enabled = false;
+                            btnDeleteServiceProvider.Enabled = false;
+                            btnSaveServiceProvider.Enabled = false;
+                            btnCancelServiceProvider.Enabled = false;
+                            btnResetServiceProvider.Enabled = false;
+                            dgvServiceProvider_Click(sender, e);
                         }
                     }
                 }
@@ -311,7 +311,7 @@ namespace Easy_Excise_New
         }
         #endregion
         #region "This event will call when click Report button "
-        private void BlBGMHCQ4(object sender, System.EventArgs e) 
+        private void ServiceProviderReport_Click(object sender, System.EventArgs e) 
         {
             if (UserRights.CONST_SHOWSERVICEPROVIDERREPORT || UserRights.UserName == b.l("QQBEAE0ASQBOAEkAUwBUAFIAQQBUAE8AUgA="))
             {
@@ -342,8 +342,8 @@ namespace Easy_Excise_New
                 Dt.WriteXmlSchema(System.Windows.Forms.Application.StartupPath + b.l("XABTAEUAUgBWAEkAQwBFAFAAUgBPAFYASQBEAEUAUgBfAEQARQBUAEEASQBMAC4AWABNAEwA"));
 
                 //Service provider details from database
-                DataTable dt = DoKDtf00rf.GetServiceProviderInfoReports(Connectionstring, this.Cmn_Id);
-                fDjDeP8QUu.AddActionLog(Connectionstring, UserRights.UserCode, jfmDvjc8jM.GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_ShowServiceProviderReport + b.l("IAAgADoAIAAgAA==") + VfLLfkSSZS.Text.ToString());
+                DataTable dt = serviceProviderLogic.GetServiceProviderInfoReports(Connectionstring, this.Cmn_Id);
+                actionLog.AddActionLog(Connectionstring, UserRights.UserCode, utility.GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_ShowServiceProviderReport + b.l("IAAgADoAIAAgAA==") + txtServiceProviderName.Text.ToString());
 
                 //Fill datatable values
                 int i1;
@@ -432,24 +432,24 @@ namespace Easy_Excise_New
                 }
                 //Show Report
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                if (cQ9Di4Jrni == null || cQ9Di4Jrni.IsDisposed)
+                if (reportWindow == null || reportWindow.IsDisposed)
                 {
-                    cQ9Di4Jrni = new Reports();
-                    cQ9Di4Jrni.MdiParent = (Form)this.Parent.Parent;
-                    cQ9Di4Jrni.WindowState = FormWindowState.Maximized;
+                    reportWindow = new Reports();
+                    reportWindow.MdiParent = (Form)this.Parent.Parent;
+                    reportWindow.WindowState = FormWindowState.Maximized;
                     Crystal.ReportDocument Report = new RptServiceproviderDetail();
-                    Report.SetDataSource(Dt); cQ9Di4Jrni.ReportViewer.ReportSource = Report;
-                    cQ9Di4Jrni.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAUwBlAHIAdgBpAGMAZQAgAFAAcgBvAHYAaQBkAGUAcgAgAEkAbgBmAG8AcgBtAGEAdABpAG8AbgA=");
-                    cQ9Di4Jrni.Show();
+                    Report.SetDataSource(Dt); reportWindow.ReportViewer.ReportSource = Report;
+                    reportWindow.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAUwBlAHIAdgBpAGMAZQAgAFAAcgBvAHYAaQBkAGUAcgAgAEkAbgBmAG8AcgBtAGEAdABpAG8AbgA=");
+                    reportWindow.Show();
                     this.Cursor = System.Windows.Forms.Cursors.Default;
                 }
                 else
                 {
                     this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                     Crystal.ReportDocument Report = new RptServiceproviderDetail();
-                    Report.SetDataSource(Dt); cQ9Di4Jrni.ReportViewer.ReportSource = Report;
-                    cQ9Di4Jrni.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAUwBlAHIAdgBpAGMAZQAgAFAAcgBvAHYAaQBkAGUAcgAgAEkAbgBmAG8AcgBtAGEAdABpAG8AbgA=");
-                    cQ9Di4Jrni.Focus();
+                    Report.SetDataSource(Dt); reportWindow.ReportViewer.ReportSource = Report;
+                    reportWindow.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAUwBlAHIAdgBpAGMAZQAgAFAAcgBvAHYAaQBkAGUAcgAgAEkAbgBmAG8AcgBtAGEAdABpAG8AbgA=");
+                    reportWindow.Focus();
                     this.Cursor = System.Windows.Forms.Cursors.Default;
                 }
             }

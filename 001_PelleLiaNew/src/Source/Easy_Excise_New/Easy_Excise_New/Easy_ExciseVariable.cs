@@ -14,31 +14,31 @@ namespace Easy_Excise_New
             bsummaryclick = false;
             if (PanelName != "")
             {
-                CollapseSummaryPanel(PanelName);
+                SetPublicVariables(PanelName);
             }
-            Expand(PanelName);
+            CheckPanelChanges(PanelName);
             if (bexpanded == true)
             {
-                cvoDEhoSMZ = new SaveChanges(PanelName);
-                cvoDEhoSMZ.SaveOldChanges += new SaveChanges.Savechanges(objsave_SaveOldChanges);
-                cvoDEhoSMZ.ShowDialog();
-                if (cvoDEhoSMZ.dr == DialogResult.Cancel)
+                objSaveChanges = new SaveChanges(PanelName);
+                objSaveChanges.SaveOldChanges += new SaveChanges.Savechanges(objSaveChanges_SaveOldChanges);
+                objSaveChanges.ShowDialog();
+                if (objSaveChanges.dr == DialogResult.Cancel)
                 {
                     return;
                 }
-                if (cvoDEhoSMZ.dr == DialogResult.Yes)
+                if (objSaveChanges.dr == DialogResult.Yes)
                 {
                     if (bmandatory == true)
                     {
                         bmandatory = false;
                         bexpanded = false;
-                        Expand(PanelName);
+                        CheckPanelChanges(PanelName);
                         bCompany = false;
                         return;
                     }
 
                 }
-                else if (cvoDEhoSMZ.dr == DialogResult.No)
+                else if (objSaveChanges.dr == DialogResult.No)
                 {
                     bexpanded = false;
                     bmandatory = false;
@@ -48,38 +48,38 @@ namespace Easy_Excise_New
             }
             try
             {
-                KPsLpToQrJ.Visible = false;
-                PoLLBmJQEP.Visible = false;
-                kPDnrQCFcm.Visible = false;
-                HxWspFjPRU.Visible = false;
-                agJChnfy4N.Visible = false;
-                MlyS8yS31C.Visible = false;
-                s04LWHy6y7.Visible = false;
-                e6OLGOKDS3.Visible = false;
-                ec.Visible = false;
-                qj3L1d6Tet.Visible = false;
-                UKL9egLXZT.Visible = false;
+                pnlCompanyInfo.Visible = false;
+                pnlManufacturer.Visible = false;
+                pnlServiceProvider.Visible = false;
+                pnlBank.Visible = false;
+                pnlUserMaster.Visible = false;
+                pnlCommodity.Visible = false;
+                pnlCapitalGoods.Visible = false;
+                pnlServiceTax.Visible = false;
+                pnlRevenueSheet.Visible = false;
+                pnlSummarySheet.Visible = false;
+                panelUserProfile.Visible = false;
                 MbgSATYUPO.Visible = false;
                 N8ol5TOrpu.Visible = false;
                 WnvT60jlMZ.Visible = false;
-                Q6Hk4p59OC.Visible = false;
-                CEcknbkhPP.Visible = true;
-                CEcknbkhPP.Dock = DockStyle.Fill;
-                DAskSDTQH2.Items.Clear();
-                DataTable dtName = EklDmHNhva.GetCompanyName(Connectionstring);
+                pnlPla.Visible = false;
+                pnlER1.Visible = true;
+                pnlER1.Dock = DockStyle.Fill;
+                cmbCompany.Items.Clear();
+                DataTable dtName = companyLogic.GetCompanyName(Connectionstring);
                 if (dtName.Rows.Count > 0)
                 {
                     foreach (DataRow row in dtName.Rows)
                     {
                         if (row[1].ToString() == Decryption("MAA=") || row[1].ToString() == Decryption("MgA="))
                         {
-                            DAskSDTQH2.Items.Add(row[0].ToString());
+                            cmbCompany.Items.Add(row[0].ToString());
                         }
                     }
                 }
-                if (DAskSDTQH2.Items.Count > 0)
+                if (cmbCompany.Items.Count > 0)
                 {
-                    DAskSDTQH2.SelectedIndex = 0;
+                    cmbCompany.SelectedIndex = 0;
                 }
             }
             catch (Exception error)
@@ -90,37 +90,37 @@ namespace Easy_Excise_New
 
         private void btnSaveCD_Click(object sender, EventArgs e)
         {
-            long Id = EklDmHNhva.GetCompanyId(Connectionstring, cIflu2NExl.Text.ToUpper());
+            long Id = companyLogic.GetCompanyId(Connectionstring, cmbSummaryCompany.Text.ToUpper());
 
             DialogResult dialogResult = MessageBox.Show(Decryption("QQByAGUAIAB5AG8AdQAgAHMAdQByAGUAIAB5AG8AdQAgAHcAYQBuAHQAIAB0AG8AIABEAGUAbABlAHQAZQAgAHQAaABpAHMAIAByAGUAYwBvAHIAZAAgAD8A"), Decryption(""), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dialogResult == DialogResult.Yes)
             {
-                if (Jb5DIxVm2J.GetMonthInfo(Connectionstring, Id, Rqdl0Pdv4I.Text))
+                if (summarySheetLogic.GetMonthInfo(Connectionstring, Id, dtpSummaryMonth.Text))
                 {
-                    if (eD1lveZtiJ.Rows.Count > 0)
+                    if (dgvCommoditySummary.Rows.Count > 0)
                     {
-                        for (int i = 0; i < eD1lveZtiJ.Rows.Count; i++)
+                        for (int i = 0; i < dgvCommoditySummary.Rows.Count; i++)
                         {
-                            long CommodityID = XN8DaE9u9K.GetCommodityId(Connectionstring, eD1lveZtiJ.Rows[i].Cells[0].Value.ToString().ToUpper());
-                            if (Jb5DIxVm2J.DeleteCommoditySummarySheetInfo(Connectionstring, Id, Rqdl0Pdv4I.Text.Trim()))
+                            long CommodityID = commodityLogic.GetCommodityId(Connectionstring, dgvCommoditySummary.Rows[i].Cells[0].Value.ToString().ToUpper());
+                            if (summarySheetLogic.DeleteCommoditySummarySheetInfo(Connectionstring, Id, dtpSummaryMonth.Text.Trim()))
                             {
                                 System.Windows.Forms.Application.DoEvents();
                             }
                         }
                     }
-                    if (yDJlQfW0Lw.Rows.Count > 0)
+                    if (dgvStatementSummary.Rows.Count > 0)
                     {
-                        for (int i = 0; i < yDJlQfW0Lw.Rows.Count; i++)
+                        for (int i = 0; i < dgvStatementSummary.Rows.Count; i++)
                         {
-                            if (Jb5DIxVm2J.DeleteStatementSummarySheetInfo(Connectionstring, Id, Rqdl0Pdv4I.Text.Trim()))
+                            if (summarySheetLogic.DeleteStatementSummarySheetInfo(Connectionstring, Id, dtpSummaryMonth.Text.Trim()))
                             {
                                 System.Windows.Forms.Application.DoEvents();
                             }
                         }
                     }
-                    if (UuqlG9uv9p.Text.Trim() != "")
+                    if (txtMainSummary.Text.Trim() != "")
                     {
-                        if (Jb5DIxVm2J.DeleteMainSummarySheetInfo(Connectionstring, Id, Rqdl0Pdv4I.Text.Trim()))
+                        if (summarySheetLogic.DeleteMainSummarySheetInfo(Connectionstring, Id, dtpSummaryMonth.Text.Trim()))
                         {
                             System.Windows.Forms.Application.DoEvents();
                         }
@@ -137,50 +137,50 @@ namespace Easy_Excise_New
 
         public void GetCommodityInfo()
         {
-            DataTable dtb = XN8DaE9u9K.GetCommodityInfo(Connectionstring);
-            i8lw1QUko6.DataSource = dtb;
+            DataTable dtb = commodityLogic.GetCommodityInfo(Connectionstring);
+            dgvCommodity.DataSource = dtb;
             for (int i = 0; i < dtb.Rows.Count; i++)
             {
                 if (dtb.Rows[i][0].ToString() == "")
                 {
-                    i8lw1QUko6[0, i].Value = Decryption("TgBvACAASQBuAGYAbwA=");
+                    dgvCommodity[0, i].Value = Decryption("TgBvACAASQBuAGYAbwA=");
                 }
                 else
                 {
-                    i8lw1QUko6[0, i].Value = dtb.Rows[i][0].ToString();
+                    dgvCommodity[0, i].Value = dtb.Rows[i][0].ToString();
                 }
                 if (dtb.Rows[i][1].ToString() == "")
                 {
-                    i8lw1QUko6[1, i].Value = Decryption("TgBvACAASQBuAGYAbwA=");
+                    dgvCommodity[1, i].Value = Decryption("TgBvACAASQBuAGYAbwA=");
                 }
                 else
                 {
-                    i8lw1QUko6[1, i].Value = dtb.Rows[i][1].ToString();
+                    dgvCommodity[1, i].Value = dtb.Rows[i][1].ToString();
                 }
                 if (dtb.Rows[i][2].ToString() == "")
                 {
-                    i8lw1QUko6[2, i].Value = Decryption("TgBvACAASQBuAGYAbwA=");
+                    dgvCommodity[2, i].Value = Decryption("TgBvACAASQBuAGYAbwA=");
                 }
                 else
                 {
-                    i8lw1QUko6[2, i].Value = dtb.Rows[i][2].ToString();
+                    dgvCommodity[2, i].Value = dtb.Rows[i][2].ToString();
                 }
                 if (dtb.Rows[i][3].ToString() == Decryption("MAA="))
                 {
-                    i8lw1QUko6[3, i].Value = Decryption("");
+                    dgvCommodity[3, i].Value = Decryption("");
                 }
                 else
                 {
-                    i8lw1QUko6[3, i].Value = Decryption("");
+                    dgvCommodity[3, i].Value = Decryption("");
                 }
             }
         }
 
         private void dataGridView4_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (eD1lveZtiJ[14,e.RowIndex].Value == null)
+            if (dgvCommoditySummary[14,e.RowIndex].Value == null)
         {
-            eD1lveZtiJ.Rows[e.RowIndex].Cells[14].Value = Decryption("MAA=");
+            dgvCommoditySummary.Rows[e.RowIndex].Cells[14].Value = Decryption("MAA=");
             }
         }
 
@@ -188,38 +188,38 @@ namespace Easy_Excise_New
         {
             try
             {
-                KPsLpToQrJ.Visible = false;
-                PoLLBmJQEP.Visible = false;
-                kPDnrQCFcm.Visible = false;
-                HxWspFjPRU.Visible = false;
-                agJChnfy4N.Visible = false;
-                MlyS8yS31C.Visible = false;
-                s04LWHy6y7.Visible = false;
-                e6OLGOKDS3.Visible = false;
-                ec.Visible = false;
-                qj3L1d6Tet.Visible = false;
-                UKL9egLXZT.Visible = false;
+                pnlCompanyInfo.Visible = false;
+                pnlManufacturer.Visible = false;
+                pnlServiceProvider.Visible = false;
+                pnlBank.Visible = false;
+                pnlUserMaster.Visible = false;
+                pnlCommodity.Visible = false;
+                pnlCapitalGoods.Visible = false;
+                pnlServiceTax.Visible = false;
+                pnlRevenueSheet.Visible = false;
+                pnlSummarySheet.Visible = false;
+                panelUserProfile.Visible = false;
                 MbgSATYUPO.Visible = false;
                 N8ol5TOrpu.Visible = false;
                 WnvT60jlMZ.Visible = false;
-                CEcknbkhPP.Visible = false;
-                Q6Hk4p59OC.Visible = true;
-                Q6Hk4p59OC.Dock = DockStyle.Fill;
-                pwAkuq3aV8.Items.Clear();
-                DataTable dtName = EklDmHNhva.GetCompanyName(Connectionstring);
+                pnlER1.Visible = false;
+                pnlPla.Visible = true;
+                pnlPla.Dock = DockStyle.Fill;
+                cmbLedgerCompany.Items.Clear();
+                DataTable dtName = companyLogic.GetCompanyName(Connectionstring);
                 if (dtName.Rows.Count > 0)
                 {
                     foreach (DataRow row in dtName.Rows)
                     {
                         if (row[1].ToString() == Decryption("MAA=") || row[1].ToString() == Decryption("MgA="))
                         {
-                            pwAkuq3aV8.Items.Add(row[0].ToString());
+                            cmbLedgerCompany.Items.Add(row[0].ToString());
                         }
                     }
                 }
-                if (pwAkuq3aV8.Items.Count > 0)
+                if (cmbLedgerCompany.Items.Count > 0)
                 {
-                    pwAkuq3aV8.SelectedIndex = 0;
+                    cmbLedgerCompany.SelectedIndex = 0;
                 }
             }
             catch (Exception error)
