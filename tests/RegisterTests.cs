@@ -82,12 +82,12 @@ namespace Easy_Excise.Tests
         public void CapitalGoodsWithoutBillNumberIsNotSavedAndTheMenuRunsTheButtons()
         {
             Easy_Excise_New.Easy_Excise form = Register("Menu Co");
-            Ui.Call(form, "MenuAction1_Click");
+            Ui.Call(form, "mnuCapitalGoodsAdd_Click");
             Assert.True(((Control)Ui.Get<Glass.GlassButton>(form, "btnCapitalSave")).Enabled);
             string before = Ui.Scalar("SELECT COUNT(*) FROM CAPITAL_GOODS");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                Ui.Call(form, "MenuAction4_Click");
+                Ui.Call(form, "mnuCapitalGoodsSave_Click");
                 Assert.Equal("OK Information", dialogs.Messages.Single());
             }
             Assert.True(Ui.Get<Control>(form, "txtCapitalBillNo").Focused);

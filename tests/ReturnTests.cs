@@ -39,14 +39,14 @@ namespace Easy_Excise.Tests
 
             using (Dialogs dialogs = new Dialogs("Yes"))
             {
-                Ui.Click(form, "btnSaveCD");
+                Ui.Click(form, "btnDeleteMonth");
                 Assert.Equal("YesNo Question", dialogs.Messages.Single());
             }
             foreach (string table in new[] { "SUMMARY_SHEET", "COMMODITY_SUMMARY", "STATEMENT_SUMMARY" })
                 Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM " + table + " WHERE COMPANY_ID = " + id + " AND SS_MONTH = 'Nov-2026'"));
             using (Dialogs dialogs = new Dialogs("Yes", "OK"))
             {
-                Ui.Click(form, "btnSaveCD");
+                Ui.Click(form, "btnDeleteMonth");
                 Assert.Equal(new[] { "YesNo Question", "OK Information" }, dialogs.Messages);
             }
         }

@@ -564,11 +564,11 @@ namespace Easy_Excise_New
 
                 this.Cursor = Cursors.WaitCursor;
 
-                if (customerhandle == null || customerhandle.IsDisposed)
+                if (revenueReportForm == null || revenueReportForm.IsDisposed)
                 {
-                    customerhandle = new Reports();
-                    customerhandle.MdiParent = (System.Windows.Forms.Form)this.Parent.Parent;
-                    customerhandle.WindowState = FormWindowState.Maximized;
+                    revenueReportForm = new Reports();
+                    revenueReportForm.MdiParent = (System.Windows.Forms.Form)this.Parent.Parent;
+                    revenueReportForm.WindowState = FormWindowState.Maximized;
 
                     RptMainRevenueSheet rptRev = new RptMainRevenueSheet();
                     rptRev.Subreports[0].SetDataSource(dsCommodity);
@@ -579,9 +579,9 @@ namespace Easy_Excise_New
                     rptRev.Subreports[b.l("UgBwAHQAUgBlAHYAZQBuAHUAZQBfADYALgByAHAAdAA=")].SetDataSource(dsD);
                     rptRev.SetDataSource(ds);
 
-                    customerhandle.ReportViewer.ReportSource = rptRev;
-                    customerhandle.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAUgBlAHYAZQBuAHUAZQAgAFMAaABlAGUAdAA=");
-                    customerhandle.Show();
+                    revenueReportForm.ReportViewer.ReportSource = rptRev;
+                    revenueReportForm.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAUgBlAHYAZQBuAHUAZQAgAFMAaABlAGUAdAA=");
+                    revenueReportForm.Show();
 
 
                     this.Cursor = Cursors.Default;
@@ -599,9 +599,9 @@ namespace Easy_Excise_New
                     rptRev.Subreports[b.l("UgBwAHQAUgBlAHYAZQBuAHUAZQBfADYALgByAHAAdAA=")].SetDataSource(dsD);
                     rptRev.SetDataSource(ds);
 
-                    customerhandle.ReportViewer.ReportSource = rptRev;
-                    customerhandle.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAUgBlAHYAZQBuAHUAZQAgAFMAaABlAGUAdAA=");
-                    customerhandle.Focus();
+                    revenueReportForm.ReportViewer.ReportSource = rptRev;
+                    revenueReportForm.Text = b.l("UgBlAHAAbwByAHQAIAA6ACAAUgBlAHYAZQBuAHUAZQAgAFMAaABlAGUAdAA=");
+                    revenueReportForm.Focus();
                 }
 
             }
@@ -617,14 +617,14 @@ namespace Easy_Excise_New
         }
         #endregion Revenue
 
-        private void txtPassport_KeyPress(object sender, KeyPressEventArgs e)
+        private void basicForwardField_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!(char.IsControl(e.KeyChar) || char.IsNumber(e.KeyChar)))
             {
                 e.Handled = true;
             }
         }
-        private void txtPassport_Leave(object sender, System.EventArgs e)
+        private void basicForwardField_Leave(object sender, System.EventArgs e)
         {
 
             if (basicForwardField.Text == "")

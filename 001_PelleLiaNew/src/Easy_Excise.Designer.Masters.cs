@@ -44,7 +44,7 @@ namespace Easy_Excise_New
         private System.Windows.Forms.Button btnCompanyReset;
         private System.Windows.Forms.Button btnCompanyReport;
         private System.Windows.Forms.Button btnCompanyExport;
-        private System.Windows.Forms.LinkLabel lblBillAddressDetailDT;
+        private System.Windows.Forms.LinkLabel lblCompanyExport;
         private System.Windows.Forms.Label lblCompanyTotalRows;
         private System.Windows.Forms.TextBox txtManufacturerName;
         private System.Windows.Forms.TextBox txtManufacturerAddress;
@@ -61,8 +61,8 @@ namespace Easy_Excise_New
         private System.Windows.Forms.Button btnManufacturerSave;
         private System.Windows.Forms.Button btnManufacturerCancel;
         private System.Windows.Forms.Button btnManufacturerReset;
-        private System.Windows.Forms.Button btnLicenseDT;
-        private System.Windows.Forms.LinkLabel lblLicenseDT;
+        private System.Windows.Forms.Button btnManufacturerExport;
+        private System.Windows.Forms.LinkLabel lblManufacturerExport;
         private System.Windows.Forms.Label lblManufacturerTotalRows;
         private System.Windows.Forms.TextBox txtServiceProviderAddress;
         private System.Windows.Forms.TextBox txtServiceProviderPhoneNo;
@@ -81,7 +81,7 @@ namespace Easy_Excise_New
         private System.Windows.Forms.Button btnResetServiceProvider;
         private System.Windows.Forms.Button btnReportServiceProvider;
         private System.Windows.Forms.Button btnExportServiceProvider;
-        private System.Windows.Forms.LinkLabel lblGenerateReport;
+        private System.Windows.Forms.LinkLabel lblExportServiceProvider;
         private System.Windows.Forms.Label lblServiceProviderTotalRows;
         private System.Windows.Forms.DataGridView dgvServiceProvider;
         private System.Windows.Forms.Button btnBankAdd;
@@ -92,7 +92,7 @@ namespace Easy_Excise_New
         private System.Windows.Forms.Button btnBankReset;
         private System.Windows.Forms.Button btnBankReport;
         private System.Windows.Forms.Button btnBankExport;
-        private System.Windows.Forms.LinkLabel lblCapitalGoods_DT;
+        private System.Windows.Forms.LinkLabel lblBankExport;
         private System.Windows.Forms.Label lblBankTotalRows;
         private System.Windows.Forms.DataGridView dgvBank;
 
@@ -167,7 +167,7 @@ namespace Easy_Excise_New
             this.btnCompanyReset = new System.Windows.Forms.Button();
             this.btnCompanyReport = new System.Windows.Forms.Button();
             this.btnCompanyExport = new System.Windows.Forms.Button();
-            this.lblBillAddressDetailDT = new System.Windows.Forms.LinkLabel();
+            this.lblCompanyExport = new System.Windows.Forms.LinkLabel();
             this.lblCompanyTotalRows = new System.Windows.Forms.Label();
             this.dgvCompany = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCompany)).BeginInit();
@@ -734,17 +734,17 @@ namespace Easy_Excise_New
             this.btnCompanyExport.TabIndex = 68;
             this.btnCompanyExport.Text = "Export";
             this.btnCompanyExport.Enabled = false;
-            this.btnCompanyExport.Click += new System.EventHandler(this.btnBillAddressDetailDT_Click);
+            this.btnCompanyExport.Click += new System.EventHandler(this.btnCompanyExport_Click);
             //
-            // lblBillAddressDetailDT
+            // lblCompanyExport
             //
-            this.lblBillAddressDetailDT.AutoSize = true;
-            this.lblBillAddressDetailDT.Location = new System.Drawing.Point(666, 417);
-            this.lblBillAddressDetailDT.Name = "lblBillAddressDetailDT";
-            this.lblBillAddressDetailDT.TabIndex = 69;
-            this.lblBillAddressDetailDT.TabStop = true;
-            this.lblBillAddressDetailDT.Text = "Export to file";
-            this.lblBillAddressDetailDT.Click += new System.EventHandler(this.lblBillAddressDetailDT_Click);
+            this.lblCompanyExport.AutoSize = true;
+            this.lblCompanyExport.Location = new System.Drawing.Point(666, 417);
+            this.lblCompanyExport.Name = "lblCompanyExport";
+            this.lblCompanyExport.TabIndex = 69;
+            this.lblCompanyExport.TabStop = true;
+            this.lblCompanyExport.Text = "Export to file";
+            this.lblCompanyExport.Click += new System.EventHandler(this.lblCompanyExport_Click);
             //
             // lblCompanyTotalRows
             //
@@ -816,7 +816,7 @@ namespace Easy_Excise_New
             this.pnlCompanyInfo.Controls.Add(this.btnCompanyReset);
             this.pnlCompanyInfo.Controls.Add(this.btnCompanyReport);
             this.pnlCompanyInfo.Controls.Add(this.btnCompanyExport);
-            this.pnlCompanyInfo.Controls.Add(this.lblBillAddressDetailDT);
+            this.pnlCompanyInfo.Controls.Add(this.lblCompanyExport);
             this.pnlCompanyInfo.Controls.Add(this.lblCompanyTotalRows);
             this.pnlCompanyInfo.Controls.Add(this.dgvCompany);
             ((System.ComponentModel.ISupportInitialize)(this.dgvCompany)).EndInit();
@@ -854,8 +854,8 @@ namespace Easy_Excise_New
             this.btnManufacturerSave = new System.Windows.Forms.Button();
             this.btnManufacturerCancel = new System.Windows.Forms.Button();
             this.btnManufacturerReset = new System.Windows.Forms.Button();
-            this.btnLicenseDT = new System.Windows.Forms.Button();
-            this.lblLicenseDT = new System.Windows.Forms.LinkLabel();
+            this.btnManufacturerExport = new System.Windows.Forms.Button();
+            this.lblManufacturerExport = new System.Windows.Forms.LinkLabel();
             this.lblManufacturerTotalRows = new System.Windows.Forms.Label();
             this.dgvManufacturer = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.dgvManufacturer)).BeginInit();
@@ -1044,24 +1044,24 @@ namespace Easy_Excise_New
             this.btnManufacturerReset.Text = "Reset";
             this.btnManufacturerReset.Enabled = false;
             //
-            // btnLicenseDT
+            // btnManufacturerExport
             //
-            this.btnLicenseDT.Location = new System.Drawing.Point(498, 128);
-            this.btnLicenseDT.Name = "btnLicenseDT";
-            this.btnLicenseDT.Size = new System.Drawing.Size(75, 23);
-            this.btnLicenseDT.TabIndex = 24;
-            this.btnLicenseDT.Text = "Export";
-            this.btnLicenseDT.Click += new System.EventHandler(this.btnLicenseDT_Click);
+            this.btnManufacturerExport.Location = new System.Drawing.Point(498, 128);
+            this.btnManufacturerExport.Name = "btnManufacturerExport";
+            this.btnManufacturerExport.Size = new System.Drawing.Size(75, 23);
+            this.btnManufacturerExport.TabIndex = 24;
+            this.btnManufacturerExport.Text = "Export";
+            this.btnManufacturerExport.Click += new System.EventHandler(this.btnManufacturerExport_Click);
             //
-            // lblLicenseDT
+            // lblManufacturerExport
             //
-            this.lblLicenseDT.AutoSize = true;
-            this.lblLicenseDT.Location = new System.Drawing.Point(585, 133);
-            this.lblLicenseDT.Name = "lblLicenseDT";
-            this.lblLicenseDT.TabIndex = 25;
-            this.lblLicenseDT.TabStop = true;
-            this.lblLicenseDT.Text = "Export to file";
-            this.lblLicenseDT.Click += new System.EventHandler(this.lblLicenseDT_Click);
+            this.lblManufacturerExport.AutoSize = true;
+            this.lblManufacturerExport.Location = new System.Drawing.Point(585, 133);
+            this.lblManufacturerExport.Name = "lblManufacturerExport";
+            this.lblManufacturerExport.TabIndex = 25;
+            this.lblManufacturerExport.TabStop = true;
+            this.lblManufacturerExport.Text = "Export to file";
+            this.lblManufacturerExport.Click += new System.EventHandler(this.lblManufacturerExport_Click);
             //
             // lblManufacturerTotalRows
             //
@@ -1106,8 +1106,8 @@ namespace Easy_Excise_New
             this.pnlManufacturer.Controls.Add(this.btnManufacturerSave);
             this.pnlManufacturer.Controls.Add(this.btnManufacturerCancel);
             this.pnlManufacturer.Controls.Add(this.btnManufacturerReset);
-            this.pnlManufacturer.Controls.Add(this.btnLicenseDT);
-            this.pnlManufacturer.Controls.Add(this.lblLicenseDT);
+            this.pnlManufacturer.Controls.Add(this.btnManufacturerExport);
+            this.pnlManufacturer.Controls.Add(this.lblManufacturerExport);
             this.pnlManufacturer.Controls.Add(this.lblManufacturerTotalRows);
             this.pnlManufacturer.Controls.Add(this.dgvManufacturer);
             ((System.ComponentModel.ISupportInitialize)(this.dgvManufacturer)).EndInit();
@@ -1145,7 +1145,7 @@ namespace Easy_Excise_New
             this.btnResetServiceProvider = new System.Windows.Forms.Button();
             this.btnReportServiceProvider = new System.Windows.Forms.Button();
             this.btnExportServiceProvider = new System.Windows.Forms.Button();
-            this.lblGenerateReport = new System.Windows.Forms.LinkLabel();
+            this.lblExportServiceProvider = new System.Windows.Forms.LinkLabel();
             this.lblServiceProviderTotalRows = new System.Windows.Forms.Label();
             this.dgvServiceProvider = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.dgvServiceProvider)).BeginInit();
@@ -1377,17 +1377,17 @@ namespace Easy_Excise_New
             this.btnExportServiceProvider.TabIndex = 27;
             this.btnExportServiceProvider.Text = "Export";
             this.btnExportServiceProvider.Enabled = false;
-            this.btnExportServiceProvider.Click += new System.EventHandler(this.btnGenerateReport_Click);
+            this.btnExportServiceProvider.Click += new System.EventHandler(this.btnExportServiceProvider_Click);
             //
-            // lblGenerateReport
+            // lblExportServiceProvider
             //
-            this.lblGenerateReport.AutoSize = true;
-            this.lblGenerateReport.Location = new System.Drawing.Point(666, 133);
-            this.lblGenerateReport.Name = "lblGenerateReport";
-            this.lblGenerateReport.TabIndex = 28;
-            this.lblGenerateReport.TabStop = true;
-            this.lblGenerateReport.Text = "Export to file";
-            this.lblGenerateReport.Click += new System.EventHandler(this.lblGenerateReport_Click);
+            this.lblExportServiceProvider.AutoSize = true;
+            this.lblExportServiceProvider.Location = new System.Drawing.Point(666, 133);
+            this.lblExportServiceProvider.Name = "lblExportServiceProvider";
+            this.lblExportServiceProvider.TabIndex = 28;
+            this.lblExportServiceProvider.TabStop = true;
+            this.lblExportServiceProvider.Text = "Export to file";
+            this.lblExportServiceProvider.Click += new System.EventHandler(this.lblExportServiceProvider_Click);
             //
             // lblServiceProviderTotalRows
             //
@@ -1436,7 +1436,7 @@ namespace Easy_Excise_New
             this.pnlServiceProvider.Controls.Add(this.btnResetServiceProvider);
             this.pnlServiceProvider.Controls.Add(this.btnReportServiceProvider);
             this.pnlServiceProvider.Controls.Add(this.btnExportServiceProvider);
-            this.pnlServiceProvider.Controls.Add(this.lblGenerateReport);
+            this.pnlServiceProvider.Controls.Add(this.lblExportServiceProvider);
             this.pnlServiceProvider.Controls.Add(this.lblServiceProviderTotalRows);
             this.pnlServiceProvider.Controls.Add(this.dgvServiceProvider);
             ((System.ComponentModel.ISupportInitialize)(this.dgvServiceProvider)).EndInit();
@@ -1476,7 +1476,7 @@ namespace Easy_Excise_New
             this.btnBankReset = new System.Windows.Forms.Button();
             this.btnBankReport = new System.Windows.Forms.Button();
             this.btnBankExport = new System.Windows.Forms.Button();
-            this.lblCapitalGoods_DT = new System.Windows.Forms.LinkLabel();
+            this.lblBankExport = new System.Windows.Forms.LinkLabel();
             this.lblBankTotalRows = new System.Windows.Forms.Label();
             this.dgvBank = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.dgvBank)).BeginInit();
@@ -1710,17 +1710,17 @@ namespace Easy_Excise_New
             this.btnBankExport.TabIndex = 29;
             this.btnBankExport.Text = "Export";
             this.btnBankExport.Enabled = false;
-            this.btnBankExport.Click += new System.EventHandler(this.btnCapitalGoods_DT_Click);
+            this.btnBankExport.Click += new System.EventHandler(this.btnBankExport_Click);
             //
-            // lblCapitalGoods_DT
+            // lblBankExport
             //
-            this.lblCapitalGoods_DT.AutoSize = true;
-            this.lblCapitalGoods_DT.Location = new System.Drawing.Point(666, 169);
-            this.lblCapitalGoods_DT.Name = "lblCapitalGoods_DT";
-            this.lblCapitalGoods_DT.TabIndex = 30;
-            this.lblCapitalGoods_DT.TabStop = true;
-            this.lblCapitalGoods_DT.Text = "Export to file";
-            this.lblCapitalGoods_DT.Click += new System.EventHandler(this.lblCapitalGoods_DT_Click);
+            this.lblBankExport.AutoSize = true;
+            this.lblBankExport.Location = new System.Drawing.Point(666, 169);
+            this.lblBankExport.Name = "lblBankExport";
+            this.lblBankExport.TabIndex = 30;
+            this.lblBankExport.TabStop = true;
+            this.lblBankExport.Text = "Export to file";
+            this.lblBankExport.Click += new System.EventHandler(this.lblBankExport_Click);
             //
             // lblBankTotalRows
             //
@@ -1771,7 +1771,7 @@ namespace Easy_Excise_New
             this.pnlBank.Controls.Add(this.btnBankReset);
             this.pnlBank.Controls.Add(this.btnBankReport);
             this.pnlBank.Controls.Add(this.btnBankExport);
-            this.pnlBank.Controls.Add(this.lblCapitalGoods_DT);
+            this.pnlBank.Controls.Add(this.lblBankExport);
             this.pnlBank.Controls.Add(this.lblBankTotalRows);
             this.pnlBank.Controls.Add(this.dgvBank);
             ((System.ComponentModel.ISupportInitialize)(this.dgvBank)).EndInit();

@@ -39,7 +39,7 @@ namespace Easy_Excise_New
         private System.Windows.Forms.Button btnCapitalCancel;
         private System.Windows.Forms.Button btnCapitalPrint;
         private System.Windows.Forms.Button btnCapitalExport;
-        private System.Windows.Forms.LinkLabel lblAddMoreRecords;
+        private System.Windows.Forms.LinkLabel lblCapitalExport;
         private System.Windows.Forms.Label lblCapitalTotalRows;
         private System.Windows.Forms.ContextMenuStrip cmsCapitalGoods;
         private System.Windows.Forms.ToolStripMenuItem mnuCapitalGoodsAdd;
@@ -59,8 +59,8 @@ namespace Easy_Excise_New
         private System.Windows.Forms.TextBox txtServiceTaxSheBalance;
         private System.Windows.Forms.Button btnServiceTaxAdd;
         private Glass.GlassButton btnServiceTaxSave;
-        private System.Windows.Forms.Button btnAttachRecords;
-        private System.Windows.Forms.LinkLabel lblAttach;
+        private System.Windows.Forms.Button btnServiceTaxExport;
+        private System.Windows.Forms.LinkLabel lblServiceTaxExport;
         private System.Windows.Forms.ComboBox cmbLedgerCompany;
         private System.Windows.Forms.DateTimePicker dtpLedgerDate;
         private System.Windows.Forms.TextBox txtLedgerBillNo;
@@ -79,7 +79,7 @@ namespace Easy_Excise_New
         private System.Windows.Forms.Button PreviewButton;
         private System.Windows.Forms.ComboBox cmbSummaryCompany;
         private System.Windows.Forms.DateTimePicker dtpSummaryMonth;
-        private System.Windows.Forms.Button btnSaveCD;
+        private System.Windows.Forms.Button btnDeleteMonth;
         private System.Windows.Forms.GroupBox grpBroughtForward;
         private System.Windows.Forms.TextBox basicForwardField;
         private System.Windows.Forms.TextBox textEField;
@@ -164,7 +164,7 @@ namespace Easy_Excise_New
             this.btnCapitalCancel = new System.Windows.Forms.Button();
             this.btnCapitalPrint = new System.Windows.Forms.Button();
             this.btnCapitalExport = new System.Windows.Forms.Button();
-            this.lblAddMoreRecords = new System.Windows.Forms.LinkLabel();
+            this.lblCapitalExport = new System.Windows.Forms.LinkLabel();
             this.lblCapitalTotalRows = new System.Windows.Forms.Label();
             this.dgvCapitalGoods = new System.Windows.Forms.DataGridView();
             this.cmsCapitalGoods = new System.Windows.Forms.ContextMenuStrip();
@@ -682,16 +682,16 @@ namespace Easy_Excise_New
             this.btnCapitalExport.Size = new System.Drawing.Size(75, 23);
             this.btnCapitalExport.TabIndex = 11;
             this.btnCapitalExport.Text = "Export";
-            this.btnCapitalExport.Click += new System.EventHandler(this.btnAddMoreRecords_Click);
+            this.btnCapitalExport.Click += new System.EventHandler(this.btnCapitalExport_Click);
             //
-            // lblAddMoreRecords
+            // lblCapitalExport
             //
-            this.lblAddMoreRecords.AutoSize = true;
-            this.lblAddMoreRecords.Location = new System.Drawing.Point(591, 339);
-            this.lblAddMoreRecords.Name = "lblAddMoreRecords";
-            this.lblAddMoreRecords.TabIndex = 12;
-            this.lblAddMoreRecords.Text = "Export to file";
-            this.lblAddMoreRecords.Click += new System.EventHandler(this.lblAddMoreRecords_Click);
+            this.lblCapitalExport.AutoSize = true;
+            this.lblCapitalExport.Location = new System.Drawing.Point(591, 339);
+            this.lblCapitalExport.Name = "lblCapitalExport";
+            this.lblCapitalExport.TabIndex = 12;
+            this.lblCapitalExport.Text = "Export to file";
+            this.lblCapitalExport.Click += new System.EventHandler(this.lblCapitalExport_Click);
             //
             // lblCapitalTotalRows
             //
@@ -733,49 +733,49 @@ namespace Easy_Excise_New
             this.mnuCapitalGoodsAdd.Name = "mnuCapitalGoodsAdd";
             this.mnuCapitalGoodsAdd.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsAdd.Text = "Add";
-            this.mnuCapitalGoodsAdd.Click += new System.EventHandler(this.MenuAction1_Click);
+            this.mnuCapitalGoodsAdd.Click += new System.EventHandler(this.mnuCapitalGoodsAdd_Click);
             //
             // mnuCapitalGoodsModify
             //
             this.mnuCapitalGoodsModify.Name = "mnuCapitalGoodsModify";
             this.mnuCapitalGoodsModify.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsModify.Text = "Modify";
-            this.mnuCapitalGoodsModify.Click += new System.EventHandler(this.MenuAction2_Click);
+            this.mnuCapitalGoodsModify.Click += new System.EventHandler(this.mnuCapitalGoodsModify_Click);
             //
             // mnuCapitalGoodsDelete
             //
             this.mnuCapitalGoodsDelete.Name = "mnuCapitalGoodsDelete";
             this.mnuCapitalGoodsDelete.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsDelete.Text = "Delete";
-            this.mnuCapitalGoodsDelete.Click += new System.EventHandler(this.MenuAction3_Click);
+            this.mnuCapitalGoodsDelete.Click += new System.EventHandler(this.mnuCapitalGoodsDelete_Click);
             //
             // mnuCapitalGoodsSave
             //
             this.mnuCapitalGoodsSave.Name = "mnuCapitalGoodsSave";
             this.mnuCapitalGoodsSave.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsSave.Text = "Save";
-            this.mnuCapitalGoodsSave.Click += new System.EventHandler(this.MenuAction4_Click);
+            this.mnuCapitalGoodsSave.Click += new System.EventHandler(this.mnuCapitalGoodsSave_Click);
             //
             // mnuCapitalGoodsCancel
             //
             this.mnuCapitalGoodsCancel.Name = "mnuCapitalGoodsCancel";
             this.mnuCapitalGoodsCancel.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsCancel.Text = "Cancel";
-            this.mnuCapitalGoodsCancel.Click += new System.EventHandler(this.MenuAction5_Click);
+            this.mnuCapitalGoodsCancel.Click += new System.EventHandler(this.mnuCapitalGoodsCancel_Click);
             //
             // mnuCapitalGoodsPrint
             //
             this.mnuCapitalGoodsPrint.Name = "mnuCapitalGoodsPrint";
             this.mnuCapitalGoodsPrint.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsPrint.Text = "Print";
-            this.mnuCapitalGoodsPrint.Click += new System.EventHandler(this.MenuAction6_Click);
+            this.mnuCapitalGoodsPrint.Click += new System.EventHandler(this.mnuCapitalGoodsPrint_Click);
             //
             // mnuCapitalGoodsExport
             //
             this.mnuCapitalGoodsExport.Name = "mnuCapitalGoodsExport";
             this.mnuCapitalGoodsExport.Size = new System.Drawing.Size(119, 22);
             this.mnuCapitalGoodsExport.Text = "Export";
-            this.mnuCapitalGoodsExport.Click += new System.EventHandler(this.MenuAction7_Click);
+            this.mnuCapitalGoodsExport.Click += new System.EventHandler(this.mnuCapitalGoodsExport_Click);
             //
             // pnlCapitalGoods
             //
@@ -791,7 +791,7 @@ namespace Easy_Excise_New
             this.pnlCapitalGoods.Controls.Add(this.btnCapitalCancel);
             this.pnlCapitalGoods.Controls.Add(this.btnCapitalPrint);
             this.pnlCapitalGoods.Controls.Add(this.btnCapitalExport);
-            this.pnlCapitalGoods.Controls.Add(this.lblAddMoreRecords);
+            this.pnlCapitalGoods.Controls.Add(this.lblCapitalExport);
             this.pnlCapitalGoods.Controls.Add(this.lblCapitalTotalRows);
             this.pnlCapitalGoods.Controls.Add(this.dgvCapitalGoods);
             ((System.ComponentModel.ISupportInitialize)(this.dgvCapitalGoods)).EndInit();
@@ -826,8 +826,8 @@ namespace Easy_Excise_New
             this.txtServiceTaxSheBalance = new System.Windows.Forms.TextBox();
             this.btnServiceTaxAdd = new System.Windows.Forms.Button();
             this.btnServiceTaxSave = new Glass.GlassButton();
-            this.btnAttachRecords = new System.Windows.Forms.Button();
-            this.lblAttach = new System.Windows.Forms.LinkLabel();
+            this.btnServiceTaxExport = new System.Windows.Forms.Button();
+            this.lblServiceTaxExport = new System.Windows.Forms.LinkLabel();
             this.dgvServiceTax = new System.Windows.Forms.DataGridView();
             this.pnlServiceTax.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvServiceTax)).BeginInit();
@@ -969,23 +969,23 @@ namespace Easy_Excise_New
             this.btnServiceTaxSave.TabIndex = 17;
             this.btnServiceTaxSave.Text = "Save";
             //
-            // btnAttachRecords
+            // btnServiceTaxExport
             //
-            this.btnAttachRecords.Location = new System.Drawing.Point(180, 104);
-            this.btnAttachRecords.Name = "btnAttachRecords";
-            this.btnAttachRecords.Size = new System.Drawing.Size(75, 23);
-            this.btnAttachRecords.TabIndex = 18;
-            this.btnAttachRecords.Text = "Export";
-            this.btnAttachRecords.Click += new System.EventHandler(this.btnAttachRecords_Click);
+            this.btnServiceTaxExport.Location = new System.Drawing.Point(180, 104);
+            this.btnServiceTaxExport.Name = "btnServiceTaxExport";
+            this.btnServiceTaxExport.Size = new System.Drawing.Size(75, 23);
+            this.btnServiceTaxExport.TabIndex = 18;
+            this.btnServiceTaxExport.Text = "Export";
+            this.btnServiceTaxExport.Click += new System.EventHandler(this.btnServiceTaxExport_Click);
             //
-            // lblAttach
+            // lblServiceTaxExport
             //
-            this.lblAttach.AutoSize = true;
-            this.lblAttach.Location = new System.Drawing.Point(267, 109);
-            this.lblAttach.Name = "lblAttach";
-            this.lblAttach.TabIndex = 19;
-            this.lblAttach.Text = "Export to file";
-            this.lblAttach.Click += new System.EventHandler(this.lblAttach_Click);
+            this.lblServiceTaxExport.AutoSize = true;
+            this.lblServiceTaxExport.Location = new System.Drawing.Point(267, 109);
+            this.lblServiceTaxExport.Name = "lblServiceTaxExport";
+            this.lblServiceTaxExport.TabIndex = 19;
+            this.lblServiceTaxExport.Text = "Export to file";
+            this.lblServiceTaxExport.Click += new System.EventHandler(this.lblServiceTaxExport_Click);
             //
             // dgvServiceTax
             //
@@ -1020,8 +1020,8 @@ namespace Easy_Excise_New
             this.pnlServiceTax.Controls.Add(this.txtServiceTaxSheBalance);
             this.pnlServiceTax.Controls.Add(this.btnServiceTaxAdd);
             this.pnlServiceTax.Controls.Add(this.btnServiceTaxSave);
-            this.pnlServiceTax.Controls.Add(this.btnAttachRecords);
-            this.pnlServiceTax.Controls.Add(this.lblAttach);
+            this.pnlServiceTax.Controls.Add(this.btnServiceTaxExport);
+            this.pnlServiceTax.Controls.Add(this.lblServiceTaxExport);
             this.pnlServiceTax.Controls.Add(this.dgvServiceTax);
             ((System.ComponentModel.ISupportInitialize)(this.dgvServiceTax)).EndInit();
             this.pnlServiceTax.ResumeLayout(false);
@@ -1389,7 +1389,7 @@ namespace Easy_Excise_New
             this.cmbSummaryCompany = new System.Windows.Forms.ComboBox();
             System.Windows.Forms.Label captionSummaryMonth = new System.Windows.Forms.Label();
             this.dtpSummaryMonth = new System.Windows.Forms.DateTimePicker();
-            this.btnSaveCD = new System.Windows.Forms.Button();
+            this.btnDeleteMonth = new System.Windows.Forms.Button();
             this.grpBroughtForward = new System.Windows.Forms.GroupBox();
             System.Windows.Forms.Label captionBasicForwardField = new System.Windows.Forms.Label();
             this.basicForwardField = new System.Windows.Forms.TextBox();
@@ -1461,14 +1461,14 @@ namespace Easy_Excise_New
             this.dtpSummaryMonth.TabIndex = 3;
             this.dtpSummaryMonth.ValueChanged += new System.EventHandler(this.SummarySheet_Show);
             //
-            // btnSaveCD
+            // btnDeleteMonth
             //
-            this.btnSaveCD.Location = new System.Drawing.Point(638, 11);
-            this.btnSaveCD.Name = "btnSaveCD";
-            this.btnSaveCD.Size = new System.Drawing.Size(100, 23);
-            this.btnSaveCD.TabIndex = 4;
-            this.btnSaveCD.Text = "Delete Month";
-            this.btnSaveCD.Click += new System.EventHandler(this.btnSaveCD_Click);
+            this.btnDeleteMonth.Location = new System.Drawing.Point(638, 11);
+            this.btnDeleteMonth.Name = "btnDeleteMonth";
+            this.btnDeleteMonth.Size = new System.Drawing.Size(100, 23);
+            this.btnDeleteMonth.TabIndex = 4;
+            this.btnDeleteMonth.Text = "Delete Month";
+            this.btnDeleteMonth.Click += new System.EventHandler(this.btnDeleteMonth_Click);
             //
             // grpBroughtForward
             //
@@ -1520,8 +1520,8 @@ namespace Easy_Excise_New
             this.basicForwardField.Size = new System.Drawing.Size(170, 20);
             this.basicForwardField.TabIndex = 1;
             this.basicForwardField.Text = "0";
-            this.basicForwardField.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPassport_KeyPress);
-            this.basicForwardField.Leave += new System.EventHandler(this.txtPassport_Leave);
+            this.basicForwardField.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.basicForwardField_KeyPress);
+            this.basicForwardField.Leave += new System.EventHandler(this.basicForwardField_Leave);
             //
             // captionTextEField
             //
@@ -1737,7 +1737,7 @@ namespace Easy_Excise_New
             this.dgvCommoditySummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCommoditySummary.Size = new System.Drawing.Size(973, 150);
             this.dgvCommoditySummary.TabIndex = 7;
-            this.dgvCommoditySummary.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView4_CellValueChanged);
+            this.dgvCommoditySummary.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCommoditySummary_CellValueChanged);
             //
             // captionStatementSummary
             //
@@ -1780,7 +1780,7 @@ namespace Easy_Excise_New
             this.pnlSummarySheet.Controls.Add(this.cmbSummaryCompany);
             this.pnlSummarySheet.Controls.Add(captionSummaryMonth);
             this.pnlSummarySheet.Controls.Add(this.dtpSummaryMonth);
-            this.pnlSummarySheet.Controls.Add(this.btnSaveCD);
+            this.pnlSummarySheet.Controls.Add(this.btnDeleteMonth);
             this.pnlSummarySheet.Controls.Add(this.grpBroughtForward);
             this.pnlSummarySheet.Controls.Add(captionCommoditySummary);
             this.pnlSummarySheet.Controls.Add(this.dgvCommoditySummary);

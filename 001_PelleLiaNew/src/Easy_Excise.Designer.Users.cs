@@ -51,8 +51,8 @@ namespace Easy_Excise_New
         private System.Windows.Forms.TextBox txtNewComment;
         private System.Windows.Forms.TextBox txtAddressProfile;
         private System.Windows.Forms.DataGridView dgvCommodity;
-        private System.Windows.Forms.Button btnRegisterDT;
-        private System.Windows.Forms.LinkLabel lblRegisterDT;
+        private System.Windows.Forms.Button btnCommodityExport;
+        private System.Windows.Forms.LinkLabel lblCommodityExport;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton btnNew;
         private System.Windows.Forms.ToolStripButton btnOpen;
@@ -828,8 +828,8 @@ namespace Easy_Excise_New
         private void InitializeCommodityScreen()
         {
             System.Windows.Forms.Label captionCommodities = new System.Windows.Forms.Label();
-            this.btnRegisterDT = new System.Windows.Forms.Button();
-            this.lblRegisterDT = new System.Windows.Forms.LinkLabel();
+            this.btnCommodityExport = new System.Windows.Forms.Button();
+            this.lblCommodityExport = new System.Windows.Forms.LinkLabel();
             this.dgvCommodity = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCommodity)).BeginInit();
             this.pnlCommodity.SuspendLayout();
@@ -840,24 +840,24 @@ namespace Easy_Excise_New
             captionCommodities.Location = new System.Drawing.Point(12, 12);
             captionCommodities.Text = "Commodities";
             //
-            // btnRegisterDT
+            // btnCommodityExport
             //
-            this.btnRegisterDT.Location = new System.Drawing.Point(12, 36);
-            this.btnRegisterDT.Name = "btnRegisterDT";
-            this.btnRegisterDT.Size = new System.Drawing.Size(85, 25);
-            this.btnRegisterDT.TabIndex = 1;
-            this.btnRegisterDT.Text = "Export";
-            this.btnRegisterDT.Click += new System.EventHandler(this.btnRegisterDT_Click);
+            this.btnCommodityExport.Location = new System.Drawing.Point(12, 36);
+            this.btnCommodityExport.Name = "btnCommodityExport";
+            this.btnCommodityExport.Size = new System.Drawing.Size(85, 25);
+            this.btnCommodityExport.TabIndex = 1;
+            this.btnCommodityExport.Text = "Export";
+            this.btnCommodityExport.Click += new System.EventHandler(this.btnCommodityExport_Click);
             //
-            // lblRegisterDT
+            // lblCommodityExport
             //
-            this.lblRegisterDT.AutoSize = true;
-            this.lblRegisterDT.Location = new System.Drawing.Point(105, 42);
-            this.lblRegisterDT.Name = "lblRegisterDT";
-            this.lblRegisterDT.TabIndex = 2;
-            this.lblRegisterDT.TabStop = true;
-            this.lblRegisterDT.Text = "Export to file";
-            this.lblRegisterDT.Click += new System.EventHandler(this.lblRegisterDT_Click);
+            this.lblCommodityExport.AutoSize = true;
+            this.lblCommodityExport.Location = new System.Drawing.Point(105, 42);
+            this.lblCommodityExport.Name = "lblCommodityExport";
+            this.lblCommodityExport.TabIndex = 2;
+            this.lblCommodityExport.TabStop = true;
+            this.lblCommodityExport.Text = "Export to file";
+            this.lblCommodityExport.Click += new System.EventHandler(this.lblCommodityExport_Click);
             //
             // dgvCommodity
             //
@@ -877,8 +877,8 @@ namespace Easy_Excise_New
             // pnlCommodity
             //
             this.pnlCommodity.Controls.Add(captionCommodities);
-            this.pnlCommodity.Controls.Add(this.btnRegisterDT);
-            this.pnlCommodity.Controls.Add(this.lblRegisterDT);
+            this.pnlCommodity.Controls.Add(this.btnCommodityExport);
+            this.pnlCommodity.Controls.Add(this.lblCommodityExport);
             this.pnlCommodity.Controls.Add(this.dgvCommodity);
             ((System.ComponentModel.ISupportInitialize)(this.dgvCommodity)).EndInit();
             this.pnlCommodity.ResumeLayout(false);

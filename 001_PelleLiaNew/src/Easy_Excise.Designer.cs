@@ -260,8 +260,8 @@ namespace Easy_Excise_New
             this.picServiceTaxEntry.Name = "picServiceTaxEntry";
             this.picServiceTaxEntry.Size = new System.Drawing.Size(25, 25);
             this.picServiceTaxEntry.Click += new System.EventHandler(this.ServiceTaxEntry_Click);
-            this.picServiceTaxEntry.MouseEnter += new System.EventHandler(this.pbxWeirdingEntryRegister_MouseEnter);
-            this.picServiceTaxEntry.MouseLeave += new System.EventHandler(this.pbxWeirdingEntryRegister_MouseLeave);
+            this.picServiceTaxEntry.MouseEnter += new System.EventHandler(this.pbxServiceTaxEntry_MouseEnter);
+            this.picServiceTaxEntry.MouseLeave += new System.EventHandler(this.pbxServiceTaxEntry_MouseLeave);
             //
             // lblServiceTaxEntry
             //
@@ -272,8 +272,8 @@ namespace Easy_Excise_New
             this.lblServiceTaxEntry.Name = "lblServiceTaxEntry";
             this.lblServiceTaxEntry.Text = "Service Tax Entries";
             this.lblServiceTaxEntry.Click += new System.EventHandler(this.ServiceTaxEntry_Click);
-            this.lblServiceTaxEntry.MouseEnter += new System.EventHandler(this.lblWeirdingEntryRegister_MouseEnter);
-            this.lblServiceTaxEntry.MouseLeave += new System.EventHandler(this.lblWeirdingEntryRegister_MouseLeave);
+            this.lblServiceTaxEntry.MouseEnter += new System.EventHandler(this.lblServiceTaxEntry_MouseEnter);
+            this.lblServiceTaxEntry.MouseLeave += new System.EventHandler(this.lblServiceTaxEntry_MouseLeave);
             //
             // picPersonalLedger
             //
@@ -306,8 +306,8 @@ namespace Easy_Excise_New
             this.picSummarySheetEntry.Name = "picSummarySheetEntry";
             this.picSummarySheetEntry.Size = new System.Drawing.Size(25, 25);
             this.picSummarySheetEntry.Click += new System.EventHandler(this.SummarySheetEntry_Click);
-            this.picSummarySheetEntry.MouseEnter += new System.EventHandler(this.pbxLicense_MouseEnter);
-            this.picSummarySheetEntry.MouseLeave += new System.EventHandler(this.pbxLicense_MouseLeave);
+            this.picSummarySheetEntry.MouseEnter += new System.EventHandler(this.pbxSummarySheetEntry_MouseEnter);
+            this.picSummarySheetEntry.MouseLeave += new System.EventHandler(this.pbxSummarySheetEntry_MouseLeave);
             //
             // lblSummarySheetEntry
             //
@@ -318,8 +318,8 @@ namespace Easy_Excise_New
             this.lblSummarySheetEntry.Name = "lblSummarySheetEntry";
             this.lblSummarySheetEntry.Text = "Summary Sheets";
             this.lblSummarySheetEntry.Click += new System.EventHandler(this.SummarySheetEntry_Click);
-            this.lblSummarySheetEntry.MouseEnter += new System.EventHandler(this.lblLicense_MouseEnter);
-            this.lblSummarySheetEntry.MouseLeave += new System.EventHandler(this.lblLicense_MouseLeave);
+            this.lblSummarySheetEntry.MouseEnter += new System.EventHandler(this.lblSummarySheetEntry_MouseEnter);
+            this.lblSummarySheetEntry.MouseLeave += new System.EventHandler(this.lblSummarySheetEntry_MouseLeave);
             //
             // xPanderPanelReport
             //
@@ -342,8 +342,8 @@ namespace Easy_Excise_New
             this.picER1.Name = "picER1";
             this.picER1.Size = new System.Drawing.Size(25, 25);
             this.picER1.Click += new System.EventHandler(this.picER1ChallanReport_Click);
-            this.picER1.MouseEnter += new System.EventHandler(this.pbxRptLicense_MouseEnter);
-            this.picER1.MouseLeave += new System.EventHandler(this.pbxRptLicense_MouseLeave);
+            this.picER1.MouseEnter += new System.EventHandler(this.pbxER1_MouseEnter);
+            this.picER1.MouseLeave += new System.EventHandler(this.pbxER1_MouseLeave);
             //
             // lblER1
             //
@@ -354,8 +354,8 @@ namespace Easy_Excise_New
             this.lblER1.Name = "lblER1";
             this.lblER1.Text = "ER-1";
             this.lblER1.Click += new System.EventHandler(this.picER1ChallanReport_Click);
-            this.lblER1.MouseEnter += new System.EventHandler(this.lblRptLicense_MouseEnter);
-            this.lblER1.MouseLeave += new System.EventHandler(this.lblRptLicense_MouseLeave);
+            this.lblER1.MouseEnter += new System.EventHandler(this.lblER1_MouseEnter);
+            this.lblER1.MouseLeave += new System.EventHandler(this.lblER1_MouseLeave);
             //
             // picRevenueSheet
             //
@@ -365,8 +365,8 @@ namespace Easy_Excise_New
             this.picRevenueSheet.Name = "picRevenueSheet";
             this.picRevenueSheet.Size = new System.Drawing.Size(25, 25);
             this.picRevenueSheet.Click += new System.EventHandler(this.RevenueSheetEntry_Click);
-            this.picRevenueSheet.MouseEnter += new System.EventHandler(this.pbxRptLic_MouseEnter);
-            this.picRevenueSheet.MouseLeave += new System.EventHandler(this.pbxRptLic_MouseLeave);
+            this.picRevenueSheet.MouseEnter += new System.EventHandler(this.pbxRevenueSheet_MouseEnter);
+            this.picRevenueSheet.MouseLeave += new System.EventHandler(this.pbxRevenueSheet_MouseLeave);
             //
             // lblRevenueSheet
             //
@@ -377,8 +377,8 @@ namespace Easy_Excise_New
             this.lblRevenueSheet.Name = "lblRevenueSheet";
             this.lblRevenueSheet.Text = "Revenue";
             this.lblRevenueSheet.Click += new System.EventHandler(this.RevenueSheetEntry_Click);
-            this.lblRevenueSheet.MouseEnter += new System.EventHandler(this.lblRptLic_MouseEnter);
-            this.lblRevenueSheet.MouseLeave += new System.EventHandler(this.lblRptLic_MouseLeave);
+            this.lblRevenueSheet.MouseEnter += new System.EventHandler(this.lblRevenueSheet_MouseEnter);
+            this.lblRevenueSheet.MouseLeave += new System.EventHandler(this.lblRevenueSheet_MouseLeave);
             //
             // picAllCapitalGoods
             //
@@ -388,8 +388,8 @@ namespace Easy_Excise_New
             this.picAllCapitalGoods.Name = "picAllCapitalGoods";
             this.picAllCapitalGoods.Size = new System.Drawing.Size(25, 25);
             this.picAllCapitalGoods.Click += new System.EventHandler(this.btnViewReport_Click);
-            this.picAllCapitalGoods.MouseEnter += new System.EventHandler(this.pbxOption7_MouseEnter);
-            this.picAllCapitalGoods.MouseLeave += new System.EventHandler(this.pbxOption7_MouseLeave);
+            this.picAllCapitalGoods.MouseEnter += new System.EventHandler(this.pbxAllCapitalGoods_MouseEnter);
+            this.picAllCapitalGoods.MouseLeave += new System.EventHandler(this.pbxAllCapitalGoods_MouseLeave);
             //
             // lblAllCapitalGoods
             //
@@ -400,8 +400,8 @@ namespace Easy_Excise_New
             this.lblAllCapitalGoods.Name = "lblAllCapitalGoods";
             this.lblAllCapitalGoods.Text = "All Capital Goods";
             this.lblAllCapitalGoods.Click += new System.EventHandler(this.btnViewReport_Click);
-            this.lblAllCapitalGoods.MouseEnter += new System.EventHandler(this.lblOption7_MouseEnter);
-            this.lblAllCapitalGoods.MouseLeave += new System.EventHandler(this.lblOption7_MouseLeave);
+            this.lblAllCapitalGoods.MouseEnter += new System.EventHandler(this.lblAllCapitalGoods_MouseEnter);
+            this.lblAllCapitalGoods.MouseLeave += new System.EventHandler(this.lblAllCapitalGoods_MouseLeave);
             //
             // picCommodityEntry
             //
@@ -411,8 +411,8 @@ namespace Easy_Excise_New
             this.picCommodityEntry.Name = "picCommodityEntry";
             this.picCommodityEntry.Size = new System.Drawing.Size(25, 25);
             this.picCommodityEntry.Click += new System.EventHandler(this.CommodityEntry_Click);
-            this.picCommodityEntry.MouseEnter += new System.EventHandler(this.pbxOption8_MouseEnter);
-            this.picCommodityEntry.MouseLeave += new System.EventHandler(this.pbxOption8_MouseLeave);
+            this.picCommodityEntry.MouseEnter += new System.EventHandler(this.pbxCommodityEntry_MouseEnter);
+            this.picCommodityEntry.MouseLeave += new System.EventHandler(this.pbxCommodityEntry_MouseLeave);
             //
             // lblCommodityEntry
             //
@@ -423,8 +423,8 @@ namespace Easy_Excise_New
             this.lblCommodityEntry.Name = "lblCommodityEntry";
             this.lblCommodityEntry.Text = "Commodities";
             this.lblCommodityEntry.Click += new System.EventHandler(this.CommodityEntry_Click);
-            this.lblCommodityEntry.MouseEnter += new System.EventHandler(this.lblOption8_MouseEnter);
-            this.lblCommodityEntry.MouseLeave += new System.EventHandler(this.lblOption8_MouseLeave);
+            this.lblCommodityEntry.MouseEnter += new System.EventHandler(this.lblCommodityEntry_MouseEnter);
+            this.lblCommodityEntry.MouseLeave += new System.EventHandler(this.lblCommodityEntry_MouseLeave);
             //
             // xPanderPanelUserProfile
             //

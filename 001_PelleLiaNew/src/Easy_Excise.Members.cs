@@ -23,7 +23,7 @@ namespace Easy_Excise_New
         private EasyBusinessLogic.ER1 er1Logic;
 
         private Reports reportWindow;
-        private Reports customerhandle;
+        private Reports revenueReportForm;
         private Reports reportsForm;
         private Reports ReportForm;
         private SaveChanges objSaveChanges;

@@ -39,14 +39,14 @@ namespace Easy_Excise_New
 
         private void CapitalCompany_SelectedIndexChanged(object sender, EventArgs e)
         {
-            EasyExcise_Print(cmbCapitalCompany.Text);
+            GetCapitalGoodsInformation(cmbCapitalCompany.Text);
             CapitalGoodsCancel_Click(sender, e);
         }
 
         /// <summary>
         /// Shows the company's capital goods entries in the register's grid.
         /// </summary>
-        public void EasyExcise_Print(string CompanyName)
+        public void GetCapitalGoodsInformation(string CompanyName)
         {
             dgvCapitalGoods.DataSource = capitalGoods.GetCapitalGoodsInfo(Connectionstring, companyInfo.GetCompanyId(Connectionstring, CompanyName));
             dgvCapitalGoods.Columns[b.l("SQBEAA==")].Visible = false;
@@ -154,42 +154,42 @@ namespace Easy_Excise_New
                 return;
             foreach (DataGridViewRow row in dgvCapitalGoods.SelectedRows)
                 capitalGoods.DeleteCapitalGoodsInfo(Connectionstring, Convert.ToInt64(row.Cells[b.l("SQBEAA==")].Value));
-            EasyExcise_Print(cmbCapitalCompany.Text);
+            GetCapitalGoodsInformation(cmbCapitalCompany.Text);
             CapitalGoodsCancel_Click(sender, e);
             MessageBox.Show(b.l("UgBlAGMAbwByAGQAcwAgAGQAZQBsAGUAdABlAGQAIABzAHUAYwBjAGUAcwBzAGYAdQBsAGwAeQAuAA=="), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
-        private void Action1_Click(object sender, EventArgs e)
+        private void ClickCapitalAdd(object sender, EventArgs e)
         {
             btnCapitalAdd.PerformClick();
         }
 
-        private void Action2_Click(object sender, EventArgs e)
+        private void ClickCapitalModify(object sender, EventArgs e)
         {
             btnCapitalModify.PerformClick();
         }
 
-        private void Action3_Click(object sender, EventArgs e)
+        private void ClickCapitalDelete(object sender, EventArgs e)
         {
             btnCapitalDelete.PerformClick();
         }
 
-        private void Action4_Click(object sender, EventArgs e)
+        private void ClickCapitalSave(object sender, EventArgs e)
         {
             btnCapitalSave.PerformClick();
         }
 
-        private void Action5_Click(object sender, EventArgs e)
+        private void ClickCapitalCancel(object sender, EventArgs e)
         {
             btnCapitalCancel.PerformClick();
         }
 
-        private void Action6_Click(object sender, EventArgs e)
+        private void ClickCapitalPrint(object sender, EventArgs e)
         {
             btnCapitalPrint.PerformClick();
         }
 
-        private void Action7_Click(object sender, EventArgs e)
+        private void ClickCapitalExport(object sender, EventArgs e)
         {
             btnCapitalExport.PerformClick();
         }

@@ -34,31 +34,31 @@ namespace Easy_Excise_New
 
         private void btnViewReport_Click(Object sender, EventArgs e)
         {
-            btnFilter_Click(sender, e);
+            CapitalGoodsReport_Click(sender, e);
         }
 
-        private void btnBillAddressDetailDT_Click(Object sender, EventArgs e)
+        private void btnCompanyExport_Click(Object sender, EventArgs e)
         {
             Export Ex = new Export(dgvCompany);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
-        private void btnGenerateReport_Click(Object sender, EventArgs e)
+        private void btnExportServiceProvider_Click(Object sender, EventArgs e)
         {
             Export Ex = new Export(dgvServiceProvider);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
-        private void btnCapitalGoods_DT_Click(Object sender, EventArgs e)
+        private void btnBankExport_Click(Object sender, EventArgs e)
         {
             Export Ex = new Export(dgvBank);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
-        private void btnRegisterDT_Click(Object sender, EventArgs e)
+        private void btnCommodityExport_Click(Object sender, EventArgs e)
         {
             Export Ex = new Export(dgvCommodity);
             Ex.Owner = this;
@@ -72,50 +72,50 @@ namespace Easy_Excise_New
             Ex.ShowDialog();
         }
 
-        private void btnLicenseDT_Click(Object sender, EventArgs e)
+        private void btnManufacturerExport_Click(Object sender, EventArgs e)
         {
             Export Ex = new Export(dgvManufacturer);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
-        private void btnAddMoreRecords_Click(Object sender, EventArgs e)
+        private void btnCapitalExport_Click(Object sender, EventArgs e)
         {
             Export Ex = new Export(dgvCapitalGoods);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
-        private void btnAttachRecords_Click(Object sender, EventArgs e)
+        private void btnServiceTaxExport_Click(Object sender, EventArgs e)
         {
             Export Ex = new Export(dgvServiceTax);
             Ex.Owner = this;
             Ex.ShowDialog();
         }
 
-        private void lblAttach_Click(Object sender, EventArgs e)
+        private void lblServiceTaxExport_Click(Object sender, EventArgs e)
         {
-            btnAttachRecords_Click(sender, e);
+            btnServiceTaxExport_Click(sender, e);
         }
 
-        private void lblBillAddressDetailDT_Click(Object sender, EventArgs e)
+        private void lblCompanyExport_Click(Object sender, EventArgs e)
         {
-            btnBillAddressDetailDT_Click(sender, e);
+            btnCompanyExport_Click(sender, e);
         }
 
-        private void lblGenerateReport_Click(Object sender, EventArgs e)
+        private void lblExportServiceProvider_Click(Object sender, EventArgs e)
         {
-            btnGenerateReport_Click(sender, e);
+            btnExportServiceProvider_Click(sender, e);
         }
 
-        private void lblAddMoreRecords_Click(Object sender, EventArgs e)
+        private void lblCapitalExport_Click(Object sender, EventArgs e)
         {
-            btnAddMoreRecords_Click(sender, e);
+            btnCapitalExport_Click(sender, e);
         }
 
-        private void lblLicenseDT_Click(Object sender, EventArgs e)
+        private void lblManufacturerExport_Click(Object sender, EventArgs e)
         {
-            btnLicenseDT_Click(sender, e);
+            btnManufacturerExport_Click(sender, e);
         }
 
         private void lblChallanDT_Click(Object sender, EventArgs e)
@@ -123,33 +123,33 @@ namespace Easy_Excise_New
             btnChallanDT_Click(sender, e);
         }
 
-        private void lblRegisterDT_Click(Object sender, EventArgs e)
+        private void lblCommodityExport_Click(Object sender, EventArgs e)
         {
-            btnRegisterDT_Click(sender, e);
+            btnCommodityExport_Click(sender, e);
         }
 
-        private void lblCapitalGoods_DT_Click(Object sender, EventArgs e)
+        private void lblBankExport_Click(Object sender, EventArgs e)
         {
-            btnCapitalGoods_DT_Click(sender, e);
+            btnBankExport_Click(sender, e);
         }
 
-        private void pbxRptLicense_MouseEnter(Object sender, EventArgs e)
+        private void pbxER1_MouseEnter(Object sender, EventArgs e)
         {
             picER1.Size = new System.Drawing.Size(30, 30);
         }
 
-        private void pbxRptLicense_MouseLeave(Object sender, EventArgs e)
+        private void pbxER1_MouseLeave(Object sender, EventArgs e)
         {
             picER1.Size = new System.Drawing.Size(25, 25);
         }
 
-        private void lblRptLicense_MouseEnter(Object sender, EventArgs e)
+        private void lblER1_MouseEnter(Object sender, EventArgs e)
         {
             lblER1.Font = new System.Drawing.Font(b.l(""), 8.0F, System.Drawing.FontStyle.Underline);
             lblER1.ForeColor = System.Drawing.Color.Red;
         }
 
-        private void lblRptLicense_MouseLeave(Object sender, EventArgs e)
+        private void lblER1_MouseLeave(Object sender, EventArgs e)
         {
             lblER1.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
             lblER1.ForeColor = System.Drawing.Color.Black;
@@ -177,23 +177,23 @@ namespace Easy_Excise_New
             lblCapitalGoodsEntry.ForeColor = System.Drawing.Color.Black;
         }
 
-        private void pbxWeirdingEntryRegister_MouseEnter(Object sender, EventArgs e)
+        private void pbxServiceTaxEntry_MouseEnter(Object sender, EventArgs e)
         {
             picServiceTaxEntry.Size = new System.Drawing.Size(30, 30);
         }
 
-        private void pbxWeirdingEntryRegister_MouseLeave(Object sender, EventArgs e)
+        private void pbxServiceTaxEntry_MouseLeave(Object sender, EventArgs e)
         {
             picServiceTaxEntry.Size = new System.Drawing.Size(25, 25);
         }
 
-        private void lblWeirdingEntryRegister_MouseEnter(Object sender, EventArgs e)
+        private void lblServiceTaxEntry_MouseEnter(Object sender, EventArgs e)
         {
             lblServiceTaxEntry.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
             lblServiceTaxEntry.ForeColor = System.Drawing.Color.Red;
         }
 
-        private void lblWeirdingEntryRegister_MouseLeave(Object sender, EventArgs e)
+        private void lblServiceTaxEntry_MouseLeave(Object sender, EventArgs e)
         {
             lblServiceTaxEntry.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
             lblServiceTaxEntry.ForeColor = System.Drawing.Color.Black;
@@ -221,95 +221,95 @@ namespace Easy_Excise_New
             lblPersonalLedger.ForeColor = System.Drawing.Color.Black;
         }
 
-        private void pbxLicense_MouseEnter(Object sender, EventArgs e)
+        private void pbxSummarySheetEntry_MouseEnter(Object sender, EventArgs e)
         {
             picSummarySheetEntry.Size = new System.Drawing.Size(30, 30);
         }
 
-        private void pbxLicense_MouseLeave(Object sender, EventArgs e)
+        private void pbxSummarySheetEntry_MouseLeave(Object sender, EventArgs e)
         {
             picSummarySheetEntry.Size = new System.Drawing.Size(25, 25);
         }
 
-        private void lblLicense_MouseEnter(Object sender, EventArgs e)
+        private void lblSummarySheetEntry_MouseEnter(Object sender, EventArgs e)
         {
             lblSummarySheetEntry.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
             lblSummarySheetEntry.ForeColor = System.Drawing.Color.Red;
         }
 
-        private void lblLicense_MouseLeave(Object sender, EventArgs e)
+        private void lblSummarySheetEntry_MouseLeave(Object sender, EventArgs e)
         {
             lblSummarySheetEntry.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
             lblSummarySheetEntry.ForeColor = System.Drawing.Color.Black;
         }
 
-        private void pbxRptLic_MouseEnter(Object sender, EventArgs e)
+        private void pbxRevenueSheet_MouseEnter(Object sender, EventArgs e)
         {
             picRevenueSheet.Size = new System.Drawing.Size(30, 30);
         }
 
-        private void pbxRptLic_MouseLeave(Object sender, EventArgs e)
+        private void pbxRevenueSheet_MouseLeave(Object sender, EventArgs e)
         {
             picRevenueSheet.Size = new System.Drawing.Size(25, 25);
         }
 
-        private void lblRptLic_MouseEnter(Object sender, EventArgs e)
+        private void lblRevenueSheet_MouseEnter(Object sender, EventArgs e)
         {
             lblRevenueSheet.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
             lblRevenueSheet.ForeColor = System.Drawing.Color.Red;
         }
 
-        private void lblRptLic_MouseLeave(Object sender, EventArgs e)
+        private void lblRevenueSheet_MouseLeave(Object sender, EventArgs e)
         {
             lblRevenueSheet.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
             lblRevenueSheet.ForeColor = System.Drawing.Color.Black;
         }
 
-        private void pbxOption7_MouseEnter(Object sender, EventArgs e)
+        private void pbxAllCapitalGoods_MouseEnter(Object sender, EventArgs e)
         {
             picAllCapitalGoods.Size = new System.Drawing.Size(30, 30);
         }
 
-        private void pbxOption7_MouseLeave(Object sender, EventArgs e)
+        private void pbxAllCapitalGoods_MouseLeave(Object sender, EventArgs e)
         {
             picAllCapitalGoods.Size = new System.Drawing.Size(25, 25);
         }
 
-        private void lblOption7_MouseEnter(Object sender, EventArgs e)
+        private void lblAllCapitalGoods_MouseEnter(Object sender, EventArgs e)
         {
             lblAllCapitalGoods.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
             lblAllCapitalGoods.ForeColor = System.Drawing.Color.Red;
         }
 
-        private void lblOption7_MouseLeave(Object sender, EventArgs e)
+        private void lblAllCapitalGoods_MouseLeave(Object sender, EventArgs e)
         {
             lblAllCapitalGoods.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
             lblAllCapitalGoods.ForeColor = System.Drawing.Color.Black;
         }
 
-        private void pbxOption8_MouseEnter(Object sender, EventArgs e)
+        private void pbxCommodityEntry_MouseEnter(Object sender, EventArgs e)
         {
             picCommodityEntry.Size = new System.Drawing.Size(30, 30);
         }
 
-        private void pbxOption8_MouseLeave(Object sender, EventArgs e)
+        private void pbxCommodityEntry_MouseLeave(Object sender, EventArgs e)
         {
             picCommodityEntry.Size = new System.Drawing.Size(25, 25);
         }
 
-        private void lblOption8_MouseEnter(Object sender, EventArgs e)
+        private void lblCommodityEntry_MouseEnter(Object sender, EventArgs e)
         {
             lblCommodityEntry.Font = new System.Drawing.Font(b.l("VgBFAFIARABBAE4AQQA="), 8.0F, System.Drawing.FontStyle.Underline);
             lblCommodityEntry.ForeColor = System.Drawing.Color.Red;
         }
 
-        private void lblOption8_MouseLeave(Object sender, EventArgs e)
+        private void lblCommodityEntry_MouseLeave(Object sender, EventArgs e)
         {
             lblCommodityEntry.Font = new System.Drawing.Font(b.l("TQBJAEMAUgBPAFMATwBGAFQAIABTAEEATgBTACAAUwBBAFIASQBGAA=="), 8.0F, System.Drawing.FontStyle.Bold);
             lblCommodityEntry.ForeColor = System.Drawing.Color.Black;
         }
 
-        private void btnFilter_Click(object sender, EventArgs e)
+        private void CapitalGoodsReport_Click(object sender, EventArgs e)
         {
             if (UserRights.CONST_SHOWCAPITALGOODSREPORT || UserRights.UserName == b.l("QQBEAE0ASQBOAEkAUwBUAFIAQQBUAE8AUgA="))
             {

@@ -126,7 +126,7 @@ namespace Easy_Excise_New
                         if (capitalGoods.AddCapitalGoodsInfo(Connectionstring, System.Convert.ToInt64(txtCapitalSerialNo.Text.Trim()), System.Convert.ToDateTime(dtpCapitalDate.Text).ToShortDateString(), txtCapitalBillNo.Text.Trim(), System.Convert.ToDateTime(dtpCapitalBillDate.Text).ToShortDateString(), txtCapitalDescription.Text.Trim(), companyId, manufacturerId, System.Convert.ToInt64(txtCapitalValue.Text.Trim()), System.Convert.ToInt64(txtCapitalBasicCredit1.Text.Trim()), System.Convert.ToInt64(txtCapitalBasicCredit2.Text.Trim()), 0, System.Convert.ToInt64(txtCapitalBasicDebit1.Text.Trim()), System.Convert.ToInt64(txtCapitalBasicDebit2.Text.Trim()), System.Convert.ToInt64(txtCapitalBasicBalance.Text.Trim()), System.Convert.ToInt64(txtCapitalEduCredit1.Text.Trim()), System.Convert.ToInt64(txtCapitalEduCredit2.Text.Trim()), 0, System.Convert.ToInt64(txtCapitalEduBalance.Text.Trim()), System.Convert.ToInt64(txtCapitalSheCredit1.Text.Trim()), System.Convert.ToInt64(txtCapitalSheCredit2.Text.Trim()), 0, System.Convert.ToInt64(txtCapitalSheBalance.Text.Trim()), System.Convert.ToInt64(txtCapitalInterest.Text.Trim()), txtCapitalRemarks.Text.Trim()))
                         {
                             actionLog.AddActionLog(Connectionstring, UserRights.UserCode, utility.GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_AddCapitalGoods + StringDecoder.Decode("IABmAG8AcgAgACAA") + cmbCapitalCompany.Text + StringDecoder.Decode("IAAgADoAIAAgACAAQgBpAGwAbAAgAE4AbwAuACAA") + txtCapitalBillNo.Text.ToString());
-                            EasyExcise_Print(cmbCapitalCompany.Text.ToString());
+                            GetCapitalGoodsInformation(cmbCapitalCompany.Text.ToString());
                             CapitalGoods_ClearTextBox(); CapitalGoods_SerialNo();
                             lblCapitalTotalRows.Text = StringDecoder.Decode("VABvAHQAYQBsACAAUgBvAHcAcwAgADoAIAA=") + dgvCapitalGoods.Rows.Count.ToString();
                             if (dgvCapitalGoods.Rows.Count > 0)
@@ -163,7 +163,7 @@ namespace Easy_Excise_New
                                 if (capitalGoods.UpdateCapitalGoodsInfo(Connectionstring, System.Convert.ToDateTime(dtpCapitalDate.Text).ToShortDateString(), txtCapitalBillNo.Text.Trim(), System.Convert.ToDateTime(dtpCapitalBillDate.Text).ToShortDateString(), txtCapitalDescription.Text.Trim(), manufacturerId, System.Convert.ToInt64(txtCapitalValue.Text.Trim()), System.Convert.ToInt64(txtCapitalBasicCredit1.Text.Trim()), System.Convert.ToInt64(txtCapitalBasicCredit2.Text.Trim()), 0, System.Convert.ToInt64(txtCapitalBasicDebit1.Text.Trim()), System.Convert.ToInt64(txtCapitalBasicDebit2.Text.Trim()), System.Convert.ToInt64(txtCapitalBasicBalance.Text.Trim()), System.Convert.ToInt64(txtCapitalEduCredit1.Text.Trim()), System.Convert.ToInt64(txtCapitalEduCredit2.Text.Trim()), System.Convert.ToInt64(txtCapitalEduBalance.Text.Trim()), System.Convert.ToInt64(txtCapitalSheCredit1.Text.Trim()), System.Convert.ToInt64(txtCapitalSheCredit2.Text.Trim()), System.Convert.ToInt64(txtCapitalSheBalance.Text.Trim()), System.Convert.ToInt64(txtCapitalInterest.Text.Trim()), txtCapitalRemarks.Text.Trim(), recordId))
                                 {
                                     actionLog.AddActionLog(Connectionstring, UserRights.UserCode, utility.GetDateTimeAsString(), EasyBusinessLogic.EasyConstants.Act_ModifyCapitalGoods + StringDecoder.Decode("IABmAG8AcgAgACAA") + cmbCapitalCompany.Text + StringDecoder.Decode("IAAgADoAIAAgACAAQgBpAGwAbAAgAE4AbwAuACAA") + txtCapitalBillNo.Text.ToString());
-                                    EasyExcise_Print(cmbCapitalCompany.Text.ToString());
+                                    GetCapitalGoodsInformation(cmbCapitalCompany.Text.ToString());
                                     dgvCapitalGoods.Columns[StringDecoder.Decode("SQBEAA==")].Visible = false;
                                     CapitalGoods_ClearTextBox(); CapitalGoods_SerialNo();
                                     System.Windows.Forms.MessageBox.Show(StringDecoder.Decode("UgBlAGMAbwByAGQAIAB1AHAAZABhAHQAZQBkACAAUwB1AGMAYwBlAHMAcwBmAHUAbABsAHkALgA="), StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -305,39 +305,39 @@ namespace Easy_Excise_New
             balloonToolTip1.SetBalloonText((System.Windows.Forms.Control)btnAddBank, StringDecoder.Decode("QQBkAGQAIABOAGUAdwAgAEIAYQBuAGsA"));
         }
 
-        private void MenuAction1_Click(object sender, EventArgs e)
+        private void mnuCapitalGoodsAdd_Click(object sender, EventArgs e)
         {
-            Action1_Click(sender, e);
+            ClickCapitalAdd(sender, e);
         }
 
-        private void MenuAction2_Click(object sender, EventArgs e)
+        private void mnuCapitalGoodsModify_Click(object sender, EventArgs e)
         {
-            Action2_Click(sender, e);
+            ClickCapitalModify(sender, e);
         }
 
-        private void MenuAction3_Click(object sender, EventArgs e)
+        private void mnuCapitalGoodsDelete_Click(object sender, EventArgs e)
         {
-            Action3_Click(sender, e);
+            ClickCapitalDelete(sender, e);
         }
 
-        private void MenuAction4_Click(object sender, EventArgs e)
+        private void mnuCapitalGoodsSave_Click(object sender, EventArgs e)
         {
-            Action4_Click(sender, e);
+            ClickCapitalSave(sender, e);
         }
 
-        private void MenuAction5_Click(object sender, EventArgs e)
+        private void mnuCapitalGoodsCancel_Click(object sender, EventArgs e)
         {
-            Action5_Click(sender, e);
+            ClickCapitalCancel(sender, e);
         }
 
-        private void MenuAction6_Click(object sender, EventArgs e)
+        private void mnuCapitalGoodsPrint_Click(object sender, EventArgs e)
         {
-            Action6_Click(sender, e);
+            ClickCapitalPrint(sender, e);
         }
 
-        private void MenuAction7_Click(object sender, EventArgs e)
+        private void mnuCapitalGoodsExport_Click(object sender, EventArgs e)
         {
-            Action7_Click(sender, e);
+            ClickCapitalExport(sender, e);
         }
 
         private void CapitalGoodsAdd_Click(object sender, EventArgs e)

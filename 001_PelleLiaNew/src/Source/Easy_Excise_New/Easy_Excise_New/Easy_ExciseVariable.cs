@@ -88,7 +88,7 @@ namespace Easy_Excise_New
             }
         }
 
-        private void btnSaveCD_Click(object sender, EventArgs e)
+        private void btnDeleteMonth_Click(object sender, EventArgs e)
         {
             long Id = companyLogic.GetCompanyId(Connectionstring, cmbSummaryCompany.Text.ToUpper());
 
@@ -176,7 +176,7 @@ namespace Easy_Excise_New
             }
         }
 
-        private void dataGridView4_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void dgvCommoditySummary_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (dgvCommoditySummary[14,e.RowIndex].Value == null)
         {
