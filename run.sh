@@ -5,5 +5,5 @@
 set -e
 cd "$(dirname "$0")"
 . ./prepare.sh
-[ -f /var/lib/firebird/3.0/data/easyexcise.fdb ] || 001_PelleLiaNew/db/create-db.sh
-exec mono 001_PelleLiaNew/bin/Debug/net48/Easy_Excise.exe "$@"
+[ -f /var/lib/firebird/3.0/data/easyexcise.fdb ] || Easy_Excise_New/db/create-db.sh
+exec mono Easy_Excise_New/bin/Debug/net48/Easy_Excise.exe "$@"

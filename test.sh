@@ -6,7 +6,7 @@ cd "$(dirname "$0")"
 . ./prepare.sh
 export EASYEXCISE_TEST_DB=/var/lib/firebird/3.0/data/easyexcise-test.fdb
 rm -f "$EASYEXCISE_TEST_DB"
-001_PelleLiaNew/db/create-db.sh "$EASYEXCISE_TEST_DB" >/dev/null
+Easy_Excise_New/db/create-db.sh "$EASYEXCISE_TEST_DB" >/dev/null
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Easy_Excise.Tests.dll -noshadow -noappdomain -parallel none -verbose 2>&1 | tee /tmp/easyexcise-tests.log
