@@ -179,7 +179,6 @@ namespace Easy_Excise_New
                                 btnCompanyCancel.Enabled = false;
                                 btnCompanyReset.Enabled = false;
                                 dgvCompany_Click(sender, e);
-                                String NEWDATE = UserRights.UserName;
                             }
                             else
                                 MessageBox.Show(b.l(""), b.l(""), MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -84,9 +84,9 @@ namespace Easy_Excise_New
                 e.Handled = true;
         }
 
-        private void char39(object sender, KeyPressEventArgs e)
+        private void IsNotApostrophe(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)39)
+            if (e.KeyChar == '\'')
                 e.Handled = true;
         }
         #endregion
@@ -104,7 +104,7 @@ namespace Easy_Excise_New
                 case "Service Providers": bexpanded = btnSaveServiceProvider.Enabled; break;
                 case "Banks": bexpanded = btnBankSave.Enabled; break;
                 case "Users": bexpanded = txt_UserName.Enabled; break;
-                case "Capital Goods Entries": bexpanded = ((Control)btnCapitalSave).Enabled; break;
+                case "Capital Goods Entries": bexpanded = btnCapitalSave.Enabled; break;
                 default: bexpanded = false; break;
             }
         }

@@ -113,7 +113,6 @@ namespace Easy_Excise_New
 
             else
             {
-                System.Exception error;
                 int rowIndex;
                 long recordId;
 
@@ -136,7 +135,7 @@ namespace Easy_Excise_New
                             }
 
                             System.Windows.Forms.MessageBox.Show(StringDecoder.Decode("QwBhAHAAaQB0AGEAbAAgAEcAbwBvAGQAcwAgAGEAZABkAGUAZAAgAHMAdQBjAGMAZQBzAHMAZgB1AGwAbAB5AC4A"), StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                            btnCapitalModify.Enabled = false; btnCapitalDelete.Enabled = false; ((System.Windows.Forms.Control)btnCapitalSave).Enabled = true; btnCapitalCancel.Enabled = false; btnCapitalAdd.Enabled = false;
+                            btnCapitalModify.Enabled = false; btnCapitalDelete.Enabled = false; btnCapitalSave.Enabled = true; btnCapitalCancel.Enabled = false; btnCapitalAdd.Enabled = false;
                             CapitalGoods_TextBoxEnableTrue();
                         }
                         else
@@ -144,9 +143,8 @@ namespace Easy_Excise_New
                             System.Windows.Forms.MessageBox.Show(StringDecoder.Decode("RgBhAGkAbAAgAHQAbwAgAGEAZABkACAAQwBhAHAAaQB0AGEAbAAgAEcAbwBvAGQAcwAuAA=="), StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                         }
                     }
-                    catch (System.Exception addError)
+                    catch (System.Exception error)
                     {
-                        error = addError;
                         System.Windows.Forms.MessageBox.Show(StringDecoder.Decode("RgBhAGkAbAAgAHQAbwAgAGEAZABkACAAQwBhAHAAaQB0AGEAbAAgAEcAbwBvAGQAcwAuAA0ACgANAA==") + error.Message + error.StackTrace, StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                     }
                 }
@@ -167,7 +165,7 @@ namespace Easy_Excise_New
                                     dgvCapitalGoods.Columns[StringDecoder.Decode("SQBEAA==")].Visible = false;
                                     CapitalGoods_ClearTextBox(); CapitalGoods_SerialNo();
                                     System.Windows.Forms.MessageBox.Show(StringDecoder.Decode("UgBlAGMAbwByAGQAIAB1AHAAZABhAHQAZQBkACAAUwB1AGMAYwBlAHMAcwBmAHUAbABsAHkALgA="), StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                                    btnCapitalModify.Enabled = false; btnCapitalDelete.Enabled = false; ((System.Windows.Forms.Control)btnCapitalSave).Enabled = false; btnCapitalCancel.Enabled = false; btnCapitalAdd.Enabled = false;
+                                    btnCapitalModify.Enabled = false; btnCapitalDelete.Enabled = false; btnCapitalSave.Enabled = false; btnCapitalCancel.Enabled = false; btnCapitalAdd.Enabled = false;
 
                                     CapitalGoodsCancel_Click(sender, e);
                                 }
@@ -179,9 +177,8 @@ namespace Easy_Excise_New
                             rowIndex++;
                         }
                     }
-                    catch (System.Exception updateError)
+                    catch (System.Exception error)
                     {
-                        error = updateError;
                         System.Windows.Forms.MessageBox.Show(StringDecoder.Decode("RgBhAGkAbAAgAHQAbwAgAHUAcABkAGEAdABlACAAcgBlAGMAbwByAGQALgANAAoADQA=") + error.Message, StringDecoder.Decode(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                     }
                 }
@@ -199,7 +196,7 @@ namespace Easy_Excise_New
         private void AddBank_Click(object sender, EventArgs e)
         {
             AddBank addBankForm = new AddBank();
-            addBankForm.Owner = (System.Windows.Forms.Form)this;
+            addBankForm.Owner = this;
             addBankForm.AddNewBank += new Easy_Excise_New.AddBank.Addbank(AddBank_AddNewBank);
             addBankForm.ShowDialog();
             cmbBank.Focus();
@@ -302,7 +299,7 @@ namespace Easy_Excise_New
 
         private void btnAddBank_MouseHover(object sender, EventArgs e)
         {
-            balloonToolTip1.SetBalloonText((System.Windows.Forms.Control)btnAddBank, StringDecoder.Decode("QQBkAGQAIABOAGUAdwAgAEIAYQBuAGsA"));
+            balloonToolTip1.SetBalloonText(btnAddBank, StringDecoder.Decode("QQBkAGQAIABOAGUAdwAgAEIAYQBuAGsA"));
         }
 
         private void mnuCapitalGoodsAdd_Click(object sender, EventArgs e)
@@ -350,7 +347,7 @@ namespace Easy_Excise_New
                 cmbCapitalManufacturer.Enabled = true;
                 txtCapitalBillNo.Enabled = true;
                 dtpCapitalBillDate.Enabled = true;
-                ((System.Windows.Forms.Control)btnCapitalSave).Enabled = true;
+                btnCapitalSave.Enabled = true;
                 btnCapitalModify.Enabled = false;
                 btnCapitalDelete.Enabled = false;
                 btnCapitalAdd.Enabled = false;
@@ -367,7 +364,7 @@ namespace Easy_Excise_New
                 txtServiceTaxBillNo.Enabled = true;
                 dtpServiceTaxBillDate.Enabled = true;
                 cmbServiceProvider.Enabled = true;
-                ((Control)btnServiceTaxSave).Enabled = true;
+                btnServiceTaxSave.Enabled = true;
                 ST_Basic_Balance = Convert.ToDecimal(txtServiceTaxBasicBalance.Text);
                 ST_Edu_Balance = Convert.ToDecimal(txtServiceTaxEduBalance.Text);
                 ST_SHE_Balance = Convert.ToDecimal(txtServiceTaxSheBalance.Text);
@@ -381,7 +378,7 @@ namespace Easy_Excise_New
                 dtpLedgerDate.Enabled = true;
                 txtLedgerBillNo.Enabled = true;
                 dtpLedgerBillDate.Enabled = true;
-                ((Control)btnLedgerSave).Enabled = true;
+                btnLedgerSave.Enabled = true;
                 PersonalLedger_TextBoxEnableTrue();
             }
         }
@@ -395,7 +392,7 @@ namespace Easy_Excise_New
         {
             AddManufacturer addManufacturerForm = new AddManufacturer();
             addManufacturerForm.AddNewManufacturer += new Easy_Excise_New.AddManufacturer.addManufacturer(AddManufacturer_AddNewManufacturer);
-            addManufacturerForm.Owner = (System.Windows.Forms.Form)this;
+            addManufacturerForm.Owner = this;
             addManufacturerForm.ShowDialog();
             cmbManufacturer.Focus();
         }
@@ -407,7 +404,7 @@ namespace Easy_Excise_New
 
         private void btnAddManufacturer_MouseHover(object sender, EventArgs e)
         {
-            balloonToolTip1.SetBalloonText((System.Windows.Forms.Control)btnAddManufacturer, StringDecoder.Decode("QQBkAGQAIABOAGUAdwAgAE0AYQBuAHUAZgBhAGMAdAB1AHIAZQByAA=="));
+            balloonToolTip1.SetBalloonText(btnAddManufacturer, StringDecoder.Decode("QQBkAGQAIABOAGUAdwAgAE0AYQBuAHUAZgBhAGMAdAB1AHIAZQByAA=="));
         }
 
         public void GetManufacturerName()

@@ -99,7 +99,7 @@ namespace Easy_Excise_New
             pnlCapitalHeader.Enabled = false;
             pnlCapitalDuty.Enabled = false;
             pnlCapitalBalance.Enabled = false;
-            ((Control)btnCapitalSave).Enabled = false;
+            btnCapitalSave.Enabled = false;
             btnCapitalModify.Enabled = false;
             btnCapitalDelete.Enabled = false;
             btnCapitalCancel.Enabled = false;
@@ -143,7 +143,7 @@ namespace Easy_Excise_New
             pnlCapitalDuty.Enabled = true;
             pnlCapitalBalance.Enabled = true;
             CapitalGoods_TextBoxEnableTrue();
-            ((Control)btnCapitalSave).Enabled = true;
+            btnCapitalSave.Enabled = true;
             btnCapitalAdd.Enabled = false;
             btnCapitalDelete.Enabled = false;
         }

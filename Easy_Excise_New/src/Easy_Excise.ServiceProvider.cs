@@ -69,15 +69,15 @@ namespace Easy_Excise_New
         }
         #endregion
 
-        private void txtServiceProviderName_KeyPress(object sender, KeyPressEventArgs e) {char39(sender, e);}
-        private void txtServiceProviderAddress_KeyPress(object sender, KeyPressEventArgs e){char39(sender, e);}
+        private void txtServiceProviderName_KeyPress(object sender, KeyPressEventArgs e) {IsNotApostrophe(sender, e);}
+        private void txtServiceProviderAddress_KeyPress(object sender, KeyPressEventArgs e){IsNotApostrophe(sender, e);}
         private void txtServiceProviderCity_KeyPress(object sender, KeyPressEventArgs e){IsLetter(sender, e);}
         private void txtServiceProviderState_KeyPress(object sender, KeyPressEventArgs e){IsLetter(sender, e);}
         private void txtServiceProviderPinCode_KeyPress(object sender, KeyPressEventArgs e){IsNumber(sender, e);}
         private void txtServiceProviderCountry_KeyPress(object sender, KeyPressEventArgs e){IsLetter(sender, e);}
         private void txtServiceProviderPhoneNo_KeyPress(object sender, KeyPressEventArgs e){IsNumber(sender, e);}
         private void txtServiceProviderFaxNo_KeyPress(object sender, KeyPressEventArgs e){IsNumber(sender, e);}
-        private void txtServiceProviderEmailId_KeyPress(object sender, KeyPressEventArgs e){char39(sender, e);}
+        private void txtServiceProviderEmailId_KeyPress(object sender, KeyPressEventArgs e){IsNotApostrophe(sender, e);}
         private void txtServiceProviderServiceTaxNo_KeyPress(object sender, KeyPressEventArgs e){IsLetterOrDigit(sender, e);}
         #region "This event will call when click add button "
         private void ServiceProviderAdd_Click(object sender, EventArgs e)
@@ -352,80 +352,80 @@ namespace Easy_Excise_New
                     DataRow drow = Dt.NewRow();
                     if (dt.Rows[i1][0].ToString() == "")
                     {
-                        drow[0] = (object)b.l("TgBvACAASQBuAGYAbwA=");
+                        drow[0] = b.l("TgBvACAASQBuAGYAbwA=");
                     }
                     else
                     {
-                        drow[0] = (object)(b.l("UwBlAHIAdgBpAGMAZQAgAFAAcgBvAHYAaQBkAGUAcgAgAE4AYQBtAGUAIAA6ACAA") + dt.Rows[i1][0].ToString());
+                        drow[0] = b.l("UwBlAHIAdgBpAGMAZQAgAFAAcgBvAHYAaQBkAGUAcgAgAE4AYQBtAGUAIAA6ACAA") + dt.Rows[i1][0].ToString();
                     }
 
                     if (dt.Rows[i1][1].ToString() == "")
                     {
-                        drow[1] = (object)b.l("TgBvACAASQBuAGYAbwA=");
+                        drow[1] = b.l("TgBvACAASQBuAGYAbwA=");
                     }
                     else
                     {
-                        drow[1] = (object)dt.Rows[i1][1].ToString();
+                        drow[1] = dt.Rows[i1][1].ToString();
                     }
 
                     if (dt.Rows[i1][2].ToString() == "")
                     {
-                        drow[2] = (object)b.l("TgBvACAASQBuAGYAbwA=");
+                        drow[2] = b.l("TgBvACAASQBuAGYAbwA=");
                     }
                     else
                     {
-                        drow[2] = (object)dt.Rows[i1][2].ToString();
+                        drow[2] = dt.Rows[i1][2].ToString();
                     }
 
                     if (dt.Rows[i1][3].ToString() == "")
                     {
-                        drow[3] = (object)b.l("TgBvACAASQBuAGYAbwA=");
+                        drow[3] = b.l("TgBvACAASQBuAGYAbwA=");
                     }
                     else
                     {
-                        drow[3] = (object)dt.Rows[i1][3].ToString();
+                        drow[3] = dt.Rows[i1][3].ToString();
                     }
 
                     if (dt.Rows[i1][4].ToString() == "")
                     {
-                        drow[4] = (object)b.l("TgBvACAASQBuAGYAbwA=");
+                        drow[4] = b.l("TgBvACAASQBuAGYAbwA=");
                     }
                     else
                     {
-                        drow[4] = (object)dt.Rows[i1][4].ToString();
+                        drow[4] = dt.Rows[i1][4].ToString();
                     }
                     if (dt.Rows[i1][5].ToString() == "")
                     {
-                        drow[5] = (object)b.l("TgBvACAASQBuAGYAbwA=");
+                        drow[5] = b.l("TgBvACAASQBuAGYAbwA=");
                     }
                     else
                     {
-                        drow[5] = (object)dt.Rows[i1][5].ToString();
+                        drow[5] = dt.Rows[i1][5].ToString();
                     }
                     if (dt.Rows[i1][6].ToString() == "")
                     {
-                        drow[6] = (object)b.l("TgBvACAASQBuAGYAbwA=");
+                        drow[6] = b.l("TgBvACAASQBuAGYAbwA=");
                     }
                     else
                     {
-                        drow[6] = (object)dt.Rows[i1][6].ToString();
+                        drow[6] = dt.Rows[i1][6].ToString();
                     }
 
                     if (dt.Rows[i1][7].ToString() == "")
                     {
-                        drow[7] = (object)b.l("TgBvACAASQBuAGYAbwA=");
+                        drow[7] = b.l("TgBvACAASQBuAGYAbwA=");
                     }
                     else
                     {
-                        drow[7] = (object)dt.Rows[i1][7].ToString();
+                        drow[7] = dt.Rows[i1][7].ToString();
                     }
                     if (dt.Rows[i1][8].ToString() == "")
                     {
-                        drow[8] = (object)b.l("TgBvACAASQBuAGYAbwA=");
+                        drow[8] = b.l("TgBvACAASQBuAGYAbwA=");
                     }
                     else
                     {
-                        drow[8] = (object)dt.Rows[i1][8].ToString();
+                        drow[8] = dt.Rows[i1][8].ToString();
                     }
                     Dt.Rows.InsertAt(drow, i1);
                     Dt.AcceptChanges();

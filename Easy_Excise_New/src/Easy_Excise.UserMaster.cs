@@ -402,8 +402,7 @@ namespace Easy_Excise_New {
             {
                 int i = 0;
                 int j = 0;
-                CheckBox ch = new CheckBox();
-                GroupBox grpbox = new GroupBox();
+                GroupBox grpbox;
 
                 if (User == Easy_Excise.pubobj.PublicEncrypt("QQBEAE0ASQBOAEkAUwBUAFIAQQBUAE8AUgA="))
                 {
@@ -414,7 +413,7 @@ namespace Easy_Excise_New {
                             grpbox = (GroupBox)this.tabControlUserRights.TabPages[i].Controls[k];
                             for (j = 0; j < grpbox.Controls.Count; j++)
                             {
-                                if (grpbox.Controls[j].GetType() == ch.GetType())
+                                if (grpbox.Controls[j].GetType() == typeof(CheckBox))
                                 {
                                     CheckBox ch1 = (CheckBox)grpbox.Controls[j];
                                     ch1.Checked = true;
@@ -433,7 +432,7 @@ namespace Easy_Excise_New {
                             for (j = 0; j < grpbox.Controls.Count; j++)
                             {
 
-                                if (grpbox.Controls[j].GetType() == ch.GetType())
+                                if (grpbox.Controls[j].GetType() == typeof(CheckBox))
                                 {
                                     CheckBox ch1 = (CheckBox)grpbox.Controls[j];
                                     if (objRights.GetRights(Connectionstring, Rights, ch1.Tag.ToString()))

@@ -27,7 +27,7 @@ namespace Easy_Excise_New
         private void lbtAttach_Click(Object sender, EventArgs e)
         {
             AttachBank Atb = new AttachBank(Connectionstring);
-            string Strbank = Atb.getBankInformation(txtCompanyName.Text.ToString().Trim());
+            Atb.getBankInformation(txtCompanyName.Text.ToString().Trim());
             Atb.Owner = this;
             Atb.ShowDialog();
         }
