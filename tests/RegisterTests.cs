@@ -83,7 +83,7 @@ namespace Easy_Excise.Tests
         {
             Easy_Excise_New.Easy_Excise form = Register("Menu Co");
             Ui.Call(form, "mnuCapitalGoodsAdd_Click");
-            Assert.True(((Control)Ui.Get<Glass.GlassButton>(form, "btnCapitalSave")).Enabled);
+            Assert.True(Ui.Get<Glass.GlassButton>(form, "btnCapitalSave").Enabled);
             string before = Ui.Scalar("SELECT COUNT(*) FROM CAPITAL_GOODS");
             using (Dialogs dialogs = new Dialogs("OK"))
             {

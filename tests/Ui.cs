@@ -27,6 +27,9 @@ namespace Easy_Excise.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Close();
+            // Under mono a closed window's finalizers reach X11; they run here, not while the next window is built.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             MainWindow mainWindow = Program.Start(ConnectionString, userName, password);
             mainWindow.Show();
             Application.DoEvents();
